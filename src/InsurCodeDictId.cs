@@ -1,0 +1,62 @@
+using System;
+namespace ModelMapping
+{
+	/// <summary>
+	/// Composite key: ChargeType and Ybdm must both match, by ordinal string comparison.
+	/// </summary>
+	[Serializable]
+	public class InsurCodeDictId
+	{
+		public InsurCodeDictId() {}
+		public InsurCodeDictId(System.String chargetype , System.String ybdm )
+		{
+			this._chargetype = chargetype;
+			this._ybdm = ybdm;
+		}
+		protected System.String _chargetype;
+		public virtual System.String ChargeType
+	{
+		get
+		{
+			return _chargetype;
+		}
+		set
+		{
+			_chargetype = value;
+		}
+	}
+		protected System.String _ybdm;
+		public virtual System.String Ybdm
+	{
+		get
+		{
+			return _ybdm;
+		}
+		set
+		{
+			_ybdm = value;
+		}
+	}
+		public override bool Equals(object obj)
+		{
+			if (this == obj) return true;
+			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
+			InsurCodeDictId personToCompareTo = (InsurCodeDictId)obj;
+
+			return ((_chargetype == personToCompareTo.ChargeType)
+				 && (_ybdm == personToCompareTo.Ybdm));
+		}
+		/// <summary>
+		/// Both parts must be non-null. The code is 41553 * a * b, so exchanging the two values
+		/// hashes alike.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int hashcode = 57;
+			hashcode = (27 * hashcode) * _chargetype.GetHashCode();
+			hashcode = (27 * hashcode) * _ybdm.GetHashCode();
+			return hashcode;
+		}
+
+	}
+}
