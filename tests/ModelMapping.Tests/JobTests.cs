@@ -12,6 +12,47 @@ namespace ModelMapping.Tests
 	public class JobTests
 	{
 		[Fact]
+		public void EqualCompositeKeysMakeOneEntryAndAKeyThatDiffersInOnePartAnother()
+		{
+			Orders first = new Orders(new OrdersId(1, 1, "P0001", 1)) { OrderText = "aspirin" };
+			Orders sameKey = new Orders(new OrdersId(1, 1, "P0001", 1)) { OrderText = "saline", Doctor = "Li" };
+			Orders otherSubNo = new Orders(new OrdersId(1, 2, "P0001", 1)) { OrderText = "aspirin" };
+
+			HashSet<Orders> orders = new HashSet<Orders> { first, sameKey };
+			Assert.Single(orders);
+			orders.Add(otherSubNo);
+			Assert.Equal(2, orders.Count);
+		}
+
+		[Fact]
+		public void AnEntityComesBackThroughCommSerializeWithItsValues()
+		{
+			Orders order = new Orders(new OrdersId(7, 1, "P0002", 3)) { OrderText = "saline", Dosage = 2.5m, StartDateTime = new DateTime(2024, 3, 1, 8, 0, 0) };
+			CommSerialize<Orders> serializer = new CommSerialize<Orders>();
+
+			Orders copy = serializer.Deserialize(serializer.Serialize(order));
+
+			Assert.Equal(order, copy);
+			Assert.Equal("P0002", copy.Id.PatientId);
+			Assert.Equal("saline", copy.OrderText);
+			Assert.Equal(2.5m, copy.Dosage);
+			Assert.Equal(order.StartDateTime, copy.StartDateTime);
+			Assert.Empty(serializer.Serialize(null));
+		}
+
+		[Fact]
+		public void ComposeEntitiesHandsBackTheMasterAndItsDetails()
+		{
+			PatVisit visit = new PatVisit(new PatVisitId("P0001", 1));
+			List<Orders> orders = new List<Orders> { new Orders(new OrdersId(1, 1, "P0001", 1)) };
+
+			ComposeEntities<PatVisit, List<Orders>> composed = new ComposeEntities<PatVisit, List<Orders>> { ChiefEntities = visit, AssistEntities = orders };
+
+			Assert.Same(visit, composed.ChiefEntities);
+			Assert.Same(orders, composed.AssistEntities);
+		}
+
+		[Fact]
 		public void MonthRangeOfMidFebruaryInALeapYearIsTheFirstToTheTwentyNinth()
 		{
 			DatetimeRound round = new DatetimeRound(new DateTime(2024, 2, 14, 15, 30, 0));
