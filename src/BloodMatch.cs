@@ -103,7 +103,7 @@ namespace ModelMapping
       if (obj == null || obj.GetType() != GetType()) return false;
       var objA = (BloodMatch)obj;
       return objA != null
-        && _id.Equals(objA.Id)
+        && object.Equals(_id, objA.Id)
         ;
     }
 
@@ -112,7 +112,7 @@ namespace ModelMapping
     /// </summary>
     public override int GetHashCode() {
       var tmp = 57;
-      tmp = 27 * tmp * _id.GetHashCode();
+      tmp = 27 * tmp * (ReferenceEquals(_id, null) ? 0 : _id.GetHashCode());
       return tmp;
     }
 
