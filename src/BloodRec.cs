@@ -290,9 +290,9 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            // Gives 27 * 57 = 1539 times the key's hash; a large product wraps around in the
-            // default unchecked context instead of throwing.
-            hash = 27 * hash * this._bloodid.GetHashCode();
+            // Gives 27 * 57 = 1539 times the key's hash (0 for a null key); a large product wraps
+            // around in the default unchecked context instead of throwing.
+            hash = 27 * hash * (this._bloodid == null ? 0 : this._bloodid.GetHashCode());
             return hash;
         }
     }
