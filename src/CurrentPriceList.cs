@@ -273,7 +273,15 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) { return false; }
 
             CurrentPriceList toCompare = (CurrentPriceList)obj;
-            return (GetHashCode() == toCompare.GetHashCode());
+            return _itemclass == toCompare._itemclass && _itemcode == toCompare._itemcode
+                && _itemname == toCompare._itemname && _itemspec == toCompare._itemspec
+                && _units == toCompare._units && _price == toCompare._price
+                && _preferprice == toCompare._preferprice && _foreignerprice == toCompare._foreignerprice
+                && _performedby == toCompare._performedby && _feetypemask == toCompare._feetypemask
+                && _classoninprcpt == toCompare._classoninprcpt && _classonoutprcpt == toCompare._classonoutprcpt
+                && _classonreckoning == toCompare._classonreckoning && _subjcode == toCompare._subjcode
+                && _classonmr == toCompare._classonmr && _memo == toCompare._memo
+                && _operator == toCompare._operator && _enterdate == toCompare._enterdate;
         }
 
         public override int GetHashCode() { return GetType().FullName.GetHashCode(); }
