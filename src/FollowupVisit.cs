@@ -127,7 +127,7 @@ namespace ModelMapping
 			bool typesEqual = obj != null && obj.GetType() == this.GetType();
 			if (!typesEqual) return false;
 			FollowupVisit castObj = (FollowupVisit)obj; //cast it to your class object
-			return ( castObj.GetHashCode() == GetHashCode() );
+			return ( string.Equals(castObj._planno, _planno) && string.Equals(castObj._patientid, _patientid) && castObj._visitno == _visitno );
 		}
 		
 		public override int GetHashCode()
