@@ -300,10 +300,10 @@ public class QuDeptDrugId
              int hash = 57;
 			 // Multiplying, not adding, means any part whose hash is zero makes the whole result
 			 // zero. Arithmetic is unchecked by default, so overflow wraps instead of throwing. A
-			 // null DeptCode or Doctor throws NullReferenceException here, even though Equals
+			 // null DeptCode or Doctor hashes as zero here, matching Equals, which also
 			 // accepts nulls.
-			 hash = 27 * hash * _deptcode.GetHashCode();
-			 hash = 27 * hash * _doctor.GetHashCode();
+			 hash = 27 * hash * (_deptcode == null ? 0 : _deptcode.GetHashCode());
+			 hash = 27 * hash * (_doctor == null ? 0 : _doctor.GetHashCode());
 			 hash = 27 * hash * _querydate.GetHashCode();
              return hash;
         }
