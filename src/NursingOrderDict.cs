@@ -82,12 +82,12 @@ namespace ModelMapping{
 			if((obj == null) || (obj.GetType() != this.GetType())) return false;
 			NursingOrderDict castObj = (NursingOrderDict)obj;
 			return (castObj != null) &&
-				(this.GetHashCode() == castObj.GetHashCode());
+				(this.SerialNo == castObj.SerialNo);
 		}
 
 		public override int GetHashCode()
 		{
-				return GetType().FullName.GetHashCode();
+				return GetType().FullName.GetHashCode() ^ SerialNo.GetHashCode();
 		}
 		#endregion
 	}
