@@ -167,7 +167,7 @@ namespace ModelMapping {
 			// exactly when their Id objects compare equal. The non-key columns such as OrderNo and
 			// ScheduleFlag play no part.
 			if (
-				!this.Id.Equals(reference.Id))
+				!Object.Equals(this.Id, reference.Id))
 				return false;
 			return true;
 		}
