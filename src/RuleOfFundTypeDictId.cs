@@ -142,11 +142,11 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _gradeofduty.GetHashCode();
-			hash = 27 * hash * _gradeoftechnic.GetHashCode();
-			hash = 27 * hash * _gradeoftitle.GetHashCode();
-			hash = 27 * hash * _rank.GetHashCode();
-			hash = 27 * hash * _registidentity.GetHashCode();
+			hash = 27 * hash * (_gradeofduty == null ? 0 : _gradeofduty.GetHashCode());
+			hash = 27 * hash * (_gradeoftechnic == null ? 0 : _gradeoftechnic.GetHashCode());
+			hash = 27 * hash * (_gradeoftitle == null ? 0 : _gradeoftitle.GetHashCode());
+			hash = 27 * hash * (_rank == null ? 0 : _rank.GetHashCode());
+			hash = 27 * hash * (_registidentity == null ? 0 : _registidentity.GetHashCode());
 			return hash;
 		} 
 
