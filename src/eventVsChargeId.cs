@@ -85,9 +85,9 @@ namespace ModelMapping
             // The first step gives 1539 times the hash of ChargeItemNo, and each later step
             // multiplies again, wrapping on overflow.
             hash = 27 * hash * this._chargeitemno.GetHashCode();
-            hash = 27 * hash * this._chargeitemspec.GetHashCode();
-            hash = 27 * hash * this._eventitemclass.GetHashCode();
-            hash = 27 * hash * this._eventitemname.GetHashCode();
+            hash = 27 * hash * (this._chargeitemspec == null ? 0 : this._chargeitemspec.GetHashCode());
+            hash = 27 * hash * (this._eventitemclass == null ? 0 : this._eventitemclass.GetHashCode());
+            hash = 27 * hash * (this._eventitemname == null ? 0 : this._eventitemname.GetHashCode());
             return hash;
         }
     }
