@@ -144,8 +144,7 @@ namespace ModelMapping
 		#region Public Properties
 		
 		/// <summary>
-		/// Equals and GetHashCode depend on this key, so it must be set before the object is
-		/// compared or hashed.
+		/// Equals and GetHashCode depend on this key.
 		/// </summary>
 		public virtual AccountApplicationId Id
 		{
@@ -442,7 +441,7 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			AccountApplication castObj = (AccountApplication) obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		/// <summary>
@@ -452,7 +451,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}		
 		#endregion

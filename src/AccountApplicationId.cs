@@ -76,9 +76,8 @@ namespace ModelMapping {
 			unchecked
 			{
 				int hash = 57;
-				// Throws while DesignatedHospital is null. Otherwise the result is 41553 times
-				// both field hashes, wrapped by unchecked.
-				hash = 27 * hash * this._designatedhospital.GetHashCode();
+				// The result is 41553 times both field hashes, wrapped by unchecked.
+				hash = 27 * hash * (this._designatedhospital == null ? 0 : this._designatedhospital.GetHashCode());
 				hash = 27 * hash * this._serialno.GetHashCode();
 				return hash;
 			}

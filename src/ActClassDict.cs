@@ -88,7 +88,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._actclasscode.GetHashCode();
+			hash = 27 * hash * (this._actclasscode == null ? 0 : this._actclasscode.GetHashCode());
 			return hash;
 		}		
 		#endregion

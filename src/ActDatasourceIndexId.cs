@@ -76,10 +76,9 @@ namespace ModelMapping {
 			unchecked
 			{
 				int hash = 57;
-				// Both strings must be non-null or this throws. The result is 41553 (27 × 1539)
-				// times the two string hashes, wrapped.
-				hash = 27 * hash * this._actdatasourceid.GetHashCode();
-				hash = 27 * hash * this._indexcol.GetHashCode();
+				// The result is 41553 (27 × 1539) times the two string hashes, wrapped.
+				hash = 27 * hash * (this._actdatasourceid == null ? 0 : this._actdatasourceid.GetHashCode());
+				hash = 27 * hash * (this._indexcol == null ? 0 : this._indexcol.GetHashCode());
 				return hash;
 			}
 		}

@@ -119,7 +119,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _actcode.GetHashCode();
+			hash = 27 * hash * (_actcode == null ? 0 : _actcode.GetHashCode());
 			return hash;
 		} 
 

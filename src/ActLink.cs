@@ -65,16 +65,15 @@ namespace ModelMapping
 				return false;
 			}
 			ActLink castObj = (ActLink)obj;
-			// Delegates to the Id's Equals. A null _id on this instance throws
-			// NullReferenceException.
+			// Delegates to the Id's Equals.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -64,8 +64,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// A null ActLinkCode throws NullReferenceException here.
-			hash = 27 * hash * this._actlinkcode.GetHashCode();
+			hash = 27 * hash * (this._actlinkcode == null ? 0 : this._actlinkcode.GetHashCode());
 			return hash;
 		}
 		#endregion

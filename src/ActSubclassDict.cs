@@ -103,7 +103,7 @@ namespace ModelMapping
 				int result = 57;
 
 				// For example, a code hash of 1 gives 1539.
-				result = 27 * result * _actsubclasscode.GetHashCode();
+				result = 27 * result * (_actsubclasscode == null ? 0 : _actsubclasscode.GetHashCode());
 
 				return result;
 			}

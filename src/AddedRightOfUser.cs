@@ -9,8 +9,7 @@ namespace ModelMapping {
 	{ 
 		#region Private Members
 		/// <summary>
-		/// Equals and GetHashCode go through AddedRightOfUserId, so _id must be non-null before
-		/// comparing or hashing.
+		/// Equals and GetHashCode go through AddedRightOfUserId.
 		/// </summary>
 		protected  AddedRightOfUserId   _id;		
 		protected  decimal?  _allow;		
@@ -85,12 +84,12 @@ namespace ModelMapping {
 				if(obj == null || obj.GetType() != GetType()) return false;			
 				AddedRightOfUser castObj = (AddedRightOfUser)obj;			
 				return (castObj != null) && 
-				(this._id.Equals(castObj.Id));		
+				(object.Equals(this._id, castObj.Id));		
 			}		
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						hash = 27 * hash * _id.GetHashCode(); 
+						hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode()); 
 						return hash;
 			}	}
 }

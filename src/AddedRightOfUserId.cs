@@ -45,9 +45,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// 41553 * hash(rightid) * hash(userid). A null UserId throws on the next line.
+			// 41553 * hash(rightid) * hash(userid).
 			hash = 27 * hash * _rightid.GetHashCode();
-			hash = 27 * hash * _userid.GetHashCode();
+			hash = 27 * hash * (_userid == null ? 0 : _userid.GetHashCode());
 			return hash;
 		}
 	} // end of public class AddedRightOfUserId

@@ -118,9 +118,9 @@ namespace ModelMapping
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// 1539 times the name's hash. A null name throws NullReferenceException, and renaming
-			// an instance held in a hashed set leaves it unreachable there.
-			result = 27 * result * this.AdministrationName.GetHashCode();
+			// 1539 times the name's hash. Renaming an instance held in a hashed set leaves it
+			// unreachable there.
+			result = 27 * result * (this.AdministrationName == null ? 0 : this.AdministrationName.GetHashCode());
 			return result;
 		}
 		

@@ -110,9 +110,9 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// AdmissionCauseName must be non-null here. The name compares case-sensitively, so
-			// names that differ only by letter case are two distinct keys.
-			hashcode = 27 * hashcode * this._admissioncausename.GetHashCode();
+			// The name compares case-sensitively, so names that differ only by letter case are two
+			// distinct keys.
+			hashcode = 27 * hashcode * (this._admissioncausename == null ? 0 : this._admissioncausename.GetHashCode());
         
 			return hashcode;        
 		}

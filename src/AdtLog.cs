@@ -77,7 +77,7 @@ namespace ModelMapping
 			if ((castObj == null)) return false;
 
 			// This relies on the key class's own Equals.
-			return (_id.Equals(castObj.Id));
+			return (object.Equals(_id, castObj.Id));
 		}
 
 		/// <summary>
@@ -91,7 +91,7 @@ namespace ModelMapping
 			{
 				int result = 57;
 
-				result = 27 * result * _id.GetHashCode();
+				result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 
 				return result;
 			}

@@ -92,9 +92,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 times the name's hash. A null name throws, so an instance from
-			// the parameterless constructor cannot be hashed.
-			hash = 27 * hash * this._anaesthesianame.GetHashCode();
+			// The result is 1539 times the name's hash.
+			hash = 27 * hash * (this._anaesthesianame == null ? 0 : this._anaesthesianame.GetHashCode());
 
 			return hash;
 		}

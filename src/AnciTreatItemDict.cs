@@ -87,8 +87,8 @@ namespace ModelMapping
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// 1539 times the code's hash; DiagTreatCode must be non-null or this throws.
-			result = 27 * result * this.DiagTreatCode.GetHashCode();
+			// 1539 times the code's hash.
+			result = 27 * result * (this.DiagTreatCode == null ? 0 : this.DiagTreatCode.GetHashCode());
 			return result;
 		}
 		

@@ -60,14 +60,13 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// Only UnitsDesc feeds the hash, to match Equals, and a null UnitsDesc throws here.
-		/// Example: a component hash of 2 gives 27 × 57 × 2 = 3078, wrapping on overflow in the
-		/// default unchecked context.
+		/// Only UnitsDesc feeds the hash, to match Equals. Example: a component hash of 2 gives 27
+		/// × 57 × 2 = 3078, wrapping on overflow in the default unchecked context.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.UnitsDesc.GetHashCode();
+			hash = 27 * hash * (this.UnitsDesc == null ? 0 : this.UnitsDesc.GetHashCode());
 			return hash;
 		}
 	}

@@ -48,19 +48,18 @@ namespace ModelMapping
 				return false;
 		     AppGrants castObj = (AppGrants)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Derived only from _id, so it stays consistent with Equals; throws NullReferenceException
-        /// while _id is null, such as after the parameterless constructor.
+        /// Derived only from _id, so it stays consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // The product is unchecked int arithmetic, so large hashes wrap around rather than
             // overflow.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -17,8 +17,7 @@ namespace ModelMapping {
 		#region 构造函数
 
 		/// <summary>
-		/// Leaves every key part null. Set all three before using the instance in a hash
-		/// collection.
+		/// Leaves every key part null.
 		/// </summary>
 		public AppGrantsId()
 		{}
@@ -96,11 +95,11 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// All three parts must be non-null before hashing. Worked factor: 57 * 27 * 27 * 27 =
-			// 1121931, times the product of the three string hashes, wrapping on overflow.
-			hashcode = 27 * hashcode * this._application.GetHashCode();
-			hashcode = 27 * hashcode * this._capability.GetHashCode();
-			hashcode = 27 * hashcode * this._userid.GetHashCode();
+			// Worked factor: 57 * 27 * 27 * 27 = 1121931, times the product of the three string
+			// hashes, wrapping on overflow.
+			hashcode = 27 * hashcode * (this._application == null ? 0 : this._application.GetHashCode());
+			hashcode = 27 * hashcode * (this._capability == null ? 0 : this._capability.GetHashCode());
+			hashcode = 27 * hashcode * (this._userid == null ? 0 : this._userid.GetHashCode());
         
 			return hashcode;
 		}

@@ -41,8 +41,7 @@ namespace ModelMapping
 
 		#region 两个对象通过主键和比较标志字符串是否一样来判等
 		/// <summary>
-		/// Equality defers to AppUpdateInfoId.Equals, and UpdateInfo text is ignored. A null Id
-		/// throws NullReferenceException rather than returning false.
+		/// Equality defers to AppUpdateInfoId.Equals, and UpdateInfo text is ignored.
 		/// </summary>
 		public override bool Equals( object obj )
 		{
@@ -52,16 +51,16 @@ namespace ModelMapping
 				return false;
 			AppUpdateInfo castObj = (AppUpdateInfo)obj; 
 			return (castObj != null) &&
-				( this._id.Equals(castObj.Id) );
+				( object.Equals(this._id, castObj.Id) );
 		}
 		
 		/// <summary>
-		/// The same null rule applies. The result is 1539 times the Id's hash.
+		/// The result is 1539 times the Id's hash.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -52,8 +52,7 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			// _appname must be non-null here, because its hash is taken directly.
-			hash = 27 * hash * this._appname.GetHashCode();
+			hash = 27 * hash * (this._appname == null ? 0 : this._appname.GetHashCode());
 			hash = 27 * hash * this._userrole.GetHashCode();
 			return hash;
 		}

@@ -102,16 +102,15 @@ namespace ModelMapping {
 			// Typecasting the obj object to AppVerUpdate
 			appverupdate = (AppVerUpdate)obj;
         
-			// Throws NullReferenceException when this instance's Id is null.
-			return (appverupdate != null && this._id.Equals(appverupdate.Id));
+			return (appverupdate != null && object.Equals(this._id, appverupdate.Id));
 		}
 
 		public override int GetHashCode() 
 		{        
 			int hashcode = 57;
 			
-			// Same precondition. The result is 1539 times Id's hash, wrapping on overflow.
-			hashcode = 27 * hashcode * this._id.GetHashCode();
+			// The result is 1539 times Id's hash, wrapping on overflow.
+			hashcode = 27 * hashcode * (this._id == null ? 0 : this._id.GetHashCode());
         
 			return hashcode;        
 		}

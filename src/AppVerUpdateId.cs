@@ -62,15 +62,14 @@ namespace ModelMapping {
         }
 
         /// <summary>
-        /// Both fields must be non-null before hashing. With field hashes a and v the result is
-        /// 41553·a·v wrapped to 32 bits. The product is symmetric, so swapping the two values gives
-        /// the same hash.
+        /// With field hashes a and v the result is 41553·a·v wrapped to 32 bits. The product is
+        /// symmetric, so swapping the two values gives the same hash.
         /// </summary>
         public override int GetHashCode() {
             unchecked {
                 int hash = 57;
-                hash = 27 * hash * _application.GetHashCode();
-                hash = 27 * hash * _ver.GetHashCode();
+                hash = 27 * hash * (_application == null ? 0 : _application.GetHashCode());
+                hash = 27 * hash * (_ver == null ? 0 : _ver.GetHashCode());
                 return hash;
             }
         }

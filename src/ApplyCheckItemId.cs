@@ -57,15 +57,14 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// Both parts must be non-null. The result is 41553 times the product of their hashes,
-		/// wrapping on overflow. Neither part may change while the key is held in a hashed
-		/// collection.
+		/// The result is 41553 times the product of their hashes, wrapping on overflow. Neither
+		/// part may change while the key is held in a hashed collection.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._applynum.GetHashCode();
-			hash = 27 * hash * this._checkname.GetHashCode();
+			hash = 27 * hash * (this._applynum == null ? 0 : this._applynum.GetHashCode());
+			hash = 27 * hash * (this._checkname == null ? 0 : this._checkname.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -93,13 +93,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// This gives 1539 times AreaCode's hash, wrapping on overflow. A null AreaCode throws
-		/// here.
+		/// This gives 1539 times AreaCode's hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._areacode.GetHashCode();
+			hash = 27 * hash * (this._areacode == null ? 0 : this._areacode.GetHashCode());
 			return hash;
 		}
 		#endregion

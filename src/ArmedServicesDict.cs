@@ -95,9 +95,8 @@ namespace ModelMapping {
         public override int GetHashCode() {
             unchecked {
                 int hash = 57;
-                // ArmedServicesName must be non-null before hashing, since null throws here. The
-                // result is 1539 times the name's hash, wrapping on overflow.
-                hash = 27 * hash * _armedservicesname.GetHashCode();
+                // The result is 1539 times the name's hash, wrapping on overflow.
+                hash = 27 * hash * (_armedservicesname == null ? 0 : _armedservicesname.GetHashCode());
                 return hash;
             }
         }

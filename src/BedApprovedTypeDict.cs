@@ -86,9 +86,9 @@ namespace ModelMapping
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// 1539 times the code's hash. A null code throws NullReferenceException, so set it
-			// before adding the instance to a hashed set, and leave it unchanged while there.
-			result = 27 * result * this.BedApprovedTypeCode.GetHashCode();
+			// 1539 times the code's hash. Leave the code unchanged while the instance is in a
+			// hashed set.
+			result = 27 * result * (this.BedApprovedTypeCode == null ? 0 : this.BedApprovedTypeCode.GetHashCode());
 			return result;
 		}
 		

@@ -81,14 +81,13 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// This gives 1539 times BedClassCode's hash. BedClassCode must be non-null, or this throws
-		/// NullReferenceException. Changing it after insertion into a hashed collection strands the
-		/// object.
+		/// This gives 1539 times BedClassCode's hash. Changing it after insertion into a hashed
+		/// collection strands the object.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._bedclasscode.GetHashCode();
+			hash = 27 * hash * (this._bedclasscode == null ? 0 : this._bedclasscode.GetHashCode());
 			return hash;
 		}
 		#endregion

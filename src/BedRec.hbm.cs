@@ -7,8 +7,7 @@ namespace ModelMapping {
     [Serializable]
     public class BedRec {
         /// <summary>
-        /// Leaves _id null, so Equals and GetHashCode throw NullReferenceException until Id is
-        /// assigned.
+        /// Leaves _id null.
         /// </summary>
         public BedRec() {
         }
@@ -164,15 +163,14 @@ namespace ModelMapping {
             if (that == null) {
                 return false;
             }
-            // Throws NullReferenceException when this record's _id is null.
-            return (this._id.Equals(that.Id));
+            return (object.Equals(this._id, that.Id));
 
         }
 
         public override int GetHashCode() {
             var result = 57;
             // Works out to 1539 times the key's hash; for example, a key hash of 2 gives 3078.
-            result = (27 * result) * this._id.GetHashCode();
+            result = (27 * result) * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
         }
     }

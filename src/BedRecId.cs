@@ -84,7 +84,7 @@ namespace ModelMapping
 				int result = 57;
 
 				result = 27 * result * _bedno.GetHashCode();
-				result = 27 * result * _wardcode.GetHashCode();
+				result = 27 * result * (_wardcode == null ? 0 : _wardcode.GetHashCode());
 
 				return result;
 			}

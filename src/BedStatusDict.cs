@@ -79,8 +79,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// This is 1539 times the code's hash. A null code throws.
-			hash = 27 * hash * _bedstatuscode.GetHashCode();
+			// This is 1539 times the code's hash.
+			hash = 27 * hash * (_bedstatuscode == null ? 0 : _bedstatuscode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -80,8 +80,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// A null BedTypeCode throws here.
-			hash = 27 * hash * _bedtypecode.GetHashCode();
+			hash = 27 * hash * (_bedtypecode == null ? 0 : _bedtypecode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -81,13 +81,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// This gives 1539 times ClassCode's hash, wrapping on overflow. A null ClassCode throws,
-		/// which is the state the parameterless constructor leaves.
+		/// This gives 1539 times ClassCode's hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._classcode.GetHashCode();
+			hash = 27 * hash * (this._classcode == null ? 0 : this._classcode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -96,15 +96,15 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			BillPatternDetail castObj = (BillPatternDetail) obj;
 			// Equality and hash both go through the id's own members, so they stay consistent only
-			// while the id type keeps its pair consistent. A null id throws.
+			// while the id type keeps its pair consistent.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 	} // end of public class BillPatternDetail

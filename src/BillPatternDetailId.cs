@@ -54,13 +54,12 @@ namespace ModelMapping{
 
 		/// <summary>
 		/// With h1 for ItemNo and h2 for PatternName, the result is 27 * 1539 * h1 * h2.
-		/// PatternName must be non-null before hashing.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
 			hash = 27 * hash * this._itemno.GetHashCode();
-			hash = 27 * hash * this._patternname.GetHashCode();
+			hash = 27 * hash * (this._patternname == null ? 0 : this._patternname.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -78,8 +78,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// A null name throws. The other fields are never read here.
-			hash = 27 * hash * _patternname.GetHashCode();
+			// The other fields are never read here.
+			hash = 27 * hash * (_patternname == null ? 0 : _patternname.GetHashCode());
 			return hash;
 		}
 	} // end of public class BillPatternMaster

@@ -79,8 +79,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// This is 1539 times the code's hash. A null code throws.
-			hash = 27 * hash * _billunitscode.GetHashCode();
+			// This is 1539 times the code's hash.
+			hash = 27 * hash * (_billunitscode == null ? 0 : _billunitscode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -104,10 +104,8 @@ namespace ModelMapping {
         public override int GetHashCode() {
             unchecked {
                 int hash = 57;
-                // GroupName must be set before hashing, because its GetHashCode is called directly
-                // and a null name throws. The result is 1539 times the name's hash, wrapping on
-                // overflow.
-                hash = 27 * hash * _groupname.GetHashCode();
+                // The result is 1539 times the name's hash, wrapping on overflow.
+                hash = 27 * hash * (_groupname == null ? 0 : _groupname.GetHashCode());
                 return hash;
             }
         }

@@ -80,14 +80,13 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// LabCode must be non-null before hashing and must stay fixed while the object is in a
-        /// hash-based collection.
+        /// LabCode must stay fixed while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × LabCode's hash.
-            hash = 27 * hash * this._labcode.GetHashCode();
+            hash = 27 * hash * (this._labcode == null ? 0 : this._labcode.GetHashCode());
             return hash;
         }
 

@@ -465,9 +465,9 @@ namespace ModelMapping {
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						// For a non-null ApplyNum with hash h, the result is 1539*h, wrapped in
-						// the default unchecked context. A null ApplyNum throws.
-						hash = 27 * hash * _applynum.GetHashCode(); 
+						// For a non-null ApplyNum with hash h, the result is 1539*h, wrapped in the
+						// default unchecked context.
+						hash = 27 * hash * (_applynum == null ? 0 : _applynum.GetHashCode()); 
 						return hash;
 			}	}
 }

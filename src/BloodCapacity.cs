@@ -99,7 +99,7 @@ namespace ModelMapping
 				return false;
 		     BloodCapacity castObj = (BloodCapacity)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
@@ -109,8 +109,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            // Throws NullReferenceException when _id is null.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

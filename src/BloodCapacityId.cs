@@ -81,10 +81,9 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// Both parts must be non-null before hashing. The result is 41553 (57 * 27 * 27) times
-			// the two string hashes, wrapping on overflow.
-			hashcode = 27 * hashcode * this._applynum.GetHashCode();
-			hashcode = 27 * hashcode * this._matchsubnum.GetHashCode();
+			// The result is 41553 (57 * 27 * 27) times the two string hashes, wrapping on overflow.
+			hashcode = 27 * hashcode * (this._applynum == null ? 0 : this._applynum.GetHashCode());
+			hashcode = 27 * hashcode * (this._matchsubnum == null ? 0 : this._matchsubnum.GetHashCode());
         
 			return hashcode;
 		}

@@ -81,8 +81,7 @@ namespace ModelMapping {
 			int hashcode = 57;
         
 			hashcode = 27 * hashcode * this._blooddate.GetHashCode();
-			// BloodDonorId must be non-null here; the DateTime part never throws.
-			hashcode = 27 * hashcode * this._blooddonorid.GetHashCode();
+			hashcode = 27 * hashcode * (this._blooddonorid == null ? 0 : this._blooddonorid.GetHashCode());
         
 			return hashcode;
 		}

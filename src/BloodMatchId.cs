@@ -78,10 +78,10 @@ namespace ModelMapping {
 		{
 			int hash = 57; 
 			// The result is 41553 (27 * 27 * 57) times the product of the two string hashes,
-			// wrapping on overflow, and both strings must be non-null. The product is symmetric,
+			// wrapping on overflow. The product is symmetric,
 			// so swapped values hash alike, but Equals still tells them apart.
-			hash = 27 * hash * _bloodid.GetHashCode();
-			hash = 27 * hash * _matchsheetnum.GetHashCode();
+			hash = 27 * hash * (_bloodid == null ? 0 : _bloodid.GetHashCode());
+			hash = 27 * hash * (_matchsheetnum == null ? 0 : _matchsheetnum.GetHashCode());
 			return hash; 
 		}
 		#endregion

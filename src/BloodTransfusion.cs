@@ -153,8 +153,7 @@ namespace ModelMapping
 		}
 			
 		/// <summary>
-		/// The exact-type test means a subclass never equals a base instance. A null Id on this
-		/// object throws.
+		/// The exact-type test means a subclass never equals a base instance.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -162,7 +161,7 @@ namespace ModelMapping
     		if (obj == null || obj.GetType() != this.GetType()) return false;
     		BloodTransfusion castObj = (BloodTransfusion)obj;
 			return (castObj != null) &&
-				this.Id.Equals(castObj.Id);
+				object.Equals(this.Id, castObj.Id);
 		}
 		
 		/// <summary>
@@ -172,7 +171,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}
 	}

@@ -64,15 +64,12 @@ namespace ModelMapping
 
 		}
 
-		/// <summary>
-		/// _patientid must be non-null, or this throws NullReferenceException.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
 			// Each factor is multiplied in, so a zero component hash makes the result 0.
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

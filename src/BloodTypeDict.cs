@@ -97,12 +97,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// BloodTypeName must be non-null or this throws. Example: 1539 × the name's hash.
+		/// Example: 1539 × the name's hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._bloodtypename.GetHashCode();
+			hash = 27 * hash * (this._bloodtypename == null ? 0 : this._bloodtypename.GetHashCode());
 
 			return hash;
 		}

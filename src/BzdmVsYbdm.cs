@@ -10,7 +10,7 @@ namespace ModelMapping {
 		#region Private Members
 		/// <summary>
 		/// Identity lives entirely in this composite id. Equals and GetHashCode delegate to
-		/// BzdmVsYbdmId, so both need _id to be non-null.
+		/// BzdmVsYbdmId.
 		/// </summary>
 		protected  BzdmVsYbdmId   _id;		
 		protected  String   _ybmc;		
@@ -141,12 +141,12 @@ namespace ModelMapping {
 				// Two mappings with equal ids are equal even when their names, prices or units
 				// differ.
 				return (castObj != null) && 
-				(this._id.Equals(castObj.Id));		
+				(object.Equals(this._id, castObj.Id));		
 			}		
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						hash = 27 * hash * _id.GetHashCode(); 
+						hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode()); 
 						return hash;
 			}	}
 }

@@ -79,25 +79,23 @@ namespace ModelMapping{
 			if(this == obj) return true;
 			if((obj == null) || (obj.GetType() != this.GetType())) return false;
 			BzdmVsYbdmId castObj = (BzdmVsYbdmId)obj;
-			// String == treats two nulls as equal, so Equals accepts null parts even though
-			// GetHashCode does not.
+			// String == treats two nulls as equal, so Equals accepts null parts.
 			return (castObj != null) &&
 				(this._chargetype == castObj.ChargeType && this._dm == castObj.Dm && this._dw == castObj.Dw && this._gg == castObj.Gg && this._mc == castObj.Mc && this._ybdm == castObj.Ybdm);
 		}
 
 		/// <summary>
 		/// Each step multiplies by 27 and the next part's hash, in field order, starting from 57.
-		/// Every one of the six strings must be non-null, or this throws NullReferenceException.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._chargetype.GetHashCode();
-			hash = 27 * hash * this._dm.GetHashCode();
-			hash = 27 * hash * this._dw.GetHashCode();
-			hash = 27 * hash * this._gg.GetHashCode();
-			hash = 27 * hash * this._mc.GetHashCode();
-			hash = 27 * hash * this._ybdm.GetHashCode();
+			hash = 27 * hash * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
+			hash = 27 * hash * (this._dm == null ? 0 : this._dm.GetHashCode());
+			hash = 27 * hash * (this._dw == null ? 0 : this._dw.GetHashCode());
+			hash = 27 * hash * (this._gg == null ? 0 : this._gg.GetHashCode());
+			hash = 27 * hash * (this._mc == null ? 0 : this._mc.GetHashCode());
+			hash = 27 * hash * (this._ybdm == null ? 0 : this._ybdm.GetHashCode());
 			return hash;
 		}
 		#endregion

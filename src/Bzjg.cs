@@ -199,7 +199,7 @@ namespace ModelMapping {
 		#endregion
 
 			/// <summary>
-			/// Dm is compared ordinally, and GetHashCode throws if Dm is null.
+			/// Dm is compared ordinally.
 			/// </summary>
 			public override bool Equals(object obj)  
 			{			
@@ -212,7 +212,7 @@ namespace ModelMapping {
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						hash = 27 * hash * _dm.GetHashCode(); 
+						hash = 27 * hash * (_dm == null ? 0 : _dm.GetHashCode()); 
 						return hash;
 			}	}
 }

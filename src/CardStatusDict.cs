@@ -72,13 +72,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// This gives 1539 times StatusCode's hash. A null StatusCode throws
-		/// NullReferenceException, so set it before storing the object in a hashed collection.
+		/// This gives 1539 times StatusCode's hash.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._statuscode.GetHashCode();
+			hash = 27 * hash * (this._statuscode == null ? 0 : this._statuscode.GetHashCode());
 			return hash;
 		}
 		#endregion

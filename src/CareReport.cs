@@ -9,8 +9,7 @@ namespace ModelMapping
 	public class CareReport 
 	{
         /// <summary>
-        /// The composite key object; Equals and GetHashCode delegate to it, so it must be set
-        /// before either is called.
+        /// The composite key object; Equals and GetHashCode delegate to it.
         /// </summary>
         protected CareReportId _id;
         protected string _documenttype;
@@ -118,7 +117,7 @@ namespace ModelMapping
 			// instance of its base type here.
 			if ((obj == null) || (obj.GetType() != this.GetType())) {return false;}
 			CareReport castObj = (CareReport)obj; 
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode() 
@@ -126,7 +125,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// Example: the seed 57 times 27 gives 1539, which is then multiplied by the key's hash
 			// in unchecked int arithmetic.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

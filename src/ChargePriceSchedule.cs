@@ -104,9 +104,9 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// ChargeType must be non-null here. Example: 27 * 57 = 1539, so the result is 1539
-			// times the string's hash, wrapping on overflow in the default unchecked context.
-			hashcode = 27 * hashcode * this._chargetype.GetHashCode();
+			// Example: 27 * 57 = 1539, so the result is 1539 times the string's hash, wrapping on
+			// overflow in the default unchecked context.
+			hashcode = 27 * hashcode * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
         
 			return hashcode;        
 		}

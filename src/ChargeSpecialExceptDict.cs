@@ -67,15 +67,14 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			ChargeSpecialExceptDict castObj = (ChargeSpecialExceptDict) obj;
-			// Delegates to the id's Equals, and a null _id throws.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 	} // end of public class ChargeSpecialExceptDict

@@ -9,8 +9,7 @@ namespace ModelMapping {
 	{ 
 		#region Private Members
 		/// <summary>
-		/// All four fields form the key. Equals needs every one to match, and GetHashCode needs
-		/// every one to be non-null.
+		/// All four fields form the key. Equals needs every one to match.
 		/// </summary>
 		protected  String   _chargetype;		
 		protected  String   _itemclass;		
@@ -72,10 +71,10 @@ namespace ModelMapping {
 				int hash = 57;			
 						// For field hashes a, b, c and d, the result is 57*27^4*a*b*c*d =
 						// 30292137*a*b*c*d, wrapped to 32 bits.
-						hash = 27 * hash * _chargetype.GetHashCode(); 
-						hash = 27 * hash * _itemclass.GetHashCode(); 
-						hash = 27 * hash * _itemcode.GetHashCode(); 
-						hash = 27 * hash * _itemspec.GetHashCode(); 
+						hash = 27 * hash * (_chargetype == null ? 0 : _chargetype.GetHashCode()); 
+						hash = 27 * hash * (_itemclass == null ? 0 : _itemclass.GetHashCode()); 
+						hash = 27 * hash * (_itemcode == null ? 0 : _itemcode.GetHashCode()); 
+						hash = 27 * hash * (_itemspec == null ? 0 : _itemspec.GetHashCode()); 
 						return hash;
 			}	}
 }

@@ -106,17 +106,16 @@ namespace ModelMapping
             }
             ChargeSpecialItemDict castObj = (ChargeSpecialItemDict)obj; 
 
-			 // This delegates to ChargeSpecialItemDictId.Equals; _id must be set on this instance.
-			 return ( castObj != null ) && ( this._id.Equals(  castObj.Id ) ); 
+			 return ( castObj != null ) && ( object.Equals(this._id, castObj.Id) ); 
 		}
 		
 		/// <summary>
-		/// Example: 27 × 57 × h = 1539 × h for the Id's hash h. A null Id throws.
+		/// Example: 27 × 57 × h = 1539 × h for the Id's hash h.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

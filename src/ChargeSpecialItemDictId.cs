@@ -62,12 +62,11 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// 27^4 * 57 = 30292137, times the product of the four string hashes, wrapping in
-			// unchecked arithmetic. All four strings must be non-null. Moving values between
-			// fields leaves the hash unchanged.
-			hash = 27 * hash * _chargetype.GetHashCode();
-			hash = 27 * hash * _itemclass.GetHashCode();
-			hash = 27 * hash * _itemcode.GetHashCode();
-			hash = 27 * hash * _itemspec.GetHashCode();
+			// unchecked arithmetic. Moving values between fields leaves the hash unchanged.
+			hash = 27 * hash * (_chargetype == null ? 0 : _chargetype.GetHashCode());
+			hash = 27 * hash * (_itemclass == null ? 0 : _itemclass.GetHashCode());
+			hash = 27 * hash * (_itemcode == null ? 0 : _itemcode.GetHashCode());
+			hash = 27 * hash * (_itemspec == null ? 0 : _itemspec.GetHashCode());
 			return hash;
 		}
 	} // end of public class ChargeSpecialItemDictId

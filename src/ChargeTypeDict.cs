@@ -126,9 +126,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// A null name throws NullReferenceException; otherwise the result is 1539 (27 * 57)
-			// times the name's hash.
-			hash = 27 * hash * this._chargetypename.GetHashCode();
+			// The result is 1539 (27 * 57) times the name's hash.
+			hash = 27 * hash * (this._chargetypename == null ? 0 : this._chargetypename.GetHashCode());
 
 			return hash;
 		}

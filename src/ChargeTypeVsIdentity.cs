@@ -80,18 +80,17 @@ namespace ModelMapping
             }
             ChargeTypeVsIdentity castObj = (ChargeTypeVsIdentity)obj; 
 
-			 // This delegates to ChargeTypeVsIdentityId.Equals. _id must be non-null on this
-			 // instance or this throws.
-			 return ( castObj != null ) && ( this._id.Equals(  castObj.Id ) ); 
+			 // This delegates to ChargeTypeVsIdentityId.Equals.
+			 return ( castObj != null ) && ( object.Equals(this._id, castObj.Id) ); 
 		}
 		
 		/// <summary>
-		/// Example: 1539 × the Id's hash. A null Id throws here.
+		/// Example: 1539 × the Id's hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

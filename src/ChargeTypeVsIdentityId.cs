@@ -60,13 +60,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// This gives 41553 times the product of both key hashes, wrapping on overflow. A null
-		/// ChargeType throws here.
+		/// This gives 41553 times the product of both key hashes, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._chargetype.GetHashCode();
+			hash = 27 * hash * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
 			hash = 27 * hash * this._identityserialno.GetHashCode();
 			return hash;
 		}

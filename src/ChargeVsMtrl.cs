@@ -156,14 +156,14 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			var castObj = (ChargeVsMtrl) obj;
 			return (castObj != null) && 
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// 1539 times the Id's hash. The Id must be set, and unchanged while the instance is in
-			// a hashed collection.
-			result = 27 * result * this.Id.GetHashCode();
+			// 1539 times the Id's hash. The Id must stay unchanged while the instance is in a
+			// hashed collection.
+			result = 27 * result * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return result;
 		}
 		

@@ -37,8 +37,7 @@ namespace ModelMapping {
 		/// 带有各种参数的构造方法
 		/// </summary>
 		public ChargetypeVsMedpayway(ChargetypeVsMedpaywayId id,decimal? serialno,string paywayname) {
-			// id may be null here. It must be set before Equals or GetHashCode run, since both
-			// dereference it.
+			// id may be null here.
 			this._id = id;
 			this._serialno = serialno;
 			this._paywayname = paywayname;
@@ -97,7 +96,7 @@ namespace ModelMapping {
 			// Only the key decides equality, so SerialNo and PayWayName may differ between equal
 			// records.
 			return (null != castObj) 
-					&&(_id.Equals(castObj.Id)); 
+					&&(object.Equals(_id, castObj.Id)); 
 		}
 		
 		/// <summary>
@@ -111,7 +110,7 @@ namespace ModelMapping {
 			int hash = 57; 
 			// The result is 1539 (27 * 57) times the key's hash, wrapping on overflow. It uses
 			// only the key so that equal records hash alike.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash; 
 		}
 		#endregion

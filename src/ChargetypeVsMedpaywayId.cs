@@ -54,10 +54,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			hash = 27 * hash * _chargetype.GetHashCode();
-			// Both parts must be non-null here. The result is 41553 times the product of the two
-			// string hashes, wrapping on overflow.
-			hash = 27 * hash * _insurancetype.GetHashCode();
+			hash = 27 * hash * (_chargetype == null ? 0 : _chargetype.GetHashCode());
+			// The result is 41553 times the product of the two string hashes, wrapping on overflow.
+			hash = 27 * hash * (_insurancetype == null ? 0 : _insurancetype.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -79,8 +79,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// This works out to 1539 times the code's hash. A null code throws.
-			hash = 27 * hash * _checklabelcode.GetHashCode();
+			// This works out to 1539 times the code's hash.
+			hash = 27 * hash * (_checklabelcode == null ? 0 : _checklabelcode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

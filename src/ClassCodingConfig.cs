@@ -14,8 +14,7 @@ namespace ModelMapping
 		#region 构造函数
 		
 		/// <summary>
-		/// The parameterless constructor leaves every field null, Item included, so Item must be
-		/// set before the object is compared, hashed or used as a key.
+		/// The parameterless constructor leaves every field null, Item included.
 		/// </summary>
 		public ClassCodingConfig() {}
 		
@@ -138,13 +137,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// 57 and 27 fold to 1539 times Item's hash, wrapping on overflow. A null Item throws
-		/// NullReferenceException.
+		/// 57 and 27 fold to 1539 times Item's hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._item.GetHashCode();
+			hash = 27 * hash * (this._item == null ? 0 : this._item.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -55,11 +55,10 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			ClassCodingRule castObj = (ClassCodingRule)obj;
-			// The same-reference check above returns true first. Otherwise the comparison needs a
-			// non-null _id.
+			// The same-reference check above returns true first.
 			return (castObj != null) &&
 				(
-				this._id.Equals(castObj.Id)
+				object.Equals(this._id, castObj.Id)
 				)
 				;
 		}
@@ -69,7 +68,7 @@ namespace ModelMapping
 			int hash = 57;
 			// The result is 1539 times the id's hash. Reassigning Id while the object sits in a
 			// hashed collection leaves it under its old hash.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

@@ -47,8 +47,7 @@ namespace ModelMapping {
 		#endregion
 
 			/// <summary>
-			/// The comparison is ordinal and case-sensitive, and GetHashCode needs a non-null
-			/// Ybxmdm.
+			/// The comparison is ordinal and case-sensitive.
 			/// </summary>
 			public override bool Equals(object obj)  
 			{			
@@ -61,7 +60,7 @@ namespace ModelMapping {
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						hash = 27 * hash * _ybxmdm.GetHashCode(); 
+						hash = 27 * hash * (_ybxmdm == null ? 0 : _ybxmdm.GetHashCode()); 
 						return hash;
 			}	}
 }

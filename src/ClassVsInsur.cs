@@ -109,8 +109,7 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// A null ItemClass throws here.
-		 	hash = 27 * hash * this._itemclass.GetHashCode();
+		 	hash = 27 * hash * (this._itemclass == null ? 0 : this._itemclass.GetHashCode());
 			return hash;    
 		}
 		

@@ -90,9 +90,8 @@ namespace ModelMapping
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// ClientName must be non-null here or this throws. Renaming a client held in a hashed
-			// set makes it unreachable there.
-			result = 27 * result * this.ClientName.GetHashCode() ;
+			// Renaming a client held in a hashed set makes it unreachable there.
+			result = 27 * result * (this.ClientName == null ? 0 : this.ClientName.GetHashCode()) ;
 			return result;
 		}
 		

@@ -117,9 +117,9 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// A null ClinicLabel throws here. With a label set, the result is 1539 times the
-		 	// label's string hash, wrapping on overflow.
-		 	hash = 27 * hash * this._cliniclabel.GetHashCode();
+		 	// With a label set, the result is 1539 times the label's string hash, wrapping on
+		 	// overflow.
+		 	hash = 27 * hash * (this._cliniclabel == null ? 0 : this._cliniclabel.GetHashCode());
 			return hash;    
 		}
 		

@@ -79,8 +79,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// A null ClassCode throws here.
-			hash = 27 * hash * _classcode.GetHashCode();
+			hash = 27 * hash * (_classcode == null ? 0 : _classcode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -80,11 +80,10 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			ClinicItemDict castObj = (ClinicItemDict)obj;
-			// Defers to the Id type's Equals. A null _id throws NullReferenceException unless both
-			// sides are the same reference.
+			// Defers to the Id type's Equals.
 			return (castObj != null) &&
 				(
-				this._id.Equals(castObj.Id)
+				object.Equals(this._id, castObj.Id)
 				)
 				;
 		}
@@ -92,9 +91,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 (27 * 57) times the id's hash. A null id throws here, so set Id
-			// before hashing.
-			hash = 27 * hash * this._id.GetHashCode();
+			// The result is 1539 (27 * 57) times the id's hash.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

@@ -59,14 +59,13 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// Either part being null throws NullReferenceException. The result is 41553 * h1 * h2,
-        /// wrapping on overflow.
+        /// The result is 41553 * h1 * h2, wrapping on overflow.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._itemclass.GetHashCode();
-            hash = 27 * hash * this._itemcode.GetHashCode();
+            hash = 27 * hash * (this._itemclass == null ? 0 : this._itemclass.GetHashCode());
+            hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
             return hash;
         }
 

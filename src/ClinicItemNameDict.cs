@@ -83,13 +83,13 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			var castObj = (ClinicItemNameDict) obj;
 			return (castObj != null) && 
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// 1539 times the Id's hash; requires a non-null Id.
-			result = 27 * result * this.Id.GetHashCode();
+			// 1539 times the Id's hash.
+			result = 27 * result * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return result;
 		}
 		

@@ -56,11 +56,10 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	hash = 27 * hash * this._itemclass.GetHashCode();
+		 	hash = 27 * hash * (this._itemclass == null ? 0 : this._itemclass.GetHashCode());
 			// Because the parts are multiplied, the hash is symmetric in them. The swapped pair
-			// above gets the same hash and is told apart only by Equals. Either part being null
-			// throws.
-			hash = 27 * hash * this._itemname.GetHashCode();
+			// above gets the same hash and is told apart only by Equals.
+			hash = 27 * hash * (this._itemname == null ? 0 : this._itemname.GetHashCode());
 			return hash;    
 		}
 		

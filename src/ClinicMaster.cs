@@ -53,8 +53,7 @@ namespace ModelMapping
 		protected string _tallyuser;
 		
 		/// <summary>
-		/// Leaves Id null, so Id must be set before Equals or GetHashCode is called; both
-		/// dereference it and would throw.
+		/// Leaves Id null.
 		/// </summary>
 		public ClinicMaster() {}
 		
@@ -334,7 +333,7 @@ namespace ModelMapping
     		if (obj == null || obj.GetType() != this.GetType()) return false;
     		ClinicMaster castObj = (ClinicMaster)obj;
 			return (castObj != null) &&
-				this.Id.Equals(castObj.Id);
+				object.Equals(this.Id, castObj.Id);
 		}
 		
 		/// <summary>
@@ -344,7 +343,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}
 	}

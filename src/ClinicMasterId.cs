@@ -51,13 +51,13 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// Each key part is multiplied in, and a null PatientId throws. Changing any key part while
-		/// the object sits in a hash-based collection leaves it where lookups no longer find it.
+		/// Each key part is multiplied in. Changing any key part while the object sits in a
+		/// hash-based collection leaves it where lookups no longer find it.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.VisitDate.GetHashCode();
 			hash = 27 * hash * this.VisitNo.GetHashCode();
 			return hash;

@@ -193,17 +193,14 @@ namespace ModelMapping
 				return false;
 		     ClinicMasterTemp castObj = (ClinicMasterTemp)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
-        /// <summary>
-        /// Throws NullReferenceException when _id is null.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // The result wraps on overflow, since int arithmetic is unchecked by default.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -65,9 +65,8 @@ namespace ModelMapping{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			ClinicSchedule castObj = (ClinicSchedule)obj; 
-			// Identity is delegated to ClinicScheduleId.Equals. A null Id throws unless the object
-			// is compared with itself.
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			// Identity is delegated to ClinicScheduleId.Equals.
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
@@ -75,7 +74,7 @@ namespace ModelMapping{
             int hash = 57; 
 		 	// The hash is 1539 times the key's hash and depends on Id alone. The limits can change
 		 	// without moving the object in a hashed set.
-		 	hash = 27 * hash * this._id.GetHashCode();
+		 	hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;    
 		}
 		

@@ -55,9 +55,9 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._cliniclabel.GetHashCode();
+			hash = 27 * hash * (this._cliniclabel == null ? 0 : this._cliniclabel.GetHashCode());
 			hash = 27 * hash * this._dayofweek.GetHashCode();
-			hash = 27 * hash * this._timedesc.GetHashCode();
+			hash = 27 * hash * (this._timedesc == null ? 0 : this._timedesc.GetHashCode());
 			return hash;
 		}
 	}

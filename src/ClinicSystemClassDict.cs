@@ -96,12 +96,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// SystemClassCode must be non-null or this throws. Example: 27 × 57 × h = 1539 × h.
+		/// Example: 27 × 57 × h = 1539 × h.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._systemclasscode.GetHashCode();
+			hash = 27 * hash * (this._systemclasscode == null ? 0 : this._systemclasscode.GetHashCode());
 
 			return hash;
 		}

@@ -196,14 +196,13 @@ namespace ModelMapping
 		}
 
 		/// <summary>
-		/// _clinictype must be non-null, or GetHashCode throws. Two nulls still compare equal in
-		/// Equals.
+		/// Two nulls still compare equal in Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			// This yields 1539 times the string's hash, wrapping on overflow.
-			hash = 27 * hash * this._clinictype.GetHashCode();
+			hash = 27 * hash * (this._clinictype == null ? 0 : this._clinictype.GetHashCode());
 				
 			return hash;
 		}

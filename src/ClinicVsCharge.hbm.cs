@@ -7,7 +7,7 @@ namespace ModelMapping {
     [Serializable]
     public class ClinicVsCharge {
         /// <summary>
-        /// Leaves _id null, so Equals and GetHashCode throw until Id is assigned.
+        /// Leaves _id null.
         /// </summary>
         public ClinicVsCharge() {
         }
@@ -134,15 +134,14 @@ namespace ModelMapping {
             if (that == null) {
                 return false;
             }
-            // Delegates to ClinicVsChargeId.Equals and throws when this record's _id is null.
-            return (this._id.Equals(that.Id));
+            return (object.Equals(this._id, that.Id));
 
         }
 
         public override int GetHashCode() {
             var result = 57;
             // The result is 1539 times the id's hash; for example, an id hash of 3 gives 4617.
-            result = (27 * result) * this._id.GetHashCode();
+            result = (27 * result) * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
         }
     }

@@ -93,12 +93,12 @@ namespace ModelMapping {
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The result is 57 * 27 * 27 * 27 = 1121931 times the product of the three part
-			// hashes, wrapping on overflow. Both strings must be non-null.
+			// The result is 57 * 27 * 27 * 27 = 1121931 times the product of the three part hashes,
+			// wrapping on overflow.
 			int hash = 57; 
 			hash = 27 * hash * _chargeitemno.GetHashCode();
-			hash = 27 * hash * _clinicitemclass.GetHashCode();
-			hash = 27 * hash * _clinicitemcode.GetHashCode();
+			hash = 27 * hash * (_clinicitemclass == null ? 0 : _clinicitemclass.GetHashCode());
+			hash = 27 * hash * (_clinicitemcode == null ? 0 : _clinicitemcode.GetHashCode());
 			return hash; 
 		}
 		#endregion

@@ -82,10 +82,6 @@ namespace ModelMapping {
 		}
 		#endregion
 
-			/// <summary>
-			/// Equals treats two null DeptCode values as equal, while GetHashCode needs a non-null
-			/// DeptCode.
-			/// </summary>
 			public override bool Equals(object obj)  
 			{			
 				if(this == obj) return true;			
@@ -97,7 +93,7 @@ namespace ModelMapping {
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						hash = 27 * hash * _deptcode.GetHashCode(); 
+						hash = 27 * hash * (_deptcode == null ? 0 : _deptcode.GetHashCode()); 
 						return hash;
 			}	}
 }

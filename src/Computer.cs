@@ -144,9 +144,9 @@ namespace ModelMapping {
 			public override int GetHashCode()  
 			{			
 				// For a non-null id with hash h, the result is 27*57*h = 1539*h, which wraps on
-				// overflow in the default unchecked context. A null id throws here.
+				// overflow in the default unchecked context.
 				int hash = 57;			
-						hash = 27 * hash * _computerid.GetHashCode(); 
+						hash = 27 * hash * (_computerid == null ? 0 : _computerid.GetHashCode()); 
 						return hash;
 			}	}
 }

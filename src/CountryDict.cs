@@ -100,9 +100,9 @@ namespace ModelMapping
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// Yields 1539 times the code's hash. CountryCode must be non-null, and must not change
-			// while the instance is in a hashed collection, or lookups miss it.
-			result = 27 * result * this.CountryCode.GetHashCode() ;
+			// Yields 1539 times the code's hash. CountryCode must not change while the instance is
+			// in a hashed collection, or lookups miss it.
+			result = 27 * result * (this.CountryCode == null ? 0 : this.CountryCode.GetHashCode()) ;
 			return result;
 		}
 		

@@ -102,7 +102,7 @@ namespace ModelMapping
       if (obj == null || obj.GetType() != GetType()) return false;
       var objA = (DataVerifyCondition)obj;
       return objA != null
-        && _id.Equals(objA.Id)
+        && object.Equals(_id, objA.Id)
         ;
     }
 
@@ -111,7 +111,7 @@ namespace ModelMapping
     /// </summary>
     public override int GetHashCode() {
       var tmp = 57;
-      tmp = 27 * tmp * _id.GetHashCode();
+      tmp = 27 * tmp * (_id == null ? 0 : _id.GetHashCode());
       return tmp;
     }
 

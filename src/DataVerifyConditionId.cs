@@ -64,10 +64,9 @@ namespace ModelMapping
 		public override int GetHashCode() {
 			int result = 57;
 			// Both steps together give 41553 (27 * 27 * 57) times the product of the two hashes,
-			// wrapping on overflow. A zero hash from either part makes the result zero. A null
-			// VerifyType throws.
+			// wrapping on overflow. A zero hash from either part makes the result zero.
 			result = 27 * result * this.ConditionNo.GetHashCode() ;
-			result = 27 * result * this.VerifyType.GetHashCode() ;
+			result = 27 * result * (this.VerifyType == null ? 0 : this.VerifyType.GetHashCode()) ;
 			return result;
 		}
 		

@@ -85,13 +85,13 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			DataVerifyResult castObj = (DataVerifyResult) obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 	} // end of public class DataVerifyResult

@@ -10,7 +10,7 @@ namespace ModelMapping
     public class DeliverRankItems
     {
         /// <summary>
-        /// Composite key. Comparison and hashing throw if it is null.
+        /// Composite key.
         /// </summary>
         protected DeliverRankItemsId _id;
 
@@ -303,7 +303,7 @@ namespace ModelMapping
             }
             DeliverRankItems castObj = (DeliverRankItems)obj;
             // Delegates entirely to DeliverRankItemsId.Equals.
-            return (castObj != null) && (_id.Equals(castObj.Id));
+            return (castObj != null) && (object.Equals(_id, castObj.Id));
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace ModelMapping
         {
             int hash = 57;
             // Unchecked multiply that wraps on overflow. A key hash of 0 gives 0.
-            hash = 27 * hash * _id.GetHashCode();
+            hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
             return hash;
         }
     }

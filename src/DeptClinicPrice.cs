@@ -58,14 +58,13 @@ namespace ModelMapping{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			DeptClinicPrice castObj = (DeptClinicPrice)obj; 
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// Throws when Id is null, as it is after the parameterless constructor.
-		 	hash = 27 * hash * this._id.GetHashCode();
+		 	hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;    
 		}
 		

@@ -69,8 +69,8 @@ namespace ModelMapping
             int hash = 57;
             // The first step gives 1539 times the hash of ChargeType, then the result is
             // multiplied by 27 and by the hash of DeptCode, wrapping on overflow.
-            hash = 27 * hash * this._chargetype.GetHashCode();
-            hash = 27 * hash * this._deptcode.GetHashCode();
+            hash = 27 * hash * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
+            hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
             return hash;
         }
     }

@@ -132,8 +132,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// A null code throws here.
-			hash = 27 * hash * _deptcode.GetHashCode();
+			hash = 27 * hash * (_deptcode == null ? 0 : _deptcode.GetHashCode());
 			return hash;
 		}
 	} // end of public class DeptDict

@@ -77,8 +77,8 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			// Throws on a null DeptCode; otherwise gives 1539 times its string hash.
-			hash = 27 * hash * this._deptcode.GetHashCode();
+			// Gives 1539 times DeptCode's string hash.
+			hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
             return hash;
         }
     }

@@ -114,17 +114,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			DeptFinance castObj = (DeptFinance) obj;
-			// _id is dereferenced directly, so a null id on this side throws. A null id on the
-			// other side is passed on to the id's Equals.
+			// A null id on the other side is passed on to the id's Equals.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// 1539 times the id's hash; requires a non-null id.
-			hash = 27 * hash * _id.GetHashCode();
+			// 1539 times the id's hash.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 	} // end of public class DeptFinance

@@ -52,8 +52,7 @@ namespace ModelMapping
 		#endregion
 		#region Constructors
 		/// <summary>
-		/// Leaves every field null. DeptCode has to be assigned before the instance is hashed or
-		/// put in a set.
+		/// Leaves every field null.
 		/// </summary>
 		public DeptInfoDict() { }
 
@@ -301,9 +300,8 @@ namespace ModelMapping
 		{			
 			int hash = 57;
 			
-			// Gives 1539 times the string hash, with wraparound. It throws when DeptCode is null,
-			// so only keyed instances may go into hashed collections.
-			hash = 27 * hash * _deptcode.GetHashCode();
+			// Gives 1539 times the string hash, with wraparound.
+			hash = 27 * hash * (_deptcode == null ? 0 : _deptcode.GetHashCode());
 			return hash;
 		}
 		

@@ -106,13 +106,12 @@ namespace ModelMapping{
 		}
 
 		/// <summary>
-		/// The result is 1539 times the DeptCode hash. DeptCode must be non-null before the object
-		/// goes into a hashed collection.
+		/// The result is 1539 times the DeptCode hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._deptcode.GetHashCode();
+			hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -62,8 +62,7 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// Throws if DeptCode is null, as it is after the parameterless constructor.
-		 	hash = 27 * hash * this._deptcode.GetHashCode();
+		 	hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
 			return hash;    
 		}
 		

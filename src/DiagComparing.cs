@@ -54,14 +54,14 @@ namespace ModelMapping
 			DiagComparing castObj = (DiagComparing)obj; 
 			// Delegates to the key's own Equals, so the matching rules live in DiagComparingId.
 			return (castObj != null) &&
-			       (this._id.Equals(castObj.Id));
+			       (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
 			// This stays consistent with Equals only while equal keys give equal key hashes.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

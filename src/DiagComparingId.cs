@@ -50,14 +50,13 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// Hashing follows the same three parts as Equals. A null DiagCompareGroup or PatientId
-		/// throws, so both must be set before hashing.
+		/// Hashing follows the same three parts as Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.DiagCompareGroup.GetHashCode();
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			hash = 27 * hash * (this.DiagCompareGroup == null ? 0 : this.DiagCompareGroup.GetHashCode());
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.VisitId.GetHashCode();
 			return hash;
 		}

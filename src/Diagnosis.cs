@@ -82,12 +82,12 @@ namespace ModelMapping
 
             Diagnosis castObj = (Diagnosis)obj;
             return (castObj != null) &&
-                this._id.Equals(castObj.Id);
+                object.Equals(this._id, castObj.Id);
         }
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
             return hash;
         }

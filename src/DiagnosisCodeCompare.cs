@@ -90,20 +90,16 @@ namespace ModelMapping
             }
 
             DiagnosisCodeCompare castObj = (DiagnosisCodeCompare)obj;
-            // Id must be non-null on this instance. A null Id on the other side makes
-            // DiagnosisCodeCompareId.Equals return false.
+            // A null Id on the other side makes DiagnosisCodeCompareId.Equals return false.
             return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
-        /// <summary>
-        /// Id and both of its fields must be non-null before hashing.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // This is 1539 × Id's hash, which is itself 41553 × hash(OldCode) × hash(OldName).
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

@@ -63,15 +63,12 @@ namespace ModelMapping
                    (this._oldname == castObj.OldName);
         }
 
-        /// <summary>
-        /// Both fields must be non-null before hashing, or this throws.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._oldcode.GetHashCode();
+            hash = 27 * hash * (this._oldcode == null ? 0 : this._oldcode.GetHashCode());
             // Equals 41553 × hash(OldCode) × hash(OldName); swapped values give the same hash.
-            hash = 27 * hash * this._oldname.GetHashCode();
+            hash = 27 * hash * (this._oldname == null ? 0 : this._oldname.GetHashCode());
             return hash;
         }
 

@@ -63,10 +63,9 @@ namespace ModelMapping
 		{
 			int hash = 57;
 			hash = 27 * hash * _diagnosisno.GetHashCode();
-			// DiagnosisType and PatientId must be non-null before hashing, or this method throws.
 			// The decimal fields default to 0 and never throw.
-			hash = 27 * hash * _diagnosistype.GetHashCode();
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_diagnosistype == null ? 0 : _diagnosistype.GetHashCode());
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _visitid.GetHashCode();
 			return hash;
 		}

@@ -97,10 +97,9 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			DiagnosisInterestLabItem castObj = (DiagnosisInterestLabItem)obj;
-			// Compares this side's _id with the other side's Id property. A null _id on this side
-			// throws.
+			// Compares this side's _id with the other side's Id property.
 			return (castObj != null) &&
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
 		}
 		/// <summary>
 		/// Local HashCode implementation
@@ -110,7 +109,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// This is 1539 times the Id hash, wrapping on overflow. The Id type must hash
 			// consistently with its Equals.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

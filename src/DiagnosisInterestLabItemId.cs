@@ -84,8 +84,8 @@ namespace ModelMapping
 				// item name. It wraps around on overflow.
 				int result = 57;
 
-				result = 27 * result * _diagnosisdesc.GetHashCode();
-				result = 27 * result * _labresultitemname.GetHashCode();
+				result = 27 * result * (_diagnosisdesc == null ? 0 : _diagnosisdesc.GetHashCode());
+				result = 27 * result * (_labresultitemname == null ? 0 : _labresultitemname.GetHashCode());
 
 				return result;
 			}

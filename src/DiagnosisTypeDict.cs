@@ -82,13 +82,12 @@ namespace ModelMapping{
 		}
 
 		/// <summary>
-		/// The result is 1539 times the code hash. Hashing with a null DiagnosisTypeCode throws
-		/// NullReferenceException.
+		/// The result is 1539 times the code hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._diagnosistypecode.GetHashCode();
+			hash = 27 * hash * (this._diagnosistypecode == null ? 0 : this._diagnosistypecode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -1,8 +1,7 @@
 using System;
 namespace ModelMapping {
 	/// <summary>
-	/// Holds only its key. Equality and hashing delegate to DiagnosticCategoryId, and a null Id
-	/// makes both throw.
+	/// Holds only its key. Equality and hashing delegate to DiagnosticCategoryId.
 	/// </summary>
 	[Serializable]
 	public class DiagnosticCategory {
@@ -22,11 +21,11 @@ namespace ModelMapping {
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != GetType()) return false;
 			DiagnosticCategory other = (DiagnosticCategory) obj;
-			return (this._id.Equals(other.Id));
+			return (object.Equals(this._id, other.Id));
 		}
 		public override int GetHashCode () {
 			int result = 57;
-			result = 27 * result * _id.GetHashCode();
+			result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 			return result;
 		}
 

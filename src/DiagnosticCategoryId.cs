@@ -122,11 +122,11 @@ namespace ModelMapping {
 			{
 				int hash = 57;
 				// After all five steps the result is 817887699 (57 × 27⁵) times the five field
-				// hashes, wrapping on overflow. A null string key throws here.
-				hash = 27 * hash * this._diagnosiscode.GetHashCode();
+				// hashes, wrapping on overflow.
+				hash = 27 * hash * (this._diagnosiscode == null ? 0 : this._diagnosiscode.GetHashCode());
 				hash = 27 * hash * this._diagnosisno.GetHashCode();
-				hash = 27 * hash * this._diagnosistype.GetHashCode();
-				hash = 27 * hash * this._patientid.GetHashCode();
+				hash = 27 * hash * (this._diagnosistype == null ? 0 : this._diagnosistype.GetHashCode());
+				hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 				hash = 27 * hash * this._visitid.GetHashCode();
 				return hash;
 			}

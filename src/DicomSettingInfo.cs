@@ -88,13 +88,12 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// A null _ipaddress, as left by the parameterless constructor, throws
-        /// NullReferenceException. The result is 1539 times the address's hash.
+        /// The result is 1539 times the address's hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._ipaddress.GetHashCode();
+            hash = 27 * hash * (this._ipaddress == null ? 0 : this._ipaddress.GetHashCode());
             return hash;
         }
 

@@ -60,9 +60,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when SectionCode is null. Otherwise the result is 1539
-            // times its hash.
-            result = (27 * result) * this._sectioncode.GetHashCode();
+            // The result is 1539 times its hash.
+            result = (27 * result) * (this._sectioncode == null ? 0 : this._sectioncode.GetHashCode());
             return result;
         }
     }

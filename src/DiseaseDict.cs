@@ -50,7 +50,7 @@ namespace ModelMapping
 				return false;
 
 			DiseaseDict castObj = (DiseaseDict)obj; 
-			return (this.Id.Equals(castObj.Id));
+			return (object.Equals(this.Id, castObj.Id));
 		} 
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		} 
 

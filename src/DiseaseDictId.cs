@@ -74,17 +74,13 @@ namespace ModelMapping
 
 		}
 
-		/// <summary>
-		/// Any null key string here throws NullReferenceException, even though Equals accepts
-		/// nulls.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
-			hash = 27 * hash * this._deptcode.GetHashCode();
-			hash = 27 * hash * this._disease.GetHashCode();
-			hash = 27 * hash * this._symptom.GetHashCode();
+			hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
+			hash = 27 * hash * (this._disease == null ? 0 : this._disease.GetHashCode());
+			hash = 27 * hash * (this._symptom == null ? 0 : this._symptom.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -66,7 +66,7 @@ namespace ModelMapping{
 		#region Equals and GetHashcode Methods
 
 		/// <summary>
-		/// Delegates to Id.Equals. Id must be set, otherwise this throws NullReferenceException.
+		/// Delegates to Id.Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -74,7 +74,7 @@ namespace ModelMapping{
 			if((obj == null) || (obj.GetType() != this.GetType())) return false;
 			DisplaywinDict castObj = (DisplaywinDict)obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

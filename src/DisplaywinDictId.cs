@@ -61,9 +61,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Both parts must be non-null. The result is 41553 * h(DisplaywinCode) * h(Storage).
-			hash = 27 * hash * _displaywincode.GetHashCode();
-			hash = 27 * hash * _storage.GetHashCode();
+			// The result is 41553 * h(DisplaywinCode) * h(Storage).
+			hash = 27 * hash * (_displaywincode == null ? 0 : _displaywincode.GetHashCode());
+			hash = 27 * hash * (_storage == null ? 0 : _storage.GetHashCode());
 
 			return hash;
 		}

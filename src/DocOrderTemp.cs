@@ -52,8 +52,7 @@ namespace ModelMapping {
 		/// 带有主键的构造方法
 		/// </summary>
 		public DocOrderTemp(DocOrderTempId id) {
-			// Only the key is set. Equals and GetHashCode need nothing else, and they throw if the
-			// key is null.
+			// Only the key is set. Equals and GetHashCode need nothing else.
 			this._id = id;
 		}
 		#endregion
@@ -111,7 +110,7 @@ namespace ModelMapping {
 			// Only the key decides equality, so OrderClass, OrderText and Administrator may differ
 			// between equal records.
 			return (null != castObj) 
-					&&(_id.Equals(castObj.Id)); 
+					&&(object.Equals(_id, castObj.Id)); 
 		}
 		
 		/// <summary>
@@ -125,7 +124,7 @@ namespace ModelMapping {
 			int hash = 57; 
 			// The result is 1539 (27 * 57) times the key's hash, wrapping on overflow. If Id is
 			// replaced while the record is used as a hash key, it can no longer be found.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash; 
 		}
 		#endregion

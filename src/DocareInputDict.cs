@@ -75,14 +75,13 @@ namespace ModelMapping
             }
         }
         /// <summary>
-        /// Two entries are equal when their keys are equal, even if every other field differs. _id
-        /// must be non-null, or calling Equals on it throws.
+        /// Two entries are equal when their keys are equal, even if every other field differs.
         /// </summary>
         public override bool Equals(object obj) {
             if (this == obj) return true;
             if (obj == null || obj.GetType() != GetType()) return false;
             DocareInputDict castObj = (DocareInputDict) obj;
-            return (castObj != null) && (this._id.Equals(castObj.Id));
+            return (castObj != null) && (object.Equals(this._id, castObj.Id));
         }
         /// <summary>
         /// The hash follows Id alone. Changing Id while the entity sits in a hashed collection
@@ -90,7 +89,7 @@ namespace ModelMapping
         /// </summary>
         public override int GetHashCode() {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -198,9 +198,8 @@ namespace ModelMapping {
 			// Typecasting the obj object to DoctDrugPrescDetail
 			doctdrugpresc = (DoctDrugPrescDetail)obj;
         
-			// Throws NullReferenceException when this instance's Id is null. The other side's Id
-			// goes to Id's own Equals.
-			return (doctdrugpresc != null && this._id.Equals(doctdrugpresc.Id));
+			// The other side's Id goes to Id's own Equals.
+			return (doctdrugpresc != null && object.Equals(this._id, doctdrugpresc.Id));
 		}
 
 		public override int GetHashCode() 
@@ -208,8 +207,8 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// Same precondition. The result is 1539 times Id's hash, wrapping on overflow.
-			hashcode = 27 * hashcode * this._id.GetHashCode();
+			// The result is 1539 times Id's hash, wrapping on overflow.
+			hashcode = 27 * hashcode * (this._id == null ? 0 : this._id.GetHashCode());
         
 			return hashcode;
 		}

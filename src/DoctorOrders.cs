@@ -243,7 +243,7 @@ namespace ModelMapping {
 			// null and its type already matched.
 			DoctorOrders castObj = (DoctorOrders)obj; 
 			return (castObj != null) 
-				    && (this._id.Equals(castObj.Id));
+				    && (object.Equals(this._id, castObj.Id));
 	    }
 	    /// <summary>
 	    /// Hash comes only from the id, which keeps it consistent with Equals. Any change to Equals
@@ -252,9 +252,9 @@ namespace ModelMapping {
 	    public override int GetHashCode() {
             int result = 57;
 			// Works out to 1539 * id hash, with unchecked wraparound on overflow. For example, an
-			// id hash of 2 gives 3078. The id must be non-null, and changing it while the object
-			// sits in a hashed collection will lose the entry.
-			result = 27 * result * _id.GetHashCode();
+			// id hash of 2 gives 3078. Changing the id while the object sits in a hashed collection
+			// will lose the entry.
+			result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 			return result;
 	    }
 	    #endregion

@@ -82,15 +82,14 @@ namespace ModelMapping
 
         /// <summary>
         /// Folds all four parts in, so equal keys give equal hashes. Each step multiplies by 27 and
-        /// by the part's hash, wrapping on overflow under unchecked arithmetic. PatientId must be
-        /// non-null before hashing, since its GetHashCode is called directly.
+        /// by the part's hash, wrapping on overflow under unchecked arithmetic.
         /// </summary>
         public override int GetHashCode()
         {
             int result = 57;
             result = 27 * result * this._orderno.GetHashCode();
             result = 27 * result * this._ordersubno.GetHashCode();
-            result = 27 * result * this._patientid.GetHashCode();
+            result = 27 * result * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             result = 27 * result * this._visitid.GetHashCode();
             return result;
         }

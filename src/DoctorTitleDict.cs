@@ -50,12 +50,12 @@ namespace ModelMapping
     }
 
     /// <summary>
-    /// TitleName must be non-null before hashing. The result is 27 * 57 = 1539 times the name's
-    /// hash, wrapping in the default unchecked context.
+    /// The result is 27 * 57 = 1539 times the name's hash, wrapping in the default unchecked
+    /// context.
     /// </summary>
     public override int GetHashCode() {
       var tmp = 57;
-      tmp = 27 * tmp * _titlename.GetHashCode();
+      tmp = 27 * tmp * (_titlename == null ? 0 : _titlename.GetHashCode());
       return tmp;
     }
 

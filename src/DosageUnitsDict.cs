@@ -97,14 +97,13 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// DosageUnits must be non-null before hashing and must not change while the object is in a
-        /// hash-based collection.
+        /// DosageUnits must not change while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × the unit string's hash.
-            hash = 27 * hash * this._dosageunits.GetHashCode();
+            hash = 27 * hash * (this._dosageunits == null ? 0 : this._dosageunits.GetHashCode());
             return hash;
         }
 

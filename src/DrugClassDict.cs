@@ -51,8 +51,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// A null code throws here.
-			hash = 27 * hash * _classcode.GetHashCode();
+			hash = 27 * hash * (_classcode == null ? 0 : _classcode.GetHashCode());
 			return hash;
 		}
 	} // end of public class DrugClassDict

@@ -101,9 +101,7 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// A null DrugCode throws here, so set the key before adding the object to a hashed
-		 	// collection.
-		 	hash = 27 * hash * this._drugcode.GetHashCode();
+		 	hash = 27 * hash * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
 			return hash;    
 		}
 		

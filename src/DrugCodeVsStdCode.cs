@@ -77,9 +77,7 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            // DrugCode must be non-null before hashing, or this line throws
-            // NullReferenceException.
-            hash = 27 * hash * (this._drugcode).GetHashCode();
+            hash = 27 * hash * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
 
             return hash;
         }

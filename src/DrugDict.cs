@@ -99,7 +99,7 @@ namespace ModelMapping
 
 		#region Constructors
 		/// <summary>
-		/// Leaves Id null. Equals and GetHashCode on this record then throw.
+		/// Leaves Id null.
 		/// </summary>
 		public DrugDict()
 		{
@@ -312,14 +312,14 @@ namespace ModelMapping
 
 			// Equality is delegated to DrugDictId.Equals. Name, price and every other field are
 			// ignored, so edited copies of one entry still compare equal.
-			return (tobj != null) && (this._id.Equals(tobj.Id));
+			return (tobj != null) && (object.Equals(this._id, tobj.Id));
 		}
 		public override int GetHashCode()
 		{
 			int hashCode = 57;
 
             // Gives 1539 times the Id's hash, so the result follows DrugDictId.GetHashCode.
-            hashCode = 27 * hashCode * _id.GetHashCode();
+            hashCode = 27 * hashCode * (_id == null ? 0 : _id.GetHashCode());
 			return hashCode;
 		}
 		#endregion

@@ -40,7 +40,7 @@ namespace ModelMapping {
         }
 
         /// <summary>
-        /// Leaves the code and spec null, so GetHashCode throws until they are set.
+        /// Leaves the code and spec null.
         /// </summary>
         public DrugDictId() {
         }
@@ -74,11 +74,10 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when DrugCode or DrugSpec is null. The result is
-            // 1121931 times the product of the three hashes.
-            result = (27 * result) * this._drugcode.GetHashCode();
+            // The result is 1121931 times the product of the three hashes.
+            result = (27 * result) * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
             result = (27 * result) * this._drugindicator.GetHashCode();
-            result = (27 * result) * this._drugspec.GetHashCode();
+            result = (27 * result) * (this._drugspec == null ? 0 : this._drugspec.GetHashCode());
             return result;
         }
     }

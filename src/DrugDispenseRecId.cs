@@ -82,16 +82,15 @@ namespace ModelMapping
                    (this._visitid == castObj.VisitId);
         }
         /// <summary>
-        /// Only PatientId can be null here, and hashing then throws. The DateTime and decimal
-        /// hashes agree for values that Equals treats as equal, so the hash stays consistent with
-        /// equality.
+        /// The DateTime and decimal hashes agree for values that Equals treats as equal, so the
+        /// hash stays consistent with equality.
         /// </summary>
         public override int GetHashCode() {
             int hash = 57;
             hash = 27 * hash * this._dispensingdatetime.GetHashCode();
             hash = 27 * hash * this._orderno.GetHashCode();
             hash = 27 * hash * this._ordersubno.GetHashCode();
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             hash = 27 * hash * this._visitid.GetHashCode();
             return hash;
         }

@@ -61,8 +61,7 @@ namespace ModelMapping
             // Hash is 27 * 57 * h1 = 1539 * h1, then multiplied by 27 and by h2. Overflow wraps
             // unless the build checks arithmetic.
             hash = 27 * hash * _postdatetime.GetHashCode();
-            // Ward must be set before hashing, because a null ward throws here.
-            hash = 27 * hash * _ward.GetHashCode();
+            hash = 27 * hash * (_ward == null ? 0 : _ward.GetHashCode());
 
             return hash;
         }

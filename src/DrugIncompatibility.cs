@@ -66,16 +66,16 @@ namespace ModelMapping
 
             DrugIncompatibility castObj = (DrugIncompatibility)obj;
             // Uses the pair's positional Equals, so an entry stored as (A, B) is not found by a
-            // lookup with (B, A). Throws if this instance's Id is null.
+            // lookup with (B, A).
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
         {
             int hash = 57;
 
-            hash = 27 * hash * (this._id).GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
             return hash;
         }

@@ -70,10 +70,8 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            hash = 27 * hash * (this._drugacode).GetHashCode();
-            // Both codes must be non-null before hashing; a null code throws
-            // NullReferenceException.
-            hash = 27 * hash * (this._drugbcode).GetHashCode();
+            hash = 27 * hash * (this._drugacode == null ? 0 : this._drugacode.GetHashCode());
+            hash = 27 * hash * (this._drugbcode == null ? 0 : this._drugbcode.GetHashCode());
 
             return hash;
         }

@@ -113,16 +113,16 @@ namespace ModelMapping
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.DrugNameDict castObj = (ModelMapping.DrugNameDict)obj; 
-            // Equal only for the exact same runtime type with equal Ids; a null _id throws here.
+            // Equal only for the exact same runtime type with equal Ids.
             return (castObj != null) && 
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
         }
         
         public override int GetHashCode()
         {
             int hash = 57; 
 			// Gives 1539 times the Id hash, wrapping on overflow.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

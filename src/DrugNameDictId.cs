@@ -63,13 +63,12 @@ namespace ModelMapping {
 		}
 
 		/// <summary>
-		/// Both parts must be non-null. The result is 41553 times the product of the two string
-		/// hashes, wrapped to int.
+		/// The result is 41553 times the product of the two string hashes, wrapped to int.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._drugcode.GetHashCode();
-			hash = 27 * hash * this._drugname.GetHashCode();
+			hash = 27 * hash * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
+			hash = 27 * hash * (this._drugname == null ? 0 : this._drugname.GetHashCode());
 			
 			return hash;
 		}

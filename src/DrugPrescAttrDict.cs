@@ -76,8 +76,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Throws while PrescAttrName is null.
-			hash = 27 * hash * _prescattrname.GetHashCode();
+			hash = 27 * hash * (_prescattrname == null ? 0 : _prescattrname.GetHashCode());
 
 			return hash;
 		}

@@ -140,16 +140,16 @@ namespace ModelMapping
 				return false;
 		     DrugPrescDetailTemp castObj = (DrugPrescDetailTemp)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Depends only on _id so that it agrees with Equals; throws when _id is null.
+        /// Depends only on _id so that it agrees with Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -213,8 +213,7 @@ namespace ModelMapping {
         #region Equals and GetHashCode Methods
 
         /// <summary>
-        /// Compares through the Id's own Equals, so Id must be non-null here. The default
-        /// constructor leaves it null.
+        /// The default constructor leaves it null.
         /// </summary>
         public override bool Equals(object obj) {
             if (this == obj)
@@ -223,14 +222,14 @@ namespace ModelMapping {
                 return false;
             DrugPrescMasterTemp castObj = (DrugPrescMasterTemp)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode() {
             unchecked {
                 int hash = 57;
                 // The result is 1539 times the Id's hash, wrapping on overflow.
-                hash = 27 * hash * _id.GetHashCode();
+                hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
                 return hash;
             }
         }

@@ -146,16 +146,16 @@ namespace ModelMapping {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			DrugPriceList castObj = (DrugPriceList)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
 		/// <summary>
-		/// Consistent with Equals because it hashes only Id. Id must be non-null, or this throws.
+		/// Consistent with Equals because it hashes only Id.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

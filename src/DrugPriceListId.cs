@@ -89,14 +89,14 @@ namespace ModelMapping {
 		}
 
 		/// <summary>
-		/// DrugCode, DrugSpec and FirmId must be non-null; StartDate is a value type. The result is
+		/// The result is
 		/// 57 * 27^4 = 30292137 times the product of the four part hashes, wrapped to int.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._drugcode.GetHashCode();
-			hash = 27 * hash * this._drugspec.GetHashCode();
-			hash = 27 * hash * this._firmid.GetHashCode();
+			hash = 27 * hash * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
+			hash = 27 * hash * (this._drugspec == null ? 0 : this._drugspec.GetHashCode());
+			hash = 27 * hash * (this._firmid == null ? 0 : this._firmid.GetHashCode());
 			hash = 27 * hash * this._startdate.GetHashCode();
 			
 			return hash;

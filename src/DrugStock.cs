@@ -9,8 +9,7 @@ namespace ModelMapping {
 	{ 
 		#region Private Members
 		/// <summary>
-		/// Equals and GetHashCode delegate to DrugStockId, so _id must be non-null before comparing
-		/// or hashing.
+		/// Equals and GetHashCode delegate to DrugStockId.
 		/// </summary>
 		protected  DrugStockId   _id;		
 		protected  String   _units;		
@@ -191,12 +190,12 @@ namespace ModelMapping {
 				// Stock rows with equal ids are equal whatever their quantity, so changing
 				// Quantity does not alter set membership or the hash.
 				return (castObj != null) && 
-				(this._id.Equals(castObj.Id));		
+				(object.Equals(this._id, castObj.Id));		
 			}		
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						hash = 27 * hash * _id.GetHashCode(); 
+						hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode()); 
 						return hash;
 			}	}
 }

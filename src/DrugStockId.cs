@@ -28,7 +28,7 @@ namespace ModelMapping
 		#endregion
 		#region Constructors
 		/// <summary>
-		/// Leaves every key part null, and GetHashCode throws until all six are assigned.
+		/// Leaves every key part null.
 		/// </summary>
 		public DrugStockId() { }
 
@@ -100,13 +100,13 @@ namespace ModelMapping
 			int hash = 57;
 			
 			// Running product: after the first field the hash is 1539 times the batch hash, and
-			// each later line multiplies by 27 and the next field's hash. Any null part throws.
-			hash = 27 * hash * _batchno.GetHashCode();
-			hash = 27 * hash * _drugcode.GetHashCode();
-			hash = 27 * hash * _drugspec.GetHashCode();
-			hash = 27 * hash * _firmid.GetHashCode();
-			hash = 27 * hash * _packagespec.GetHashCode();
-			hash = 27 * hash * _storage.GetHashCode();
+			// each later line multiplies by 27 and the next field's hash.
+			hash = 27 * hash * (_batchno == null ? 0 : _batchno.GetHashCode());
+			hash = 27 * hash * (_drugcode == null ? 0 : _drugcode.GetHashCode());
+			hash = 27 * hash * (_drugspec == null ? 0 : _drugspec.GetHashCode());
+			hash = 27 * hash * (_firmid == null ? 0 : _firmid.GetHashCode());
+			hash = 27 * hash * (_packagespec == null ? 0 : _packagespec.GetHashCode());
+			hash = 27 * hash * (_storage == null ? 0 : _storage.GetHashCode());
 			return hash;
 		}
 		

@@ -93,8 +93,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 times the code's hash. A null code throws NullReferenceException.
-			hash = 27 * hash * this._storagecode.GetHashCode();
+			// The result is 1539 times the code's hash.
+			hash = 27 * hash * (this._storagecode == null ? 0 : this._storagecode.GetHashCode());
 
 			return hash;
 		}

@@ -11,8 +11,7 @@ namespace ModelMapping
         #region Member Variables
 
         /// <summary>
-        /// Identity of the record; Equals and GetHashCode use only this key, so it must be set
-        /// before either is called.
+        /// Identity of the record; Equals and GetHashCode use only this key.
         /// </summary>
         protected DrugStorageProfileId _id;
         protected string _units;
@@ -104,9 +103,8 @@ namespace ModelMapping
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             DrugStorageProfile castObj = (DrugStorageProfile)obj; 
-            // Throws NullReferenceException when this record's key is null.
             return (castObj != null) &&
-                   this._id.Equals(castObj.Id);
+                   object.Equals(this._id, castObj.Id);
         }
 
         /// <summary>
@@ -117,7 +115,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
         #endregion

@@ -82,8 +82,7 @@ namespace ModelMapping
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.DrugSupplierCatalog castObj = (ModelMapping.DrugSupplierCatalog)obj; 
-            // Ordinal, case-sensitive id comparison. Two null ids compare equal, even though
-            // hashing a null id throws.
+            // Ordinal, case-sensitive id comparison. Two null ids compare equal.
             return (castObj != null) && 
 				(this._supplierid == castObj.SupplierId);
         }
@@ -91,8 +90,8 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			// Gives 1539 times the id's string hash; SupplierId must be set first.
-			hash = 27 * hash * this._supplierid.GetHashCode();
+			// Gives 1539 times the id's string hash.
+			hash = 27 * hash * (this._supplierid == null ? 0 : this._supplierid.GetHashCode());
             return hash;
         }
     }

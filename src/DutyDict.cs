@@ -122,9 +122,8 @@ namespace ModelMapping {
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// DutyName must be non-null or this throws. The result is 1539 times the name's hash,
-			// wrapping on overflow.
-			hash = 27 * hash * _dutyname.GetHashCode();
+			// The result is 1539 times the name's hash, wrapping on overflow.
+			hash = 27 * hash * (_dutyname == null ? 0 : _dutyname.GetHashCode());
 			return hash; 
 		}
 		#endregion

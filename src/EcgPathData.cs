@@ -34,14 +34,13 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             EcgPathData castObj = (EcgPathData)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
         {
-            // _id must be set before hashing.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

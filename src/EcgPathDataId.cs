@@ -53,9 +53,9 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._examno.GetHashCode();
-			hash = 27 * hash * this._media.GetHashCode();
-			hash = 27 * hash * this._path.GetHashCode();
+			hash = 27 * hash * (this._examno == null ? 0 : this._examno.GetHashCode());
+			hash = 27 * hash * (this._media == null ? 0 : this._media.GetHashCode());
+			hash = 27 * hash * (this._path == null ? 0 : this._path.GetHashCode());
 			return hash;
 		}
 	}

@@ -65,12 +65,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// A null EmrTypeId throws. The string hash is ordinal, matching the ordinal == in Equals.
+		/// The string hash is ordinal, matching the ordinal == in Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.EmrTypeId.GetHashCode();
+			hash = 27 * hash * (this.EmrTypeId == null ? 0 : this.EmrTypeId.GetHashCode());
 			return hash;
 		}
 	}

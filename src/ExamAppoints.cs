@@ -428,16 +428,12 @@ namespace ModelMapping
 				(this._examno == castObj.ExamNo);
 		}
 
-		/// <summary>
-		/// ExamNo must be non-null before the object is hashed, since the string's own GetHashCode
-		/// is called on it.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
             // Worked: 27 * 57 = 1539, times the string hash. In the default unchecked context the
             // product wraps on overflow, and a string hash of 0 gives 0.
-            hash = 27 * hash * _examno.GetHashCode();
+            hash = 27 * hash * (_examno == null ? 0 : _examno.GetHashCode());
 			return hash;
 		}
 

@@ -36,8 +36,7 @@ namespace ModelMapping
 		protected decimal? _verifiedindicator ;
 
         /// <summary>
-        /// Leaves _id null; set Id before comparing or hashing, because both call members on _id
-        /// and would throw NullReferenceException.
+        /// Leaves _id null.
         /// </summary>
         public ExamBillItems()
         {
@@ -234,7 +233,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ExamBillItems castObj = (ExamBillItems)obj;
             return (castObj != null) &&
-            this._id.Equals(castObj.Id);
+            object.Equals(this._id, castObj.Id);
         }
 		
         /// <summary>
@@ -246,7 +245,7 @@ namespace ModelMapping
             int hash = 57;
             // 27 * 57 = 1539, so the result is 1539 times the key's hash, e.g. 1539 * 2 = 3078;
             // overflow wraps silently in the default unchecked context.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

@@ -60,12 +60,12 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // h = 1121931 * hash(charge item) * hash(exam item) * hash(exam no). Only ExamNo can
-            // be null, and it must be set before hashing.
+            // h = 1121931 * hash(charge item) * hash(exam item) * hash(exam no). Only ExamNo can be
+            // null.
             int hash = 57;
             hash = 27 * hash * this._chargeitemno.GetHashCode();
             hash = 27 * hash * this._examitemno.GetHashCode();
-            hash = 27 * hash * this._examno.GetHashCode();
+            hash = 27 * hash * (this._examno == null ? 0 : this._examno.GetHashCode());
             return hash;
         }
     }

@@ -122,12 +122,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// ExamClassName must be non-null or this throws. Example: 1539 × the name's hash.
+		/// Example: 1539 × the name's hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._examclassname.GetHashCode();
+			hash = 27 * hash * (this._examclassname == null ? 0 : this._examclassname.GetHashCode());
 
 			return hash;
 		}

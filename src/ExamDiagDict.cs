@@ -65,16 +65,15 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType () != this.GetType ())) return false; 
 
 			ExamDiagDict castObj = (ExamDiagDict) obj; 
-			// A null Id on this side throws NullReferenceException.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// The result is 1539 times the id's hash, so Id must be set first.
-			hash = 27 * hash * _id.GetHashCode();
+			// The result is 1539 times the id's hash.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
 			return hash;
 		}

@@ -86,7 +86,7 @@ namespace    ModelMapping
     public override int GetHashCode()
     {
         int hash = 57; 
-        hash = 27 * hash * this._filename.GetHashCode();
+        hash = 27 * hash * (this._filename == null ? 0 : this._filename.GetHashCode());
 
         return hash;
     }

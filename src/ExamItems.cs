@@ -84,13 +84,13 @@ namespace ModelMapping
 			ExamItems castObj = (ExamItems)obj; 
 			// Delegates to ExamItemsId, so the exam number and the item number must both match.
 			return (castObj != null) &&
-			       (this._id.Equals(castObj.Id));
+			       (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

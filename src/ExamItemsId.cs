@@ -55,8 +55,7 @@ namespace ModelMapping
 		{			
 			int hash = 57; 
 			hash = 27 * hash * _examitemno.GetHashCode();
-			// ExamNo must be non-null before hashing.
-			hash = 27 * hash * _examno.GetHashCode();
+			hash = 27 * hash * (_examno == null ? 0 : _examno.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

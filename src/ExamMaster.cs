@@ -12,8 +12,7 @@ public class ExamMaster
 {
     /// <summary>
     /// This is the key field, and Equals and GetHashCode read nothing else. Equals accepts a null
-    /// key and treats two null keys as equal. GetHashCode calls into it, so it must be set before
-    /// the instance goes into a hashed collection.
+    /// key and treats two null keys as equal.
     /// </summary>
     protected string _examno;
     protected string _localidclass;
@@ -455,9 +454,9 @@ public class ExamMaster
         // give equal results.
         int hash = 57;
 
-        // Throws NullReferenceException when _examno is null. String hash codes can differ between
-        // processes and framework versions, so this value must not be stored.
-        hash = 27 * hash * this._examno.GetHashCode();
+        // String hash codes can differ between processes and framework versions, so this value must
+        // not be stored.
+        hash = 27 * hash * (this._examno == null ? 0 : this._examno.GetHashCode());
  
         return hash;   
     }

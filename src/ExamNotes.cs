@@ -79,9 +79,9 @@ namespace ModelMapping {
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			ExamNotes castObj = (ExamNotes)obj;
 			// Identity is the key alone, so two notes with the same key but different Notes text
-			// are equal. A null key throws here.
+			// are equal.
 			return (null != castObj) 
-					&&(_id.Equals(castObj.Id)); 
+					&&(object.Equals(_id, castObj.Id)); 
 		}
 		
 		/// <summary>
@@ -95,7 +95,7 @@ namespace ModelMapping {
 			int hash = 57; 
 			// The result is 1539 times the key's hash. It must use only the key to stay in line
 			// with Equals.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash; 
 		}
 		#endregion

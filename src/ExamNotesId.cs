@@ -62,11 +62,11 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// Every part must be non-null here. With part hashes a, b and c the result is 1121931
-			// * a * b * c (57 * 27 * 27 * 27), wrapping on overflow.
-			hash = 27 * hash * _address.GetHashCode();
-			hash = 27 * hash * _deptcode.GetHashCode();
-			hash = 27 * hash * _examclassname.GetHashCode();
+			// With part hashes a, b and c the result is 1121931 * a * b * c (57 * 27 * 27 * 27),
+			// wrapping on overflow.
+			hash = 27 * hash * (_address == null ? 0 : _address.GetHashCode());
+			hash = 27 * hash * (_deptcode == null ? 0 : _deptcode.GetHashCode());
+			hash = 27 * hash * (_examclassname == null ? 0 : _examclassname.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

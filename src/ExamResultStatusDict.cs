@@ -112,13 +112,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// The code must be non-null before hashing or this throws. Example: 27 × 57 × h = 1539 ×
-		/// h.
+		/// Example: 27 × 57 × h = 1539 × h.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._examresultstatuscode.GetHashCode();
+			hash = 27 * hash * (this._examresultstatuscode == null ? 0 : this._examresultstatuscode.GetHashCode());
 
 			return hash;
 		}

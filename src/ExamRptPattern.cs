@@ -77,16 +77,15 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType () != this.GetType ())) return false; 
 
 			ExamRptPattern castObj = (ExamRptPattern) obj; 
-			// A null Id on this side throws NullReferenceException.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			// Don't replace Id while the object is in a hash-based collection.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
 			return hash;
 		}

@@ -3,8 +3,7 @@ namespace ModelMapping
 	using System;
 
 	/// <summary>
-	/// Four-part string key. All four parts must match exactly for equality, and all must be
-	/// non-null to hash.
+	/// Four-part string key. All four parts must match exactly for equality.
 	/// </summary>
 	[Serializable]
     public class ExamRptPatternId
@@ -88,13 +87,13 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			hash = 27 * hash * this._descitem.GetHashCode();
-			hash = 27 * hash * this._descname.GetHashCode();
-			hash = 27 * hash * this._examclass.GetHashCode();
+			hash = 27 * hash * (this._descitem == null ? 0 : this._descitem.GetHashCode());
+			hash = 27 * hash * (this._descname == null ? 0 : this._descname.GetHashCode());
+			hash = 27 * hash * (this._examclass == null ? 0 : this._examclass.GetHashCode());
 			// The result is 27^4 * 57 = 30292137 times the product of the four string hashes,
 			// wrapping on overflow. Because multiplication commutes, field order does not change
 			// the hash.
-			hash = 27 * hash * this._examsubclass.GetHashCode();
+			hash = 27 * hash * (this._examsubclass == null ? 0 : this._examsubclass.GetHashCode());
             return hash;
         }
     }

@@ -96,10 +96,9 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			ExamSchedule castObj = (ExamSchedule)obj;
-			// Delegates to the Id's own Equals. This side's _id must be non-null or the call
-			// throws.
+			// Delegates to the Id's own Equals.
 			return (castObj != null) &&
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
 		}
 		/// <summary>
 		/// Local HashCode implementation
@@ -109,7 +108,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// This is 1539 times the Id hash, wrapping on overflow. Setting a new Id changes the
 			// hash, so do it only while the object is outside hashed collections.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

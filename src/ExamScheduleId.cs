@@ -35,7 +35,7 @@ namespace ModelMapping
 		protected string _serialno;
 		
         /// <summary>
-        /// Leaves ExamClass and SerialNo null, and hashing then fails.
+        /// Leaves ExamClass and SerialNo null.
         /// </summary>
         public ExamScheduleId() {}
 
@@ -80,15 +80,14 @@ namespace ModelMapping
             }
 
         /// <summary>
-        /// Depends on the same three parts as Equals. It throws if either string is null, and any
-        /// part hashing to 0 makes the result 0.
+        /// Depends on the same three parts as Equals. Any part hashing to 0 makes the result 0.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._examclass.GetHashCode();
+            hash = 27 * hash * (this._examclass == null ? 0 : this._examclass.GetHashCode());
             hash = 27 * hash * this._scheduleddatetime.GetHashCode();
-            hash = 27 * hash * this._serialno.GetHashCode();
+            hash = 27 * hash * (this._serialno == null ? 0 : this._serialno.GetHashCode());
             return hash;
         }
     }

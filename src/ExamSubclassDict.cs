@@ -65,16 +65,14 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType () != this.GetType ())) return false; 
 
 			ExamSubclassDict castObj = (ExamSubclassDict) obj; 
-			// Id must be non-null here, or Equals throws instead of returning false.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// The same precondition applies to hashing.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
 			return hash;
 		}

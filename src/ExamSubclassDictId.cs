@@ -19,7 +19,7 @@ namespace ModelMapping
 
         #region 构造方法
 		/// <summary>
-		/// Leaves both names null; set both before hashing.
+		/// Leaves both names null.
 		/// </summary>
 		public ExamSubclassDictId()
 		{
@@ -66,16 +66,13 @@ namespace ModelMapping
                    (this._examsubclassname == castObj.ExamSubclassName);
         }
 
-        /// <summary>
-        /// A null name in either field throws here.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._examclassname.GetHashCode();
+            hash = 27 * hash * (this._examclassname == null ? 0 : this._examclassname.GetHashCode());
             // The result is 41553 × hash(class name) × hash(subclass name). Swapping the two names
             // gives the same hash, and a zero hash on either side makes the whole result zero.
-            hash = 27 * hash * this._examsubclassname.GetHashCode();
+            hash = 27 * hash * (this._examsubclassname == null ? 0 : this._examsubclassname.GetHashCode());
             return hash;
         }
 

@@ -91,7 +91,7 @@ namespace ModelMapping
 			if ((castObj == null)) return false;
 
 			// This relies on the key class's own Equals.
-			return (_id.Equals(castObj.Id));
+			return (object.Equals(_id, castObj.Id));
 		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ namespace ModelMapping
 				// The result is 1539 times the key's hash, wrapping around on overflow.
 				int result = 57;
 
-				result = 27 * result * _id.GetHashCode();
+				result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 
 				return result;
 			}

@@ -83,20 +83,18 @@ namespace ModelMapping
             }
 
             ExtraCostsDict castObj = (ExtraCostsDict)obj;
-            // Id must be non-null on this instance, or this throws.
             return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Id must be set before hashing and left unchanged while the object is in a hash-based
-        /// collection.
+        /// Id must be left unchanged while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × Id's hash.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

@@ -66,13 +66,13 @@ namespace ModelMapping {
 		}
 
 		/// <summary>
-		/// OrderCont must be non-null, or this throws; ExtraItemNo cannot be null. With part hashes
-		/// a and b, the result is 57 * 27 * 27 * a * b = 41553 * a * b, wrapped to int.
+		/// With part hashes a and b, the result is 57 * 27 * 27 * a * b = 41553 * a * b, wrapped to
+		/// int.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
 			hash = 27 * hash * this._extraitemno.GetHashCode();
-			hash = 27 * hash * this._ordercont.GetHashCode();
+			hash = 27 * hash * (this._ordercont == null ? 0 : this._ordercont.GetHashCode());
 			
 			return hash;
 		}

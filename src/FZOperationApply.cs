@@ -9,8 +9,7 @@ namespace ModelMapping
     [Serializable]
     public class FZOperationApply {
         /// <summary>
-        /// Key of the request. It must be assigned before Equals or GetHashCode runs, since both
-        /// dereference it.
+        /// Key of the request.
         /// </summary>
         protected OperationApplyId _id;
         protected string _xh;
@@ -328,14 +327,14 @@ namespace ModelMapping
             if (this == obj) return true;
             if (obj == null || obj.GetType() != GetType()) return false;
             FZOperationApply castObj = (FZOperationApply) obj;
-            return (castObj != null) && (this._id.Equals(castObj.Id));
+            return (castObj != null) && (object.Equals(this._id, castObj.Id));
         }
         /// <summary>
-        /// Derived only from Id, consistent with Equals. An unset Id makes this throw.
+        /// Derived only from Id, consistent with Equals.
         /// </summary>
         public override int GetHashCode() {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -9,9 +9,6 @@ namespace ModelMapping
     [Serializable]
     public class FollowupVisitItems
     {
-        /// <summary>
-        /// Must be non-null before Equals or GetHashCode is called. Both dereference it.
-        /// </summary>
         protected FollowupVisitItemsId _id;
 
         protected System.Nullable<System.DateTime> _plandate;
@@ -235,17 +232,17 @@ namespace ModelMapping
             FollowupVisitItems castObj = (FollowupVisitItems)obj;
             // Depends on FollowupVisitItemsId overriding Equals. Otherwise this falls back to
             // reference identity of the key objects.
-            return (castObj != null) && (_id.Equals(castObj.Id));
+            return (castObj != null) && (object.Equals(_id, castObj.Id));
         }
 
         /// <summary>
-        /// Must hash the same key Equals compares. It throws when _id is null.
+        /// Must hash the same key Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // 1539 times the key's hash, with unchecked wrapping.
-            hash = 27 * hash * _id.GetHashCode();
+            hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
             return hash;
         }
     }

@@ -57,8 +57,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// Every step multiplies, so swapping these two lines gives the same hash.
 			hash = 27 * hash * _planitemno.GetHashCode();
-			// PlanNo must be non-null here.
-			hash = 27 * hash * _planno.GetHashCode();
+			hash = 27 * hash * (_planno == null ? 0 : _planno.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -121,10 +121,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Throws NullReferenceException while ComputedCode is null, for example after the
-			// parameterless constructor. Otherwise the result is 1539 times the code's hash,
-			// wrapping on overflow.
-			hash = 27 * hash * _computedcode.GetHashCode();
+			// The result is 1539 times the code's hash, wrapping on overflow.
+			hash = 27 * hash * (_computedcode == null ? 0 : _computedcode.GetHashCode());
 
 			return hash;
 		}

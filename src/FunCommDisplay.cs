@@ -79,13 +79,13 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			var castObj = (FunCommDisplay) obj;
 			return (castObj != null) && 
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// Result is 1539 times the Id's hash; a null Id throws here too.
-			result = 27 * result * this.Id.GetHashCode();
+			// Result is 1539 times the Id's hash.
+			result = 27 * result * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return result;
 		}
 		

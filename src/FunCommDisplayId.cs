@@ -60,10 +60,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Both parts must be non-null. The result is 41553 * h(FunClass) * h(FunCode),
-			// wrapping on overflow.
-			hash = 27 * hash * _funclass.GetHashCode();
-			hash = 27 * hash * _funcode.GetHashCode();
+			// The result is 41553 * h(FunClass) * h(FunCode), wrapping on overflow.
+			hash = 27 * hash * (_funclass == null ? 0 : _funclass.GetHashCode());
+			hash = 27 * hash * (_funcode == null ? 0 : _funcode.GetHashCode());
 
 			return hash;
 		}

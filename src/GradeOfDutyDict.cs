@@ -77,14 +77,10 @@ namespace ModelMapping{
 				(this._gradename == castObj.GradeName);
 		}
 
-		/// <summary>
-		/// GradeName must be non-null before hashing, and the parameterless constructor leaves it
-		/// null.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._gradename.GetHashCode();
+			hash = 27 * hash * (this._gradename == null ? 0 : this._gradename.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -95,13 +95,12 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// A null _gradename throws NullReferenceException. The result is 1539 times the name's
-        /// hash.
+        /// The result is 1539 times the name's hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._gradename.GetHashCode();
+            hash = 27 * hash * (this._gradename == null ? 0 : this._gradename.GetHashCode());
             return hash;
         }
 

@@ -89,8 +89,7 @@ namespace ModelMapping
 		
 		public override int GetHashCode() {
 			int result = 57;
-			// GradeName must be non-null before hashing, or this throws NullReferenceException.
-			result = 27 * result * this.GradeName.GetHashCode();
+			result = 27 * result * (this.GradeName == null ? 0 : this.GradeName.GetHashCode());
 			return result;
 		}
 		

@@ -56,9 +56,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// GroupOrderId must be non-null before hashing, or this line throws. Each step
-			// multiplies the running value, so a key whose field hash is 0 gives 0 overall.
-			hash = 27 * hash * _grouporderid.GetHashCode();
+			// Each step multiplies the running value, so a key whose field hash is 0 gives 0
+			// overall.
+			hash = 27 * hash * (_grouporderid == null ? 0 : _grouporderid.GetHashCode());
 			hash = 27 * hash * _itemno.GetHashCode();
 			hash = 27 * hash * _itemsubno.GetHashCode();
 			return hash;
@@ -221,7 +221,7 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			GroupOrderItems castObj = (GroupOrderItems)obj;
 			return (castObj != null) &&
-			(this._id.Equals(castObj.Id)) ;
+			(object.Equals(this._id, castObj.Id)) ;
 		}
 
 		public override int GetHashCode()
@@ -229,7 +229,7 @@ namespace ModelMapping
 			int hash = 57;
 			// The result is 1539 times the key's hash, so this always agrees with
 			// GroupOrderItemsId hashing.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
         #endregion

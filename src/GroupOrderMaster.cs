@@ -59,9 +59,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// GroupOrderId must be set before hashing, because a null key throws here. With a key
-			// hash h the result is 27 * 57 * h = 1539 * h.
-			hash = 27 * hash * _grouporderid.GetHashCode();
+			// With a key hash h the result is 27 * 57 * h = 1539 * h.
+			hash = 27 * hash * (_grouporderid == null ? 0 : _grouporderid.GetHashCode());
 			return hash;
 		}
         #endregion

@@ -104,8 +104,7 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// Throws if ClientId is null.
-		 	hash = 27 * hash * this._clientid.GetHashCode();
+		 	hash = 27 * hash * (this._clientid == null ? 0 : this._clientid.GetHashCode());
 			return hash;    
 		}
 		

@@ -59,8 +59,7 @@ namespace ModelMapping{
             int hash = 57; 
 		 	hash = 27 * hash * this._itemno.GetHashCode();
 			// The part hashes are multiplied, so if either part hashes to 0 the whole result is 0.
-			// A null PrescNo throws.
-			hash = 27 * hash * this._prescno.GetHashCode();
+			hash = 27 * hash * (this._prescno == null ? 0 : this._prescno.GetHashCode());
 			return hash;    
 		}
 		

@@ -82,9 +82,8 @@ namespace ModelMapping{
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// HealName must be set before hashing, because a null name throws here. Equals still
-		 	// treats two null names as equal.
-		 	hash = 27 * hash * this._healname.GetHashCode();
+		 	// Equals treats two null names as equal.
+		 	hash = 27 * hash * (this._healname == null ? 0 : this._healname.GetHashCode());
 			return hash;    
 		}
 		

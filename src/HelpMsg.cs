@@ -77,16 +77,15 @@ namespace ModelMapping
 
 			if (tobj == null) return false;
 
-			// Equality is delegated to HelpMsgId.Equals, and Messages plays no part. Throws when
-			// this record's Id is null.
-			return (tobj != null) && (this._id.Equals(tobj.Id));
+			// Equality is delegated to HelpMsgId.Equals, and Messages plays no part.
+			return (tobj != null) && (object.Equals(this._id, tobj.Id));
 		}
 		public override int GetHashCode()
 		{
 			int hashCode = 57;
 
             // Gives 1539 times the Id's hash.
-            hashCode = 27 * hashCode * _id.GetHashCode();
+            hashCode = 27 * hashCode * (_id == null ? 0 : _id.GetHashCode());
 			return hashCode;
 		}
 		#endregion

@@ -46,10 +46,9 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// Result is 27 * 27 * 57 = 41553 times both string hashes. Because multiplication
-			// commutes, swapping the two values yields the same hash. Both strings must be
-			// non-null.
-			hash = 27 * hash * _application.GetHashCode();
-			hash = 27 * hash * _windowid.GetHashCode();
+			// commutes, swapping the two values yields the same hash.
+			hash = 27 * hash * (_application == null ? 0 : _application.GetHashCode());
+			hash = 27 * hash * (_windowid == null ? 0 : _windowid.GetHashCode());
 			return hash;
 		}
 	} // end of public class HelpMsgId

@@ -64,7 +64,7 @@ namespace ModelMapping
 
 		#region Constructors
 		/// <summary>
-		/// Leaves Hospital null, so GetHashCode throws until it is set.
+		/// Leaves Hospital null.
 		/// </summary>
 		public HospitalConfig()
 		{
@@ -213,8 +213,8 @@ namespace ModelMapping
 		{
 			int hashCode = 57;
 
-            // Gives 1539 times the name's hash. Throws when the name is null.
-            hashCode = 27 * hashCode * _hospital.GetHashCode();
+            // Gives 1539 times the name's hash.
+            hashCode = 27 * hashCode * (_hospital == null ? 0 : _hospital.GetHashCode());
 			return hashCode;
 		}
 		#endregion

@@ -149,14 +149,13 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// HospitalCode must be non-null before hashing and must stay fixed while the object is in
-        /// a hash-based collection.
+        /// HospitalCode must stay fixed while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × the code's hash.
-            hash = 27 * hash * this._hospitalcode.GetHashCode();
+            hash = 27 * hash * (this._hospitalcode == null ? 0 : this._hospitalcode.GetHashCode());
             return hash;
         }
 

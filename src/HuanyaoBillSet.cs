@@ -103,9 +103,8 @@ namespace ModelMapping
 			if (this == obj) return true; 
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;		
 			HuanyaoBillSet castObj = (HuanyaoBillSet)obj;
-			// Delegates to the key's Equals. A null _id throws here unless obj is this same
-			// instance.
-			return (castObj != null) && 				this._id.Equals(castObj.Id);
+			// Delegates to the key's Equals.
+			return (castObj != null) && 				object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
@@ -114,7 +113,7 @@ namespace ModelMapping
 			
 			// Result is 1539 times the key's hash, wrapping on overflow. It depends on
 			// HuanyaoBillSetId hashing consistently with its own Equals.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		

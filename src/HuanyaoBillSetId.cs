@@ -57,10 +57,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// Both parts must be non-null before hashing, or GetHashCode throws
-			// NullReferenceException.
-			hash = 27 * hash * this._huanyaodept.GetHashCode();
-			hash = 27 * hash * this._huanyaotype.GetHashCode();
+			hash = 27 * hash * (this._huanyaodept == null ? 0 : this._huanyaodept.GetHashCode());
+			hash = 27 * hash * (this._huanyaotype == null ? 0 : this._huanyaotype.GetHashCode());
 			return hash;
 		}
 		#endregion

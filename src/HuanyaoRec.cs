@@ -10,8 +10,7 @@ namespace ModelMapping
     {
         #region 构造函数
         /// <summary>
-        /// Leaves Id null. Equals and GetHashCode dereference it, so assign Id before comparing,
-        /// hashing or storing the record in a hashed collection.
+        /// Leaves Id null.
         /// </summary>
         public HuanyaoRec()
         {
@@ -362,7 +361,7 @@ namespace ModelMapping
             if (ReferenceEquals(this, obj)) return true;
             if (obj == null || obj.GetType() != GetType()) return false;
             HuanyaoRec castObj = (HuanyaoRec)obj;
-            return (castObj != null) && (this._id.Equals(castObj.Id));
+            return (castObj != null) && (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
@@ -374,7 +373,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int result = 57;
-            result = 27 * result * this._id.GetHashCode();
+            result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
         }
     }

@@ -104,7 +104,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			hash = 27 * hash * _huanyaodate.GetHashCode();
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _visitid.GetHashCode();
 			return hash;
 		} 

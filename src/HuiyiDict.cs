@@ -47,8 +47,7 @@ namespace ModelMapping {
 		/// 带有各种参数的构造方法
 		/// </summary>
 		public HuiyiDict(HuiyiDictId id,decimal? serialno,string huiyicode,string xuefentype,decimal? xuefen) {
-			// The key may be null here, but Equals and GetHashCode both dereference it, so it must
-			// be set before the record is compared, hashed or added to a set.
+			// The key may be null here.
 			this._id = id;
 			this._serialno = serialno;
 			this._huiyicode = huiyicode;
@@ -123,7 +122,7 @@ namespace ModelMapping {
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			HuiyiDict castObj = (HuiyiDict)obj;
 			return (null != castObj) 
-					&&(_id.Equals(castObj.Id)); 
+					&&(object.Equals(_id, castObj.Id)); 
 		}
 		
 		/// <summary>
@@ -137,7 +136,7 @@ namespace ModelMapping {
 			int hash = 57; 
 			// With 27 * 57 = 1539, the result is 1539 times the key's hash, wrapping on overflow
 			// in the default unchecked context. Only the key counts, in line with Equals.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash; 
 		}
 		#endregion

@@ -55,10 +55,9 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			hash = 27 * hash * this._huiyiname.GetHashCode();
-			// Equals 41553 times the product of both hashes in unchecked arithmetic; a null part
-			// throws NullReferenceException.
-			hash = 27 * hash * this._huiyiyear.GetHashCode();
+			hash = 27 * hash * (this._huiyiname == null ? 0 : this._huiyiname.GetHashCode());
+			// Equals 41553 times the product of both hashes in unchecked arithmetic.
+			hash = 27 * hash * (this._huiyiyear == null ? 0 : this._huiyiyear.GetHashCode());
             return hash;
         }
     }

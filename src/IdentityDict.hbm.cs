@@ -142,9 +142,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when IdentityName is null. Otherwise the result is
-            // 1539 times the name's hash.
-            result = (27 * result) * this._identityname.GetHashCode();
+            // The result is 1539 times the name's hash.
+            result = (27 * result) * (this._identityname == null ? 0 : this._identityname.GetHashCode());
             return result;
         }
     }

@@ -79,7 +79,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _reportdate.GetHashCode();
 			return hash;
 		} 

@@ -96,9 +96,8 @@ namespace ModelMapping
             }
             Information castObj = (Information)obj; 
 
-			 // Equality is whatever InformationId.Equals decides; _id must be non-null on this
-			 // instance or this throws.
-			 return ( castObj != null ) && ( this._id.Equals(  castObj.Id ) ); 
+			 // Equality is whatever InformationId.Equals decides.
+			 return ( castObj != null ) && ( object.Equals(this._id, castObj.Id) ); 
 		}
 		
 		/// <summary>
@@ -108,7 +107,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

@@ -298,17 +298,16 @@ namespace ModelMapping
 			InpBillDetail personToCompareTo = (InpBillDetail)obj;
 			// The other side is read through its virtual Id property, so an override there is
 			// honoured.
-			return _id.Equals (personToCompareTo.Id);
+			return object.Equals(_id, personToCompareTo.Id);
 
 		}
 		/// <summary>
-		/// Id must be non-null before hashing. Equal keys give equal codes, e.g. a key hash of 5
-		/// gives 57 * 27 * 5 = 7695.
+		/// Equal keys give equal codes, e.g. a key hash of 5 gives 57 * 27 * 5 = 7695.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _id.GetHashCode();
+			hashcode = (27 * hashcode) * (_id == null ? 0 : _id.GetHashCode());
 			return hashcode;
 		}
 

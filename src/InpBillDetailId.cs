@@ -35,7 +35,7 @@ namespace ModelMapping
 		protected decimal _visitid;
 		
         /// <summary>
-        /// PatientId stays null until set, which breaks GetHashCode.
+        /// PatientId stays null until set.
         /// </summary>
         public InpBillDetailId() {}
 
@@ -82,13 +82,13 @@ namespace ModelMapping
 
         /// <summary>
         /// Product of the part hashes, wrapping on overflow; if any part hashes to 0 the whole
-        /// result is 0, and a null PatientId throws.
+        /// result is 0.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             hash = 27 * hash * this._itemno.GetHashCode();
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             hash = 27 * hash * this._visitid.GetHashCode();
             return hash;
         }

@@ -165,7 +165,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// Delegates to the key's Equals. Throws if this instance's _id is null.
+        /// Delegates to the key's Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -173,7 +173,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             InpBillDetailTj castObj = (InpBillDetailTj)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
@@ -181,7 +181,7 @@ namespace ModelMapping
             // The hash is 1539 times the key's hash. Changing Id after the record is in a hashed
             // set or dictionary leaves it filed under the old hash.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

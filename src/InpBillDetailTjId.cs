@@ -72,15 +72,12 @@ namespace ModelMapping
 				( this.VisitId == castObj.VisitId );
 		}
 
-		/// <summary>
-		/// _patientid must be non-null, or this throws NullReferenceException.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
 			hash = 27 * hash * this._itemno.GetHashCode();
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

@@ -40,8 +40,7 @@ namespace ModelMapping
 		#region Constructors
 
 		/// <summary>
-		/// Leaves _id null. Equals and GetHashCode throw NullReferenceException until Id is set,
-		/// except when an instance is compared with itself.
+		/// Leaves _id null.
 		/// </summary>
 		public InpPresc() { }
 
@@ -217,7 +216,7 @@ namespace ModelMapping
 			// Two lines with the same Id compare equal even when drug, dosage or charges differ.
 			return (castObj != null) &&
 				(
-				this._id.Equals(castObj.Id)
+				object.Equals(this._id, castObj.Id)
 				)
 				;
 		}
@@ -225,9 +224,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 (27 * 57) times the Id's hash. A null Id throws
-			// NullReferenceException.
-			hash = 27 * hash * this._id.GetHashCode();
+			// The result is 1539 (27 * 57) times the Id's hash.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

@@ -51,13 +51,13 @@ namespace ModelMapping
 		
 		/// <summary>
 		/// 1539 times the item hash, then 27 times that times each later part, wrapping on
-		/// overflow. A null PatientId throws.
+		/// overflow.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			hash = 27 * hash * this.ItemNo.GetHashCode();
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.VisitId.GetHashCode();
 			return hash;
 		}

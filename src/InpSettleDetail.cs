@@ -50,13 +50,13 @@ namespace ModelMapping
 			// Exact type check, so a derived instance never equals a base one.
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			InpSettleDetail castObj = (InpSettleDetail)obj;
-			return (Object)castObj != null && this._id.Equals(castObj.Id);
+			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

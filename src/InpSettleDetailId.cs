@@ -48,11 +48,10 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // h = 41553 * hash(fee class) * hash(receipt), where 27*27*57 = 41553. Both fields
-            // must be non-null.
+            // h = 41553 * hash(fee class) * hash(receipt), where 27*27*57 = 41553.
             int hash = 57;
-            hash = 27 * hash * this._feeclassname.GetHashCode();
-            hash = 27 * hash * this._rcptno.GetHashCode();
+            hash = 27 * hash * (this._feeclassname == null ? 0 : this._feeclassname.GetHashCode());
+            hash = 27 * hash * (this._rcptno == null ? 0 : this._rcptno.GetHashCode());
             return hash;
         }
     }

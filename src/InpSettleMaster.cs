@@ -217,8 +217,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the RcptNo hash, wrapping on overflow. A null RcptNo throws.
-			hash = 27 * hash * this._rcptno.GetHashCode();
+			// This is 1539 times the RcptNo hash, wrapping on overflow.
+			hash = 27 * hash * (this._rcptno == null ? 0 : this._rcptno.GetHashCode());
 			return hash;
 		}
 		#endregion

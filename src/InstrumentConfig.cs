@@ -63,17 +63,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			InstrumentConfig personToCompareTo = (InstrumentConfig)obj;
-			return _id.Equals (personToCompareTo.Id);
+			return object.Equals(_id, personToCompareTo.Id);
 
 		}
 		/// <summary>
-		/// The key must be set first. The code is 1539 times the key's hash, so a key hash of 3
-		/// gives 4617.
+		/// The code is 1539 times the key's hash, so a key hash of 3 gives 4617.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _id.GetHashCode();
+			hashcode = (27 * hashcode) * (_id == null ? 0 : _id.GetHashCode());
 			return hashcode;
 		}
 

@@ -51,7 +51,7 @@ namespace ModelMapping
 			if (this == obj) return true; 
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;		
 			InstrumentConfigId castObj = (InstrumentConfigId)obj;
-			// Both parts must match. Two null parts compare equal, but hashing such a key throws.
+			// Both parts must match. Two null parts compare equal.
 			return (castObj != null) && 				this._instrumentid == castObj.InstrumentId && 				this._instrumentitemcode == castObj.InstrumentItemCode;
 		}
 		
@@ -60,9 +60,9 @@ namespace ModelMapping
 			int hash = 57;
 			
 			// 1539 times the instrument id hash, then multiplied by 27 and the item code's hash,
-			// with overflow wrapping. Both must be non-null.
-			hash = 27 * hash * _instrumentid.GetHashCode();
-			hash = 27 * hash * _instrumentitemcode.GetHashCode();
+			// with overflow wrapping.
+			hash = 27 * hash * (_instrumentid == null ? 0 : _instrumentid.GetHashCode());
+			hash = 27 * hash * (_instrumentitemcode == null ? 0 : _instrumentitemcode.GetHashCode());
 			return hash;
 		}
 		

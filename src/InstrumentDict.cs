@@ -290,9 +290,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// The hash is 1539 times the id's string hash. InstId must be non-null before hashing,
-			// unlike in Equals.
-			hash = 27 * hash * _instid.GetHashCode();
+			// The hash is 1539 times the id's string hash.
+			hash = 27 * hash * (_instid == null ? 0 : _instid.GetHashCode());
 			return hash;
 		}
 

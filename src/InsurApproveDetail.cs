@@ -118,8 +118,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// This side reads the _id field and the other side reads its Id property. The call throws
-        /// if this instance's _id is null.
+        /// This side reads the _id field and the other side reads its Id property.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -127,7 +126,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             InsurApproveDetail castObj = (InsurApproveDetail)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
@@ -135,7 +134,7 @@ namespace ModelMapping
             // The hash is 1539 times the key's hash. Set Id before putting the record in a hashed
             // collection, and don't change it while it is there.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -95,15 +95,14 @@ namespace ModelMapping
 		
 		/// <summary>
 		/// Each step multiplies by 27 and by the component's hash, wrapping silently. If any
-		/// component hashes to 0, the whole result is 0. PatientId must be non-null here or this
-		/// call throws.
+		/// component hashes to 0, the whole result is 0.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
 			hash = 27 * hash * _approvedatetime.GetHashCode();
 			hash = 27 * hash * _itemno.GetHashCode();
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _visitid.GetHashCode();
 			
 			return hash;

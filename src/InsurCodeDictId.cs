@@ -47,14 +47,13 @@ namespace ModelMapping
 				 && (_ybdm == personToCompareTo.Ybdm));
 		}
 		/// <summary>
-		/// Both parts must be non-null. The code is 41553 * a * b, so exchanging the two values
-		/// hashes alike.
+		/// The code is 41553 * a * b, so exchanging the two values hashes alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _chargetype.GetHashCode();
-			hashcode = (27 * hashcode) * _ybdm.GetHashCode();
+			hashcode = (27 * hashcode) * (_chargetype == null ? 0 : _chargetype.GetHashCode());
+			hashcode = (27 * hashcode) * (_ybdm == null ? 0 : _ybdm.GetHashCode());
 			return hashcode;
 		}
 

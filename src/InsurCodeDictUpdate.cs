@@ -228,16 +228,16 @@ namespace ModelMapping
 			InsurCodeDictUpdate personToCompareTo = (InsurCodeDictUpdate)obj;
 			// Comparison goes to the key's own Equals. The other side is read through its virtual
 			// Id property.
-			return _id.Equals (personToCompareTo.Id);
+			return object.Equals(_id, personToCompareTo.Id);
 
 		}
 		/// <summary>
-		/// Id must be non-null. A key hash of 4 gives 57 * 27 * 4 = 6156.
+		/// A key hash of 4 gives 57 * 27 * 4 = 6156.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _id.GetHashCode();
+			hashcode = (27 * hashcode) * (_id == null ? 0 : _id.GetHashCode());
 			return hashcode;
 		}
 

@@ -28,7 +28,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// Neither part is checked; both must be non-null before hashing.
+        /// Neither part is checked.
         /// </summary>
         public InsurCodeDictUpdateId( string insu,string ybdm )
         {
@@ -81,13 +81,13 @@ namespace ModelMapping
         }
         
         /// <summary>
-        /// A null part throws. Example: 1539 × h1 for Insu, then 27 × that × h2 for Ybdm.
+        /// Example: 1539 × h1 for Insu, then 27 × that × h2 for Ybdm.
         /// </summary>
         public override int GetHashCode()
         {
                 int hash = 57; 
-                hash = 27 * hash * this._insu.GetHashCode();
-                hash = 27 * hash * this._ybdm.GetHashCode();
+                hash = 27 * hash * (this._insu == null ? 0 : this._insu.GetHashCode());
+                hash = 27 * hash * (this._ybdm == null ? 0 : this._ybdm.GetHashCode());
       
                 return hash;
         }

@@ -85,13 +85,13 @@ namespace ModelMapping {
 		
 		/// <summary>
 		/// Two entries are equal only by composite Id and exact runtime type. DiagMulcode, DiagName
-		/// and InputCode are ignored. A null Id throws.
+		/// and InputCode are ignored.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			InsurDiagcodeDict castObj = (InsurDiagcodeDict)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
@@ -100,7 +100,7 @@ namespace ModelMapping {
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

@@ -115,20 +115,18 @@ namespace ModelMapping
             }
 
             InsurItemFeeMax castObj = (InsurItemFeeMax)obj;
-            // Id must be non-null on this instance, or this throws.
             return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Id must be set before hashing and must not be replaced while the object is in a hash set
-        /// or is a dictionary key.
+        /// Id must not be replaced while the object is in a hash set or is a dictionary key.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × Id's hash.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

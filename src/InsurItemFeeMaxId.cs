@@ -58,15 +58,15 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// Every part must be non-null, or hashing throws. With part hashes a, b and c, the result
-        /// is 57 * 27^3 * a * b * c = 1121931 * a * b * c, wrapped to int.
+        /// With part hashes a, b and c, the result is 57 * 27^3 * a * b * c = 1121931 * a * b * c,
+        /// wrapped to int.
         /// </summary>
         public override int GetHashCode()
         {
             var hash = 57;
-            hash = 27*hash*_chargetype.GetHashCode();
-            hash = 27*hash*_class.GetHashCode();
-            hash = 27*hash*_ybdm.GetHashCode();
+            hash = 27*hash*(_chargetype == null ? 0 : _chargetype.GetHashCode());
+            hash = 27*hash*(_class == null ? 0 : _class.GetHashCode());
+            hash = 27*hash*(_ybdm == null ? 0 : _ybdm.GetHashCode());
 
             return hash;
         }

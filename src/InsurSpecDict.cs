@@ -122,13 +122,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// DiagCode must be non-null or this throws. Example: 27 × 57 × h = 1539 × h for the code's
-		/// hash h.
+		/// Example: 27 × 57 × h = 1539 × h for the code's hash h.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._diagcode.GetHashCode();
+			hash = 27 * hash * (this._diagcode == null ? 0 : this._diagcode.GetHashCode());
 
 			return hash;
 		}

@@ -421,10 +421,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// With InsuranceNo null, this call throws, even though Equals accepts a null number.
 			// The result is 1539 times the string hash, and it wraps silently in unchecked int
 			// arithmetic.
-			hash = 27 * hash * _insuranceno.GetHashCode();
+			hash = 27 * hash * (_insuranceno == null ? 0 : _insuranceno.GetHashCode());
 			
 			return hash;
 		}

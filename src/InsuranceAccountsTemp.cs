@@ -138,8 +138,7 @@ namespace ModelMapping
 		#region Public Properties
 		
 		/// <summary>
-		/// The whole identity of this record lives in this composite key, so Equals and GetHashCode
-		/// depend on it being set before the object is compared or placed in a hashed collection.
+		/// The whole identity of this record lives in this composite key.
 		/// </summary>
 		public virtual InsuranceAccountsTempId Id 
 		{
@@ -434,11 +433,9 @@ namespace ModelMapping
 				return false;
 
 			InsuranceAccountsTemp castObj = (InsuranceAccountsTemp)obj;
-			// The cast cannot yield null here because of the earlier check. Comparing keys
-			// delegates to InsuranceAccountsTempId.Equals, and _id must be non-null or this call
-			// throws.
+			// The cast cannot yield null here because of the earlier check.
 			return (castObj != null) &&
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
 				
 		}
 		
@@ -451,7 +448,7 @@ namespace ModelMapping
 			int hash = 57;
 			// This evaluates to 1539 * _id.GetHashCode() in unchecked int arithmetic, so a large
 			// key hash wraps around instead of throwing. A key hash of 0 gives 0.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			
 			return hash;
 		}

@@ -53,8 +53,8 @@ namespace    ModelMapping
     public override int GetHashCode()
     {
         int hash = 57; 
-        hash = 27 * hash * this._designatedhospital.GetHashCode();
-        hash = 27 * hash * this._recno.GetHashCode();
+        hash = 27 * hash * (this._designatedhospital == null ? 0 : this._designatedhospital.GetHashCode());
+        hash = 27 * hash * (this._recno == null ? 0 : this._recno.GetHashCode());
 
         return hash;
     }

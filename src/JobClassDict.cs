@@ -80,8 +80,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// The name must be non-null before hashing.
-			hash = 27 * hash * _jobclassname.GetHashCode();
+			hash = 27 * hash * (_jobclassname == null ? 0 : _jobclassname.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -91,20 +91,18 @@ namespace ModelMapping
             }
 
             KeshiDict castObj = (KeshiDict)obj;
-            // Id must be non-null on this instance, or the call throws.
             return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Id must be set before hashing and must not be replaced while the object is in a
-        /// hash-based collection.
+        /// Id must not be replaced while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × Id's hash, wrapping on overflow.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

@@ -28,7 +28,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// Neither part is checked; a null part makes GetHashCode throw.
+        /// Neither part is checked.
         /// </summary>
         public KeshiDictId( string keshicode,string keshiname )
         {
@@ -81,14 +81,13 @@ namespace ModelMapping
         }
         
         /// <summary>
-        /// Both parts must be non-null. Example: 1539 × h1 for the code, then 27 × that × h2 for
-        /// the name.
+        /// Example: 1539 × h1 for the code, then 27 × that × h2 for the name.
         /// </summary>
         public override int GetHashCode()
         {
                 int hash = 57; 
-                hash = 27 * hash * this._keshicode.GetHashCode();
-                hash = 27 * hash * this._keshiname.GetHashCode();
+                hash = 27 * hash * (this._keshicode == null ? 0 : this._keshicode.GetHashCode());
+                hash = 27 * hash * (this._keshiname == null ? 0 : this._keshiname.GetHashCode());
       
                 return hash;
         }

@@ -3,8 +3,7 @@ using System;
 namespace ModelMapping
 {
 	/// <summary>
-	/// Composite key of four parts. Equality and hashing both read all four, so every part must be
-	/// set before the object is hashed or put in a hash set.
+	/// Composite key of four parts. Equality and hashing both read all four.
 	/// </summary>
 	[Serializable]
 	public class LabDeptTestDayId
@@ -85,11 +84,11 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// After this step the hash is 1539 * h, where h is the code's hash; later steps wrap
-			// on overflow. A null code throws here.
-			hash = 27 * hash * _assaydeptcode.GetHashCode();
-			hash = 27 * hash * _itemcode.GetHashCode();
-			hash = 27 * hash * _orderingdeptcode.GetHashCode();
+			// After this step the hash is 1539 * h, where h is the code's hash; later steps wrap on
+			// overflow.
+			hash = 27 * hash * (_assaydeptcode == null ? 0 : _assaydeptcode.GetHashCode());
+			hash = 27 * hash * (_itemcode == null ? 0 : _itemcode.GetHashCode());
+			hash = 27 * hash * (_orderingdeptcode == null ? 0 : _orderingdeptcode.GetHashCode());
 			hash = 27 * hash * _stdate.GetHashCode();
 
 			return hash;

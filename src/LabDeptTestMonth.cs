@@ -40,7 +40,7 @@ namespace ModelMapping
 		protected decimal? _outporinp;
 		
         /// <summary>
-        /// Id stays null here; set it before comparing or hashing, or both throw.
+        /// Id stays null here.
         /// </summary>
         public LabDeptTestMonth() {}
 
@@ -91,7 +91,7 @@ namespace ModelMapping
 
             LabDeptTestMonth castObj = (LabDeptTestMonth)obj;
             	return (castObj != null) &&
-            	    (this._id.Equals(castObj.Id));
+            	    (object.Equals(this._id, castObj.Id));
             }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -63,12 +63,11 @@ namespace ModelMapping
 		
 		public override int GetHashCode()
 		{
-			// Every field must be non-null before hashing, even though Equals accepts nulls.
 			int hash = 57;
-			hash = 27 * hash * this._assaydeptcode.GetHashCode();
-			hash = 27 * hash * this._itemcode.GetHashCode();
-			hash = 27 * hash * this._orderingdeptcode.GetHashCode();
-			hash = 27 * hash * this._stmonth.GetHashCode();
+			hash = 27 * hash * (this._assaydeptcode == null ? 0 : this._assaydeptcode.GetHashCode());
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
+			hash = 27 * hash * (this._orderingdeptcode == null ? 0 : this._orderingdeptcode.GetHashCode());
+			hash = 27 * hash * (this._stmonth == null ? 0 : this._stmonth.GetHashCode());
 			return hash;
 		}
 	}

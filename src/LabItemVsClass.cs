@@ -63,7 +63,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			hash = 27 * hash * _itemcode.GetHashCode();
+			hash = 27 * hash * (_itemcode == null ? 0 : _itemcode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -71,15 +71,14 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.LabListResultDict castObj = (ModelMapping.LabListResultDict)obj; 
             return (castObj != null) && 
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
         }
         
         public override int GetHashCode()
         {
             int hash = 57; 
-			// Gives 1539 times the Id hash, wrapping on overflow; like Equals, it requires a
-			// non-null _id.
-			hash = 27 * hash * this._id.GetHashCode();
+			// Gives 1539 times the Id hash, wrapping on overflow.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

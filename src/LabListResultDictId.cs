@@ -51,12 +51,12 @@ namespace ModelMapping{
 
 		/// <summary>
 		/// With h1 for the code and h2 for ResultNo, the steps give 1539 * h1, then 27 * 1539 * h1
-		/// * h2. ReportItemCode must be non-null before hashing.
+		/// * h2.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._reportitemcode.GetHashCode();
+			hash = 27 * hash * (this._reportitemcode == null ? 0 : this._reportitemcode.GetHashCode());
 			hash = 27 * hash * this._resultno.GetHashCode();
 			return hash;
 		}

@@ -209,9 +209,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the code's hash, wrapping on overflow. A null MainItemCode throws
-			// here.
-			hash = 27 * hash * this._mainitemcode.GetHashCode();
+			// This is 1539 times the code's hash, wrapping on overflow.
+			hash = 27 * hash * (this._mainitemcode == null ? 0 : this._mainitemcode.GetHashCode());
 			return hash;
 		}
 		#endregion

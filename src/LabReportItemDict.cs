@@ -154,8 +154,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// ItemCode must be non-null. The result is 1539 * h(ItemCode), wrapping on overflow.
-			hash = 27 * hash * _itemcode.GetHashCode();
+			// The result is 1539 * h(ItemCode), wrapping on overflow.
+			hash = 27 * hash * (_itemcode == null ? 0 : _itemcode.GetHashCode());
 
 			return hash;
 		}

@@ -50,8 +50,7 @@ namespace ModelMapping{
 		#region Equals and GetHashcode Methods
 
 		/// <summary>
-		/// Delegates to Id.Equals, and ItemCode is ignored. Id must be set, or this throws
-		/// NullReferenceException.
+		/// Delegates to Id.Equals, and ItemCode is ignored.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -59,13 +58,13 @@ namespace ModelMapping{
 			if((obj == null) || (obj.GetType() != this.GetType())) return false;
 			LabReportVsOrder castObj = (LabReportVsOrder)obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

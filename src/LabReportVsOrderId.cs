@@ -94,19 +94,16 @@ namespace ModelMapping
             (this._deptcode == castObj.DeptCode) && (this._instrumentid == castObj.InstrumentId) && (this._priorityindicator == castObj.PriorityIndicator) && (this._reportitemcode == castObj.ReportItemCode) && (this._specimen == castObj.Specimen);
         }
 		
-        /// <summary>
-        /// Any null string part throws NullReferenceException.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // After five steps the hash is 817887699 * h1 * h2 * h3 * h4 * h5 (57 times 27 to the
             // fifth), wrapping silently on overflow.
-            hash = 27 * hash * this._deptcode.GetHashCode();
-            hash = 27 * hash * this._instrumentid.GetHashCode();
+            hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
+            hash = 27 * hash * (this._instrumentid == null ? 0 : this._instrumentid.GetHashCode());
             hash = 27 * hash * this._priorityindicator.GetHashCode();
-            hash = 27 * hash * this._reportitemcode.GetHashCode();
-            hash = 27 * hash * this._specimen.GetHashCode();
+            hash = 27 * hash * (this._reportitemcode == null ? 0 : this._reportitemcode.GetHashCode());
+            hash = 27 * hash * (this._specimen == null ? 0 : this._specimen.GetHashCode());
             return hash;
         }
 

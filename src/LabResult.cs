@@ -117,8 +117,7 @@ namespace ModelMapping
             /// <summary>
             /// Two records are equal when they are the same runtime type and their ids are equal;
             /// no other field takes part, so records with the same key but different values compare
-            /// equal. An object of a derived type never equals one of this type. A null _id throws
-            /// here.
+            /// equal. An object of a derived type never equals one of this type.
             /// </summary>
             public override bool Equals(object obj)
             {
@@ -132,15 +131,15 @@ namespace ModelMapping
                 // point.
                 LabResult castObj = (LabResult)obj;
                 return (castObj != null) &&
-                 (this._id.Equals(castObj.Id));
+                 (object.Equals(this._id, castObj.Id));
             }		
             public override int GetHashCode()
             {
                 int hash = 57;
                 // This works out to 1539 times the id's hash. For example, an id hash of 2 gives
                 // 3078. Large products wrap around under default unchecked arithmetic. Equal ids
-                // give equal hashes, which matches Equals. A null _id throws.
-                hash = 27 * hash * this._id.GetHashCode();
+                // give equal hashes, which matches Equals.
+                hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
                 return hash;
             }
         #endregion

@@ -88,11 +88,10 @@ namespace ModelMapping {
 			unchecked
 			{
 				int hash = 57;
-				// The result is 1121931 (57 × 27³) times the three field hashes, wrapped. A null
-				// TestNo throws here even though Equals accepts it.
+				// The result is 1121931 (57 × 27³) times the three field hashes, wrapped.
 				hash = 27 * hash * this._itemno.GetHashCode();
 				hash = 27 * hash * this._printorder.GetHashCode();
-				hash = 27 * hash * this._testno.GetHashCode();
+				hash = 27 * hash * (this._testno == null ? 0 : this._testno.GetHashCode());
 				return hash;
 			}
 		}

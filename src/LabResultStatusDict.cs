@@ -80,13 +80,10 @@ namespace ModelMapping
 			return _labresultstatuscode == personToCompareTo.LabResultStatusCode;
 
 		}
-		/// <summary>
-		/// The code must be non-null here, even though Equals accepts null.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _labresultstatuscode.GetHashCode();
+			hashcode = (27 * hashcode) * (_labresultstatuscode == null ? 0 : _labresultstatuscode.GetHashCode());
 			return hashcode;
 		}
 

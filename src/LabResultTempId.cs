@@ -101,7 +101,7 @@ namespace ModelMapping
 			int hash = 57; 
 			hash = 27 * hash * _itemno.GetHashCode();
 			hash = 27 * hash * _resultdatetime.GetHashCode();
-			hash = 27 * hash * _workingid.GetHashCode();
+			hash = 27 * hash * (_workingid == null ? 0 : _workingid.GetHashCode());
 			return hash;
 		} 
 

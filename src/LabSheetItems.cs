@@ -104,19 +104,17 @@ namespace ModelMapping
             }
 
             LabSheetItems castObj = (LabSheetItems)obj;
-            // Delegates to LabSheetItemsId.Equals. Throws NullReferenceException if this
-            // instance's Id is null.
+            // Delegates to LabSheetItemsId.Equals.
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
         {
             int hash = 57;
 
-            // The hash is the Id's hash multiplied by 27 * 57. Id must be set before this is
-            // called.
-            hash = 27 * hash * (this._id).GetHashCode();
+            // The hash is the Id's hash multiplied by 27 * 57.
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
             return hash;
         }

@@ -47,14 +47,13 @@ namespace ModelMapping
 				 && (_labsheetid == personToCompareTo.LabSheetId));
 		}
 		/// <summary>
-		/// Both parts must be non-null. The code is 41553 * a * b, so values swapped between the
-		/// parts hash alike.
+		/// The code is 41553 * a * b, so values swapped between the parts hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _labitemcode.GetHashCode();
-			hashcode = (27 * hashcode) * _labsheetid.GetHashCode();
+			hashcode = (27 * hashcode) * (_labitemcode == null ? 0 : _labitemcode.GetHashCode());
+			hashcode = (27 * hashcode) * (_labsheetid == null ? 0 : _labsheetid.GetHashCode());
 			return hashcode;
 		}
 

@@ -162,9 +162,7 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            // LabSheetId must be non-null before hashing, or this line throws
-            // NullReferenceException.
-            hash = 27 * hash * (this._labsheetid).GetHashCode();
+            hash = 27 * hash * (this._labsheetid == null ? 0 : this._labsheetid.GetHashCode());
 
             return hash;
         }

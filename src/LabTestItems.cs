@@ -9,8 +9,7 @@ namespace ModelMapping
     public class LabTestItems
 	{
 	    /// <summary>
-	    /// Identity is the composite key object alone. It must be set before Equals or GetHashCode,
-	    /// since both dereference it.
+	    /// Identity is the composite key object alone.
 	    /// </summary>
 	    protected LabTestItemsId _id;
         protected string _itemname; 
@@ -88,7 +87,7 @@ namespace ModelMapping
 			LabTestItems castObj = (LabTestItems)obj;
 
 			return castObj != null &&
-					this._id.Equals(castObj.Id);
+					object.Equals(this._id, castObj.Id);
 		}
 
 		// override object.GetHashCode
@@ -96,7 +95,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// The hash is 1539 times the key's hash; equal keys give equal hashes.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 

@@ -43,8 +43,8 @@ namespace ModelMapping
 		{
 			int hash = 57;
 			hash = 27 * hash * this._itemno.GetHashCode();
-			// Gives 27 * 27 * 57 * h1 * h2 = 41553 * h1 * h2. TestNo must be non-null.
-			hash = 27 * hash * this._testno.GetHashCode();
+			// Gives 27 * 27 * 57 * h1 * h2 = 41553 * h1 * h2.
+			hash = 27 * hash * (this._testno == null ? 0 : this._testno.GetHashCode());
 			return hash;
 		}
 	}

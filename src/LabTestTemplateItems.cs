@@ -67,14 +67,13 @@ namespace ModelMapping
 			// the same key.
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			LabTestTemplateItems castObj = (LabTestTemplateItems)obj;
-			// _id must be non-null here, or this call throws.
-			return (Object)castObj != null && this._id.Equals(castObj.Id);
+			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

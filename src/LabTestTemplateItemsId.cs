@@ -79,7 +79,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _labtestitemcode.GetHashCode();
+			hash = 27 * hash * (_labtestitemcode == null ? 0 : _labtestitemcode.GetHashCode());
 			hash = 27 * hash * _labtesttemplateid.GetHashCode();
 			return hash;
 		} 

@@ -74,8 +74,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// Reads the field directly, so a null code throws. Set the code before hashing.
-			hash = 27 * hash * _localidclasscode.GetHashCode();
+			hash = 27 * hash * (_localidclasscode == null ? 0 : _localidclasscode.GetHashCode());
 			return hash;
 		}
 	} // end of public class LocalIdClassDict

@@ -71,8 +71,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// 57 * 27 = 1539, times the name's hash. A null name throws here.
-			hash = 27 * hash * _maritalstatusname.GetHashCode();
+			// 57 * 27 = 1539, times the name's hash.
+			hash = 27 * hash * (_maritalstatusname == null ? 0 : _maritalstatusname.GetHashCode());
 			return hash;
 		}
 	} // end of public class MaritalStatusDict

@@ -68,10 +68,9 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            hash = 27 * hash * (this._suserid).GetHashCode();
-            // Both parts must be non-null before hashing. A part whose hash is 0 makes the whole
-            // product 0.
-            hash = 27 * hash * (this._suserunit).GetHashCode();
+            hash = 27 * hash * (this._suserid == null ? 0 : this._suserid.GetHashCode());
+            // A part whose hash is 0 makes the whole product 0.
+            hash = 27 * hash * (this._suserunit == null ? 0 : this._suserunit.GetHashCode());
 
             return hash;
         }

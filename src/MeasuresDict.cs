@@ -98,20 +98,18 @@ namespace ModelMapping
             }
 
             MeasuresDict castObj = (MeasuresDict)obj;
-            // Calls Equals on this record's Id, so Id must be non-null here or this throws.
             return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Id must be non-null before hashing and must not be replaced while the object is in a
-        /// hash-based collection.
+        /// Id must not be replaced while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × Id's hash, wrapping on overflow.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

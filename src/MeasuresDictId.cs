@@ -3,8 +3,7 @@ namespace ModelMapping
 	using System;
 
 	/// <summary>
-	/// Composite key of class and name. Both must match for equality, and both must be non-null
-	/// before hashing.
+	/// Composite key of class and name. Both must match for equality.
 	/// </summary>
 	[Serializable]
     public class MeasuresDictId
@@ -56,10 +55,10 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			hash = 27 * hash * this._measuresclass.GetHashCode();
+			hash = 27 * hash * (this._measuresclass == null ? 0 : this._measuresclass.GetHashCode());
 			// The result is 41553 (27 * 27 * 57) times the product of the two string hashes,
 			// wrapping on overflow; swapping the two values gives the same hash.
-			hash = 27 * hash * this._measuresname.GetHashCode();
+			hash = 27 * hash * (this._measuresname == null ? 0 : this._measuresname.GetHashCode());
             return hash;
         }
     }

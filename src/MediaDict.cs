@@ -128,8 +128,7 @@ namespace ModelMapping
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.MediaDict castObj = (ModelMapping.MediaDict)obj; 
-            // Ordinal, case-sensitive name comparison. Null equals null here, but GetHashCode
-            // below throws on a null name.
+            // Ordinal, case-sensitive name comparison. Null equals null here.
             return (castObj != null) && 
 				(this._medianame == castObj.MediaName);
         }
@@ -137,7 +136,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			hash = 27 * hash * this._medianame.GetHashCode();
+			hash = 27 * hash * (this._medianame == null ? 0 : this._medianame.GetHashCode());
             return hash;
         }
     }

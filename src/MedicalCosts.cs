@@ -41,15 +41,14 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != GetType()) return false;
 			MedicalCosts castObj = (MedicalCosts)obj;
-			// Id must be assigned before comparing or hashing, since both dereference it.
 			return (castObj != null) &&
-			(this._id.Equals(castObj.Id)) ;
+			(object.Equals(this._id, castObj.Id)) ;
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
         #endregion

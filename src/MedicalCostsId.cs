@@ -69,10 +69,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// FeeType and PatientId must both be non-null before hashing, or this throws
-			// NullReferenceException.
-			hash = 27 * hash * this._feetype.GetHashCode();
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._feetype == null ? 0 : this._feetype.GetHashCode());
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

@@ -74,8 +74,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 times the name's hash. A null name throws NullReferenceException.
-			hash = 27 * hash * this._paywayname.GetHashCode();
+			// The result is 1539 times the name's hash.
+			hash = 27 * hash * (this._paywayname == null ? 0 : this._paywayname.GetHashCode());
 
 			return hash;
 		}

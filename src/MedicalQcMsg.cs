@@ -92,15 +92,14 @@ namespace ModelMapping
 			// the same Id.
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			MedicalQcMsg castObj = (MedicalQcMsg)obj;
-			return (Object)castObj != null && this._id.Equals(castObj.Id);
+			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// For an Id hash of h the result is 1539 * h, wrapping on overflow. Id must be
-			// non-null.
-			hash = 27 * hash * this._id.GetHashCode();
+			// For an Id hash of h the result is 1539 * h, wrapping on overflow.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

@@ -40,7 +40,7 @@ namespace ModelMapping
 		protected decimal _visitid;
 		
         /// <summary>
-        /// Both string parts start null, so GetHashCode throws until they are set.
+        /// Both string parts start null.
         /// </summary>
         public MedicalQcMsgId() {}
 
@@ -94,15 +94,14 @@ namespace ModelMapping
             }
 
         /// <summary>
-        /// The result is the product of four part hashes and wraps on overflow. A null PatientId or
-        /// QcMsgCode throws NullReferenceException.
+        /// The result is the product of four part hashes and wraps on overflow.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             hash = 27 * hash * this._issueddatetime.GetHashCode();
-            hash = 27 * hash * this._patientid.GetHashCode();
-            hash = 27 * hash * this._qcmsgcode.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
+            hash = 27 * hash * (this._qcmsgcode == null ? 0 : this._qcmsgcode.GetHashCode());
             hash = 27 * hash * this._visitid.GetHashCode();
             return hash;
         }

@@ -62,8 +62,8 @@ namespace ModelMapping
 			int hash = 57; 
 			// Neither part may be null when hashing. The result is 41553 * h(MedicalClass) *
 			// h(MedicalSubClass), wrapping on overflow.
-			hash = 27 * hash * _medicalclass.GetHashCode();
-			hash = 27 * hash * _medicalsubclass.GetHashCode();
+			hash = 27 * hash * (_medicalclass == null ? 0 : _medicalclass.GetHashCode());
+			hash = 27 * hash * (_medicalsubclass == null ? 0 : _medicalsubclass.GetHashCode());
 
 			return hash;
 		}

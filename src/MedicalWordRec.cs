@@ -542,7 +542,7 @@ namespace ModelMapping
 
 			// This defers to the key class's own Equals, so what counts as the same record is
 			// decided there.
-			return (_id.Equals(castObj.Id));
+			return (object.Equals(_id, castObj.Id));
 		}
 
 		/// <summary>
@@ -559,7 +559,7 @@ namespace ModelMapping
 				// gives 3078.
 				int result = 57;
 
-				result = 27 * result * _id.GetHashCode();
+				result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 
 				return result;
 			}

@@ -71,10 +71,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// MedicalTitle and PatientId must both be non-null before hashing, or this method
-			// throws. All five fields feed the hash, in the same set that Equals uses.
-			hash = 27 * hash * _medicaltitle.GetHashCode();
-			hash = 27 * hash * _patientid.GetHashCode();
+			// All five fields feed the hash, in the same set that Equals uses.
+			hash = 27 * hash * (_medicaltitle == null ? 0 : _medicaltitle.GetHashCode());
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _recdate.GetHashCode();
 			hash = 27 * hash * _recno.GetHashCode();
 			hash = 27 * hash * _visitid.GetHashCode();

@@ -75,8 +75,7 @@ namespace ModelMapping
 		protected decimal? _nurseguardassessscore;
 		
         /// <summary>
-        /// Parameterless constructor leaves Id null, so Equals and GetHashCode throw until Id is
-        /// set.
+        /// Parameterless constructor leaves Id null.
         /// </summary>
         public MedicalcaseAssess() {}
 
@@ -194,18 +193,17 @@ namespace ModelMapping
 
             MedicalcaseAssess castObj = (MedicalcaseAssess)obj;
             	return (castObj != null) &&
-            	    (this._id.Equals(castObj.Id));
+            	    (object.Equals(this._id, castObj.Id));
             }
 
         /// <summary>
-        /// Hash follows only Id, matching Equals; a null Id throws NullReferenceException. With
-        /// seed 57 the result is 1539 times the key hash, and int overflow wraps since the build is
-        /// unchecked by default.
+        /// Hash follows only Id, matching Equals. With seed 57 the result is 1539 times the key
+        /// hash, and int overflow wraps since the build is unchecked by default.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

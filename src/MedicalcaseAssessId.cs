@@ -69,8 +69,8 @@ namespace ModelMapping
 			int hash = 57; 
 
             // Combined, the hash is 27 * 27 * 57 = 41553 times the patient hash times the visit
-            // hash. PatientId must be non-null before hashing.
-            hash = 27 * hash * _patientid.GetHashCode();
+            // hash.
+            hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
             hash = 27 * hash * _visitid.GetHashCode();
 
 		    return hash;

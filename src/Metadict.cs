@@ -71,13 +71,12 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// A null _tablename throws NullReferenceException. The result is 1539 times the name's
-        /// hash.
+        /// The result is 1539 times the name's hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._tablename.GetHashCode();
+            hash = 27 * hash * (this._tablename == null ? 0 : this._tablename.GetHashCode());
             return hash;
         }
 

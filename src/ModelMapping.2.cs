@@ -65,8 +65,7 @@ namespace ModelMapping
 		#region Constructors
 		
 		/// <summary>
-		/// Leaves every field at null, including the identity, so the object cannot be hashed until
-		/// StaffId is set.
+		/// Leaves every field at null, including the identity.
 		/// </summary>
 		public StaffPersonnelInfo() { }
 	    
@@ -496,9 +495,7 @@ namespace ModelMapping
             // 57 and 27 only seed and scale the single field hash. The result is 1539 ×
             // hash(staffid), which wraps around in the default unchecked context.
             int result = 57;
-            // Calls GetHashCode on the field directly, so StaffId must be non-null before the
-            // object is hashed; otherwise a NullReferenceException is thrown.
-            result = 27 * result * this._staffid.GetHashCode();
+            result = 27 * result * (this._staffid == null ? 0 : this._staffid.GetHashCode());
             return result;
 		}
 		
@@ -617,9 +614,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
             int result = 57;
-            // Result is 1539 × hash(condtitle). CondTitle must be non-null here, or hashing
-            // throws.
-            result = 27 * result * this._condtitle.GetHashCode();
+            // Result is 1539 × hash(condtitle).
+            result = 27 * result * (this._condtitle == null ? 0 : this._condtitle.GetHashCode());
             return result;
 		}
 		
@@ -710,14 +706,14 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			OperationNameCanceled castObj = (OperationNameCanceled)obj; 
 			return castObj != null &&
-					                   this._id.Equals(castObj.Id);
+					                   object.Equals(this._id, castObj.Id);
 		}
 
 		public override int GetHashCode()
 		{
             int result = 57;
-            // Result is 1539 × the Id's hash. A null Id throws here.
-            result = 27 * result * this._id.GetHashCode();
+            // Result is 1539 × the Id's hash.
+            result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
 		}
 		
@@ -745,8 +741,7 @@ namespace ModelMapping
 		#region Constructors
 		
 		/// <summary>
-		/// Leaves both decimals at 0 and PatientId at null, so hashing fails until PatientId is
-		/// set.
+		/// Leaves both decimals at 0 and PatientId at null.
 		/// </summary>
 		public OperationCanceledId() { }
 	    
@@ -809,9 +804,8 @@ namespace ModelMapping
             // swapping the CancelId and VisitId values gives the same hash, although Equals still
             // tells the keys apart. If any one field hashes to zero, the whole result is zero.
             result = 27 * result * this._cancelid.GetHashCode();
-            // Throws if PatientId is null. The two decimal fields are value types and can always
-            // be hashed.
-            result = 27 * result * this._patientid.GetHashCode();
+            // The two decimal fields are value types and can always be hashed.
+            result = 27 * result * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             result = 27 * result * this._visitid.GetHashCode();
             return result;
 		}
@@ -1001,17 +995,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			OutpMr castObj = (OutpMr)obj; 
-			// Equality is delegated to the Id type. _id must be non-null on the instance whose
-			// Equals is called.
+			// Equality is delegated to the Id type.
 			return castObj != null &&
-					                   this._id.Equals(castObj.Id);
+					                   object.Equals(this._id, castObj.Id);
 		}
 
 		public override int GetHashCode()
 		{
             int result = 57;
-            // Result is 1539 × hash(Id). A null Id throws.
-            result = 27 * result * this._id.GetHashCode();
+            // Result is 1539 × hash(Id).
+            result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
 		}
 		
@@ -1037,7 +1030,7 @@ namespace ModelMapping
 		#region Constructors
 		
 		/// <summary>
-		/// Both parts start as null, and GetHashCode needs both to be non-null.
+		/// Both parts start as null.
 		/// </summary>
 		public SpecialRegistPriceId() { }
 	    
@@ -1088,8 +1081,8 @@ namespace ModelMapping
             // are multiplied, exchanging the two strings between the fields gives the same hash,
             // while Equals still treats the keys as different.
             int result = 57;
-            result = 27 * result * this._chargetype.GetHashCode();
-            result = 27 * result * this._clinictype.GetHashCode();
+            result = 27 * result * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
+            result = 27 * result * (this._clinictype == null ? 0 : this._clinictype.GetHashCode());
             return result;
 		}
 		
@@ -1178,11 +1171,10 @@ namespace ModelMapping
 
 		public override int GetHashCode()
 		{
-            // Result is 1121931 × h(doctor) × h(orderdept) × h(yearmonth). Throws if Doctor or
-            // OrderDept is null.
+            // Result is 1121931 × h(doctor) × h(orderdept) × h(yearmonth).
             int result = 57;
-            result = 27 * result * this._doctor.GetHashCode();
-            result = 27 * result * this._orderdept.GetHashCode();
+            result = 27 * result * (this._doctor == null ? 0 : this._doctor.GetHashCode());
+            result = 27 * result * (this._orderdept == null ? 0 : this._orderdept.GetHashCode());
             result = 27 * result * this._yearmonth.GetHashCode();
             return result;
 		}
@@ -1308,8 +1300,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
             int result = 57;
-            // Result is 1539 × hash(serialno). A null SerialNo throws.
-            result = 27 * result * this._serialno.GetHashCode();
+            // Result is 1539 × hash(serialno).
+            result = 27 * result * (this._serialno == null ? 0 : this._serialno.GetHashCode());
             return result;
 		}
 		
@@ -1555,17 +1547,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			OutpBillItemsTemp castObj = (OutpBillItemsTemp)obj; 
-			// Equality is delegated to OutpBillItemsTempId, so all three key parts must match. _id
-			// must be non-null on the instance whose Equals is called.
+			// Equality is delegated to OutpBillItemsTempId, so all three key parts must match.
 			return castObj != null &&
-					                   this._id.Equals(castObj.Id);
+					                   object.Equals(this._id, castObj.Id);
 		}
 
 		public override int GetHashCode()
 		{
             int result = 57;
-            // Result is 1539 × the Id's hash. A null Id throws.
-            result = 27 * result * this._id.GetHashCode();
+            // Result is 1539 × the Id's hash.
+            result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
 		}
 		
@@ -1664,17 +1655,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			PatReminderRec castObj = (PatReminderRec)obj; 
-			// Equality is delegated to the Id type. _id must be non-null on the instance whose
-			// Equals is called.
+			// Equality is delegated to the Id type.
 			return castObj != null &&
-					                   this._id.Equals(castObj.Id);
+					                   object.Equals(this._id, castObj.Id);
 		}
 
 		public override int GetHashCode()
 		{
             int result = 57;
-            // Result is 1539 × hash(Id). A null Id throws.
-            result = 27 * result * this._id.GetHashCode();
+            // Result is 1539 × hash(Id).
+            result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
             return result;
 		}
 		

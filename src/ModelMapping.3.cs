@@ -152,10 +152,9 @@ public class QueryDoctorDrug
               if ( (obj == null) || (obj.GetType() !=this.GetType()) ){return false;}
               QueryDoctorDrug castObj = (QueryDoctorDrug)obj;
               // Equality rests on the key alone. Two rows with different amounts but the same Id
-              // are equal, which keeps Equals consistent with GetHashCode. A null _id throws
-              // NullReferenceException here.
+              // are equal, which keeps Equals consistent with GetHashCode.
               return (castObj != null) &&
-					 (this._id.Equals(castObj.Id));
+					 (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
@@ -164,9 +163,8 @@ public class QueryDoctorDrug
         public override int GetHashCode()
         {
              int hash = 57;
-			 // 27 * 57 = 1539, so the result is 1539 times the key's hash, wrapping on overflow. A
-			 // null Id throws NullReferenceException.
-			 hash = 27 * hash * _id.GetHashCode();
+			 // 27 * 57 = 1539, so the result is 1539 times the key's hash, wrapping on overflow.
+			 hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
              return hash;
         }
 #endregion

@@ -20,8 +20,7 @@ namespace ModelMapping
 		#region Default ( Empty ) Class Constructor
 		
 		/// <summary>
-		/// Leaves Application null. Assign it before the object is hashed, because GetHashCode
-		/// calls Application.GetHashCode() directly.
+		/// Leaves Application null.
 		/// </summary>
 		public Applications()
 		{
@@ -100,7 +99,7 @@ namespace ModelMapping
 			// 27 * 57 = 1539, so the result is 1539 * Application.GetHashCode(). For example, a
 			// string hash of 2 gives 3078. Larger values wrap around in the default unchecked
 			// context.
-			hash = 27 * hash * this.Application.GetHashCode();
+			hash = 27 * hash * (this.Application == null ? 0 : this.Application.GetHashCode());
 			return hash;
 		}		
 		
@@ -135,7 +134,7 @@ namespace ModelMapping
 		#region Default ( Empty ) Class Constructor
 		
 		/// <summary>
-		/// Leaves Id null. Set it before comparing or hashing, since both methods call into Id.
+		/// Leaves Id null.
 		/// </summary>
 		public BloodDonorId()
 		{
@@ -265,10 +264,9 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != GetType())) return false;
 			BloodDonorId castObj = (BloodDonorId)obj; 
-			// Equality is whatever BloodDonorIdId.Equals decides. A null Id throws here unless the
-			// two references are the same.
+			// Equality is whatever BloodDonorIdId.Equals decides.
 			return (castObj != null) &&
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
@@ -276,7 +274,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// Gives 1539 * Id.GetHashCode(), consistent with Equals only as far as BloodDonorIdId
 			// keeps its own Equals and GetHashCode consistent.
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}		
 		
@@ -835,8 +833,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// TempletName must be non-null here. The result is 1539 times its hash.
-			hash = 27 * hash * this.TempletName.GetHashCode();
+			// The result is 1539 times its hash.
+			hash = 27 * hash * (this.TempletName == null ? 0 : this.TempletName.GetHashCode());
 			return hash;
 		}		
 		
@@ -934,16 +932,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != GetType())) return false;
 			OperationNamePerformed castObj = (OperationNamePerformed)obj; 
-			// Delegates to OperationNamePerformedId.Equals. Id must be non-null.
+			// Delegates to OperationNamePerformedId.Equals.
 			return (castObj != null) &&
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			// 1539 * Id.GetHashCode(), wrapping on overflow.
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}		
 		
@@ -971,8 +969,7 @@ namespace ModelMapping
 		#region Default ( Empty ) Class Constructor
 		
 		/// <summary>
-		/// Leaves the three decimals at 0 and PatientId null. PatientId must be assigned before
-		/// hashing.
+		/// Leaves the three decimals at 0 and PatientId null.
 		/// </summary>
 		public OperationNameCanceledId()
 		{
@@ -1046,8 +1043,7 @@ namespace ModelMapping
 			// product of the four component hashes, wrapped to 32 bits.
 			hash = 27 * hash * this.CancelId.GetHashCode();
 			hash = 27 * hash * this.OperationNo.GetHashCode();
-			// PatientId.GetHashCode() is called directly, so PatientId must be non-null.
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.VisitId.GetHashCode();
 			return hash;
 		}		
@@ -1208,16 +1204,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != GetType())) return false;
 			DrugDispenseRec castObj = (DrugDispenseRec)obj; 
-			// Delegates to DrugDispenseRecId.Equals. Id must be non-null.
+			// Delegates to DrugDispenseRecId.Equals.
 			return (castObj != null) &&
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			// 1539 * Id.GetHashCode(), wrapping on overflow.
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}		
 		
@@ -1363,16 +1359,16 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != GetType())) return false;
 			OutpOrderDesc castObj = (OutpOrderDesc)obj; 
-			// Delegates to OutpOrderDescId.Equals. Id must be non-null.
+			// Delegates to OutpOrderDescId.Equals.
 			return (castObj != null) &&
-				(this.Id.Equals(castObj.Id));
+				(object.Equals(this.Id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			// 1539 * Id.GetHashCode(), wrapping on overflow.
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}		
 		
@@ -1400,8 +1396,7 @@ namespace ModelMapping
 		#region Default ( Empty ) Class Constructor
 		
 		/// <summary>
-		/// Leaves both dates at DateTime.MinValue, VisitId at 0, and the two strings null. The
-		/// strings must be set before hashing.
+		/// Leaves both dates at DateTime.MinValue, VisitId at 0, and the two strings null.
 		/// </summary>
 		public VitalSignsRecId()
 		{
@@ -1481,13 +1476,12 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// PatientId and VitalSigns must be non-null, since their GetHashCode is called
-			// directly. The product of the five factors does not depend on field order.
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			// The product of the five factors does not depend on field order.
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.RecordingDate.GetHashCode();
 			hash = 27 * hash * this.TimePoint.GetHashCode();
 			hash = 27 * hash * this.VisitId.GetHashCode();
-			hash = 27 * hash * this.VitalSigns.GetHashCode();
+			hash = 27 * hash * (this.VitalSigns == null ? 0 : this.VitalSigns.GetHashCode());
 			return hash;
 		}		
 		
@@ -1514,8 +1508,7 @@ namespace ModelMapping
 		#region Default ( Empty ) Class Constructor
 		
 		/// <summary>
-		/// Leaves RecDate at DateTime.MinValue, ItemNo at 0, and both strings null. Assign
-		/// OutpOrInp and PatientId before hashing.
+		/// Leaves RecDate at DateTime.MinValue, ItemNo at 0, and both strings null.
 		/// </summary>
 		public PatAllergicRecId()
 		{
@@ -1584,10 +1577,10 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			hash = 27 * hash * this.ItemNo.GetHashCode();
-			// OutpOrInp and PatientId must be non-null here. The multiplication is order-free, so
-			// it never separates keys whose field hashes are merely permuted.
-			hash = 27 * hash * this.OutpOrInp.GetHashCode();
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			// The multiplication is order-free, so it never separates keys whose field hashes are
+			// merely permuted.
+			hash = 27 * hash * (this.OutpOrInp == null ? 0 : this.OutpOrInp.GetHashCode());
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.RecDate.GetHashCode();
 			return hash;
 		}		

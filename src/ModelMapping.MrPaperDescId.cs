@@ -40,14 +40,13 @@ namespace ModelMapping {
 				    && (this._papersize == castObj.PaperSize);
 	    }
 	    /// <summary>
-	    /// Works out to 41553 * bindposition hash * papersize hash, wrapping on overflow. Both
-	    /// parts must be non-null before hashing, and a zero hash in either part makes the whole
-	    /// result zero.
+	    /// Works out to 41553 * bindposition hash * papersize hash, wrapping on overflow. A zero
+	    /// hash in either part makes the whole result zero.
 	    /// </summary>
 	    public override int GetHashCode() {
             int result = 57;
-			result = 27 * result * _bindposition.GetHashCode();
-			result = 27 * result * _papersize.GetHashCode();
+			result = 27 * result * (_bindposition == null ? 0 : _bindposition.GetHashCode());
+			result = 27 * result * (_papersize == null ? 0 : _papersize.GetHashCode());
 			return result;
 	    }
 	    #endregion

@@ -51,14 +51,13 @@ namespace ModelMapping {
 	    }
 	    /// <summary>
 	    /// Works out to 1121931 * labresult hash * itemname hash * remindcode hash, wrapping on
-	    /// overflow. Every part must be non-null before hashing, and a zero hash in any part gives
-	    /// zero overall.
+	    /// overflow. A zero hash in any part gives zero overall.
 	    /// </summary>
 	    public override int GetHashCode() {
             int result = 57;
-			result = 27 * result * _labresult.GetHashCode();
-			result = 27 * result * _labresultitemname.GetHashCode();
-			result = 27 * result * _remindcode.GetHashCode();
+			result = 27 * result * (_labresult == null ? 0 : _labresult.GetHashCode());
+			result = 27 * result * (_labresultitemname == null ? 0 : _labresultitemname.GetHashCode());
+			result = 27 * result * (_remindcode == null ? 0 : _remindcode.GetHashCode());
 			return result;
 	    }
 	    #endregion

@@ -752,10 +752,9 @@ namespace ModelMapping
 			// The two constants combine to one factor: 27 * 57 = 1539. So a label hash of 2 gives
 			// 3078. The product wraps on overflow, because the default context is unchecked.
 			int hash = 57;
-			// The hash depends only on the key, so MonitorLabel must be set before the record goes
-			// into a hashed collection and must not change while it is there. A null label throws
-			// here, even though Equals accepts two null labels as equal.
-			hash = 27 * hash * _monitorlabel.GetHashCode();
+			// The hash depends only on the key, so MonitorLabel must not change while the record is
+			// in a hashed collection.
+			hash = 27 * hash * (_monitorlabel == null ? 0 : _monitorlabel.GetHashCode());
 			return hash;
 		}
 
@@ -827,12 +826,11 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// Each key part multiplies into the running product. Both ItemClass and ItemName must
-			// be non-null before hashing, or this throws.
-			hash = 27 * hash * _itemclass.GetHashCode();
+			// Each key part multiplies into the running product.
+			hash = 27 * hash * (_itemclass == null ? 0 : _itemclass.GetHashCode());
 			// With these factors, itemclass hash 1 and itemname hash 1 give 27 * 1539 * 1 = 41553.
 			// If either part hashes to 0, the result is 0.
-			hash = 27 * hash * _itemname.GetHashCode();
+			hash = 27 * hash * (_itemname == null ? 0 : _itemname.GetHashCode());
 			return hash;
 		}
 
@@ -1009,12 +1007,11 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// AmountPerPackage is a decimal that is never null. The three string parts after it
-			// must be set, or this method throws.
+			// AmountPerPackage is a decimal that is never null.
 			hash = 27 * hash * _amountperpackage.GetHashCode();
-			hash = 27 * hash * _drugcode.GetHashCode();
-			hash = 27 * hash * _drugspec.GetHashCode();
-			hash = 27 * hash * _storage.GetHashCode();
+			hash = 27 * hash * (_drugcode == null ? 0 : _drugcode.GetHashCode());
+			hash = 27 * hash * (_drugspec == null ? 0 : _drugspec.GetHashCode());
+			hash = 27 * hash * (_storage == null ? 0 : _storage.GetHashCode());
 			return hash;
 		}
 
@@ -1200,8 +1197,7 @@ namespace ModelMapping
 		/// </summary>
 		public virtual OutpPrescId Id
 		{
-			// This is the key object. Equals and GetHashCode read it, so set it before comparing
-			// or hashing the record.
+			// This is the key object.
 			set{ _id=value;}
 			get{return _id;}
 		}
@@ -1396,18 +1392,17 @@ namespace ModelMapping
 			if(this == obj) return true;
 			if((obj == null) || (obj.GetType() != this.GetType())) return false;
 			OutpPresc castObj = (OutpPresc) obj;
-			// Equality delegates to the id object's Equals, so _id must be set on this instance.
 			// Two records with equal ids compare equal even if every other column differs.
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 			
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The hash follows only the id, so the id must be set before the record is hashed and
-			// must stay fixed while it is in a set or dictionary.
-			hash = 27 * hash * _id.GetHashCode();
+			// The hash follows only the id, so the id must stay fixed while the record is in a set
+			// or dictionary.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 
@@ -1520,8 +1515,7 @@ namespace ModelMapping
 		/// </summary>
 		public virtual OutpMedrecId Id
 		{
-			// This is the key object used by Equals and GetHashCode. It must be non-null before
-			// either is called.
+			// This is the key object used by Equals and GetHashCode.
 			set{ _id=value;}
 			get{return _id;}
 		}
@@ -1622,16 +1616,15 @@ namespace ModelMapping
 			OutpMedrec castObj = (OutpMedrec) obj;
 			// Only the composite id decides equality. Visit details, diagnosis and doctor play no
 			// part.
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 			
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result equals 1539 times the id hash, with unchecked wrap on overflow. A null id
-			// throws.
-			hash = 27 * hash * _id.GetHashCode();
+			// The result equals 1539 times the id hash, with unchecked wrap on overflow.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 
@@ -1946,7 +1939,7 @@ namespace ModelMapping
 			OutpDoctorAssistant castObj = (OutpDoctorAssistant) obj;
 			// Equality uses IdX, the key object, and not the string Id property, which holds a
 			// group label and does not identify a row.
-			return (castObj != null) && (this._idx.Equals(castObj.IdX));
+			return (castObj != null) && (object.Equals(this._idx, castObj.IdX));
 			
 		}
 
@@ -1955,7 +1948,7 @@ namespace ModelMapping
 			int hash = 57;
 			// Only IdX feeds the hash, so changing Id, the group label, never moves a record
 			// within a hashed collection.
-			hash = 27 * hash * _idx.GetHashCode();
+			hash = 27 * hash * (_idx == null ? 0 : _idx.GetHashCode());
 			return hash;
 		}
 
@@ -2035,9 +2028,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// ChargeType must be non-null here. Price is left out, so a price change keeps the
-			// hash stable.
-			hash = 27 * hash * _chargetype.GetHashCode();
+			// Price is left out, so a price change keeps the hash stable.
+			hash = 27 * hash * (_chargetype == null ? 0 : _chargetype.GetHashCode());
 			return hash;
 		}
 

@@ -41,7 +41,7 @@ namespace ModelMapping {
 		}
 			
 		/// <summary>
-		/// Sets every field. ItemCode must be non-null before the object is hashed or put in a set.
+		/// Sets every field.
 		/// </summary>
 		public MonitorFunctionCode(System.Nullable<decimal> itemid
 		, string itemname
@@ -234,13 +234,12 @@ namespace ModelMapping {
         }
         
         /// <summary>
-        /// Throws NullReferenceException while _itemcode is null, even though Equals accepts null
-        /// codes. It hashes only ItemCode, matching what Equals compares.
+        /// It hashes only ItemCode, matching what Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._itemcode.GetHashCode();
+            hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
             return hash;
         }
         

@@ -101,9 +101,8 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            // CompClass must be non-null here, or NullReferenceException is thrown. Worked: a hash
-            // of 10 gives 27 * 57 * 10 = 15390.
-            hash = 27 * hash * (this._compclass).GetHashCode();
+            // Worked: a hash of 10 gives 27 * 57 * 10 = 15390.
+            hash = 27 * hash * (this._compclass == null ? 0 : this._compclass.GetHashCode());
 
             return hash;
         }

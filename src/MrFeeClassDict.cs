@@ -82,13 +82,12 @@ namespace ModelMapping{
 		}
 
 		/// <summary>
-		/// The result is 1539 times the code hash. MrFeeClassCode must be non-null or this throws
-		/// NullReferenceException.
+		/// The result is 1539 times the code hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._mrfeeclasscode.GetHashCode();
+			hash = 27 * hash * (this._mrfeeclasscode == null ? 0 : this._mrfeeclasscode.GetHashCode());
 			return hash;
 		}
 		#endregion

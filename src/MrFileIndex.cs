@@ -10,7 +10,7 @@ namespace ModelMapping
 	{
 	    /// <summary>
 	    /// Identity lives entirely in the composite key object. Equals and GetHashCode both defer
-	    /// to it, so it must be set before either is called.
+	    /// to it.
 	    /// </summary>
 	    protected MrFileIndexId _id;
         protected string _filename; 
@@ -129,7 +129,7 @@ namespace ModelMapping
 			MrFileIndex castObj = (MrFileIndex)obj;
 
 			return castObj != null &&
-					this._id.Equals(castObj.Id);
+					object.Equals(this._id, castObj.Id);
 		}
 
 		// override object.GetHashCode
@@ -138,7 +138,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// 27 * 57 is 1539, so the hash is 1539 times the key's hash. Equal keys always give
 			// equal hashes.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 

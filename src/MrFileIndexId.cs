@@ -82,16 +82,13 @@ namespace ModelMapping
             return (castObj != null) && (_fileno == castObj.FileNo) && (_patientid == castObj.PatientId) && (_visitid == castObj.VisitId);
         }
 
-        /// <summary>
-        /// _patientid must be non-null, or hashing throws.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // A multiplicative chain, so any zero factor, such as the decimal 0 whose hash is 0,
             // forces a result of 0. This collides across all keys with that part.
             hash = 27 * hash * _fileno.GetHashCode();
-            hash = 27 * hash * _patientid.GetHashCode();
+            hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
             hash = 27 * hash * _visitid.GetHashCode();
             return hash;
         }

@@ -36,7 +36,7 @@ namespace ModelMapping
 		#region Constructors
 
 		/// <summary>
-		/// Leaves the key null, so Equals and GetHashCode throw until Id is assigned.
+		/// Leaves the key null.
 		/// </summary>
 		public MrIndex() { }
 
@@ -117,7 +117,7 @@ namespace ModelMapping
 			bool typesEqual = obj != null && obj.GetType() == this.GetType();
 			if (!typesEqual) return false;
 			MrIndex castObj = (MrIndex)obj; //cast it to your class object
-			return (castObj != null && this._id.Equals( castObj.Id ));
+			return (castObj != null && object.Equals(this._id, castObj.Id));
 		}
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace ModelMapping
 			// Hash is 1539 times the key hash, so a key hash of 1 gives 1539; overflow wraps in
 			// the default unchecked context.
 			int result=57;
-			result = 27 * result * _id.GetHashCode();
+			result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 			return result;
 		}
 		#endregion

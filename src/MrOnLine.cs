@@ -30,7 +30,7 @@ namespace ModelMapping
 		#region Constructors
 
 		/// <summary>
-		/// Leaves the key null; set Id before comparing or hashing the instance.
+		/// Leaves the key null.
 		/// </summary>
 		public MrOnLine() { }
 
@@ -95,7 +95,7 @@ namespace ModelMapping
 			bool typesEqual = obj != null && obj.GetType() == this.GetType();
 			if (!typesEqual) return false;
 			MrOnLine castObj = (MrOnLine)obj; //cast it to your class object
-			return (castObj != null && this._id.Equals( castObj.Id ));
+			return (castObj != null && object.Equals(this._id, castObj.Id));
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace ModelMapping
 		{
 			// Result is 1539 times the key hash, wrapping on overflow; a key hash of 3 gives 4617.
 			int result=57;
-			result = 27 * result * _id.GetHashCode();
+			result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -11,7 +11,7 @@ namespace ModelMapping
 		#region Member Variables
 		
 		/// <summary>
-		/// Composite key; Equals and GetHashCode dereference it, so it must be set first.
+		/// Composite key.
 		/// </summary>
 		protected MrPaperDescId _id;
 		protected Nullable<decimal> _leftmargin;
@@ -104,7 +104,7 @@ namespace ModelMapping
 			
 			MrPaperDesc castObj = (MrPaperDesc)obj; 
 			return ( castObj != null ) &&
-				( this._id.Equals(castObj.Id) );
+				( object.Equals(this._id, castObj.Id) );
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 				
 			return hash;
 		}

@@ -109,13 +109,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// MrQualityName must be set before hashing; a null name throws. Example: 27 × 57 = 1539,
-		/// times the name's hash.
+		/// Example: 27 × 57 = 1539, times the name's hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._mrqualityname.GetHashCode();
+			hash = 27 * hash * (this._mrqualityname == null ? 0 : this._mrqualityname.GetHashCode());
 
 			return hash;
 		}

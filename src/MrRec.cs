@@ -175,8 +175,7 @@ namespace ModelMapping
         #region Public Members
 
         /// <summary>
-        /// Two records are equal only when their Ids are equal; every other field is ignored. Id
-        /// must be non-null here, or the call to _id.Equals throws.
+        /// Two records are equal only when their Ids are equal; every other field is ignored.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -193,7 +192,7 @@ namespace ModelMapping
 
             Tc = (MrRec)obj;
 
-            if (Tc == null || !_id.Equals(Tc.Id))
+            if (Tc == null || !object.Equals(_id, Tc.Id))
                 return false;
 
             return true;
@@ -201,7 +200,7 @@ namespace ModelMapping
 
         /// <summary>
         /// The hash depends only on Id, matching Equals. A record whose Id changes while it sits in
-        /// a hash-based collection can no longer be found there. A null Id throws here.
+        /// a hash-based collection can no longer be found there.
         /// </summary>
         public override int GetHashCode()
         {
@@ -209,7 +208,7 @@ namespace ModelMapping
             // The constants fold to 1539 times the Id's hash. For example, an Id hash of 2 gives
             // 3078. Large hashes wrap silently, because the default context is unchecked. An Id
             // hash of 0 always gives 0.
-            hashCode = 27 * hashCode * _id.GetHashCode();
+            hashCode = 27 * hashCode * (_id == null ? 0 : _id.GetHashCode());
             return hashCode;
         }
 

@@ -44,8 +44,8 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._mrclass.GetHashCode();
-			hash = 27 * hash * this._mrno.GetHashCode();
+			hash = 27 * hash * (this._mrclass == null ? 0 : this._mrclass.GetHashCode());
+			hash = 27 * hash * (this._mrno == null ? 0 : this._mrno.GetHashCode());
 			return hash;
 		}
 	}

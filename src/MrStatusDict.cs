@@ -82,13 +82,12 @@ namespace ModelMapping{
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException if MrStatusCode is null. Set the code before putting the
-		/// object in a hashed set or dictionary.
+		/// Set the code before putting the object in a hashed set or dictionary.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._mrstatuscode.GetHashCode();
+			hash = 27 * hash * (this._mrstatuscode == null ? 0 : this._mrstatuscode.GetHashCode());
 			return hash;
 		}
 		#endregion

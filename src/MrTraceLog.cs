@@ -105,7 +105,7 @@ namespace ModelMapping
 		
 		/// <summary>
 		/// Two entries are equal when their Id values are equal. Equals is delegated to the key
-		/// class, so this instance needs a non-null Id.
+		/// class.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -113,7 +113,7 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			MrTraceLog castObj = (MrTraceLog) obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		/// <summary>
@@ -123,7 +123,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}		
 		#endregion

@@ -102,18 +102,15 @@ namespace ModelMapping
             return (castObj != null) && (_mrclass == castObj.MrClass) && (_mrno == castObj.MrNo) && (_releaseddatetime == castObj.ReleasedDateTime) && (_transferattr == castObj.TransferAttr);
         }
 
-        /// <summary>
-        /// Each string part must be non-null, or GetHashCode throws NullReferenceException.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // Each step multiplies the running hash, with wrapping arithmetic. A part whose hash
             // is 0 makes the whole result 0, and every later step keeps it 0.
-            hash = 27 * hash * _mrclass.GetHashCode();
-            hash = 27 * hash * _mrno.GetHashCode();
+            hash = 27 * hash * (_mrclass == null ? 0 : _mrclass.GetHashCode());
+            hash = 27 * hash * (_mrno == null ? 0 : _mrno.GetHashCode());
             hash = 27 * hash * _releaseddatetime.GetHashCode();
-            hash = 27 * hash * _transferattr.GetHashCode();
+            hash = 27 * hash * (_transferattr == null ? 0 : _transferattr.GetHashCode());
             return hash;
         }
     }

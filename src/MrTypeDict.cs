@@ -70,12 +70,12 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// MrTypeCode must be non-null before hashing. The result is 1539 times its hash.
+        /// The result is 1539 times its hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._mrtypecode.GetHashCode();
+            hash = 27 * hash * (this._mrtypecode == null ? 0 : this._mrtypecode.GetHashCode());
             return hash;
         }
     }

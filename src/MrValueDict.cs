@@ -101,9 +101,7 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            // MrValueName must be non-null before hashing, or this line throws
-            // NullReferenceException.
-            hash = 27 * hash * (this._mrvaluename).GetHashCode();
+            hash = 27 * hash * (this._mrvaluename == null ? 0 : this._mrvaluename.GetHashCode());
 
             return hash;
         }

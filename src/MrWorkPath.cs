@@ -85,8 +85,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// MrPath must be set before hashing, because a null path throws here.
-			hash = 27 * hash * _mrpath.GetHashCode();
+			hash = 27 * hash * (_mrpath == null ? 0 : _mrpath.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

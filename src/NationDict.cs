@@ -105,9 +105,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-			// Throws NullReferenceException when NationName is null, so the name must be set
-			// before hashing.
-			hash = 27 * hash * this._nationname.GetHashCode();
+			hash = 27 * hash * (this._nationname == null ? 0 : this._nationname.GetHashCode());
             return hash;
         }
     }

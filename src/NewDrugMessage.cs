@@ -166,9 +166,9 @@ namespace ModelMapping {
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// DrugCode must be non-null or this throws. The result is 1539 times the code's hash,
-			// wrapping on overflow in the default unchecked context.
-			hash = 27 * hash * _drugcode.GetHashCode();
+			// The result is 1539 times the code's hash, wrapping on overflow in the default
+			// unchecked context.
+			hash = 27 * hash * (_drugcode == null ? 0 : _drugcode.GetHashCode());
 			return hash; 
 		}
 		#endregion

@@ -705,7 +705,7 @@ namespace ModelMapping
 				return false;
 
 			NormalNurserecordSummary castObj = (NormalNurserecordSummary)obj; 
-			return (this.Id.Equals(castObj.Id));
+			return (object.Equals(this.Id, castObj.Id));
 		} 
 
 		/// <summary>
@@ -715,7 +715,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		} 
 

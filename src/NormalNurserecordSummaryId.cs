@@ -53,8 +53,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// PatientId must be non-null before hashing, or this throws.
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _visitid.GetHashCode();
 			return hash;
 		}

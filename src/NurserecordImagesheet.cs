@@ -88,7 +88,7 @@ namespace ModelMapping
 		
 			NurserecordImagesheet castObj = (NurserecordImagesheet)obj; 
 			return (castObj != null) &&
-			       (this._id.Equals(castObj.Id));
+			       (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
@@ -96,7 +96,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// 27 * 57 = 1539, so the result is 1539 times the key's hash, wrapping on overflow in
 			// an unchecked context.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

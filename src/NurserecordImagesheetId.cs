@@ -55,13 +55,12 @@ namespace ModelMapping {
 				(this._visitid == other.VisitId);
 		}
 		/// <summary>
-		/// Hashes the same five fields Equals compares. PatientId must be non-null because its
-		/// GetHashCode is called directly.
+		/// Hashes the same five fields Equals compares.
 		/// </summary>
 		public override int GetHashCode () {
 			int result = 57;
 			result = 27 * result * _nurserecordtype.GetHashCode();
-			result = 27 * result * _patientid.GetHashCode();
+			result = 27 * result * (_patientid == null ? 0 : _patientid.GetHashCode());
 			result = 27 * result * _recorddate.GetHashCode();
 			result = 27 * result * _serialno.GetHashCode();
 			result = 27 * result * _visitid.GetHashCode();

@@ -88,14 +88,13 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// NursingClassCode must be non-null before hashing and must stay fixed while the object is
-        /// in a hash-based collection.
+        /// NursingClassCode must stay fixed while the object is in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Equals 1539 × the code's hash.
-            hash = 27 * hash * this._nursingclasscode.GetHashCode();
+            hash = 27 * hash * (this._nursingclasscode == null ? 0 : this._nursingclasscode.GetHashCode());
             return hash;
         }
 

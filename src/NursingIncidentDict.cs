@@ -100,8 +100,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// A null NursingCode throws here.
-			hash = 27 * hash * _nursingcode.GetHashCode();
+			hash = 27 * hash * (_nursingcode == null ? 0 : _nursingcode.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

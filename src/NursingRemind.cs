@@ -48,14 +48,14 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			NursingRemind castObj = (NursingRemind)obj;
-			return (Object)castObj != null && this._id.Equals(castObj.Id);
+			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// Result is 1539 times the Id hash. Id must be set, or this throws.
-			hash = 27 * hash * this._id.GetHashCode();
+			// Result is 1539 times the Id hash.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

@@ -54,7 +54,7 @@ namespace    ModelMapping
     {
         int hash = 57; 
         hash = 27 * hash * this._itemno.GetHashCode();
-        hash = 27 * hash * this._wardcode.GetHashCode();
+        hash = 27 * hash * (this._wardcode == null ? 0 : this._wardcode.GetHashCode());
 
         return hash;
     }

@@ -80,14 +80,10 @@ namespace ModelMapping{
 				(this._occupationcode == castObj.OccupationCode);
 		}
 
-		/// <summary>
-		/// OccupationCode must be set first. Hashing a null code throws NullReferenceException, and
-		/// the parameterless constructor leaves it null.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._occupationcode.GetHashCode();
+			hash = 27 * hash * (this._occupationcode == null ? 0 : this._occupationcode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -121,9 +121,8 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			OfficialDrugCatalog castObj = (OfficialDrugCatalog)obj;
-			// Delegates to the Id's own Equals, so this side's _id must not be null.
 			return (castObj != null) &&
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
 		}
 		/// <summary>
 		/// Local HashCode implementation
@@ -132,7 +131,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// This is 1539 times the Id hash, wrapping on overflow.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -70,15 +70,14 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// Any null part throws NullReferenceException. After three steps the hash is 1121931 * h1
-        /// * h2 * h3, wrapping on overflow.
+        /// After three steps the hash is 1121931 * h1 * h2 * h3, wrapping on overflow.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._chargetype.GetHashCode();
-            hash = 27 * hash * this._drugcode.GetHashCode();
-            hash = 27 * hash * this._drugspec.GetHashCode();
+            hash = 27 * hash * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
+            hash = 27 * hash * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
+            hash = 27 * hash * (this._drugspec == null ? 0 : this._drugspec.GetHashCode());
             return hash;
         }
 		#endregion

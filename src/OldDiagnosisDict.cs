@@ -87,7 +87,7 @@ namespace ModelMapping
 
 		#region Methods
 		/// <summary>
-		/// _id must be non-null. The comparison delegates to the id type's Equals.
+		/// The comparison delegates to the id type's Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -100,7 +100,7 @@ namespace ModelMapping
 				return false;
 			}
 			OldDiagnosisDict other = (OldDiagnosisDict)obj;
-			return (other != null) && (_id.Equals(other.Id));
+			return (other != null) && (object.Equals(_id, other.Id));
 		}
 	
 		/// <summary>
@@ -111,7 +111,7 @@ namespace ModelMapping
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 		
 			return hash;
 		}

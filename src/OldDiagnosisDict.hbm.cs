@@ -27,7 +27,7 @@ namespace ModelMapping {
         }
 
         /// <summary>
-        /// Both fields stay null, so GetHashCode throws until they are set.
+        /// Both fields stay null.
         /// </summary>
         public OldDiagnosisDictId() {
         }
@@ -59,10 +59,9 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // The result is 57·27² = 41553 times the product of the two hashes. A null code or
-            // name throws NullReferenceException.
-            result = (27 * result) * this._diagnosiscode.GetHashCode();
-            result = (27 * result) * this._diagnosisname.GetHashCode();
+            // The result is 57·27² = 41553 times the product of the two hashes.
+            result = (27 * result) * (this._diagnosiscode == null ? 0 : this._diagnosiscode.GetHashCode());
+            result = (27 * result) * (this._diagnosisname == null ? 0 : this._diagnosisname.GetHashCode());
             return result;
         }
     }

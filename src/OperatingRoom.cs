@@ -206,14 +206,14 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// A null _roomno throws NullReferenceException. Changing RoomNo while the object is in a
-        /// hash-based collection leaves it filed under its old hash.
+        /// Changing RoomNo while the object is in a hash-based collection leaves it filed under its
+        /// old hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // 1539 times the room number's hash, e.g. a number hashing to 2 gives 3078.
-            hash = 27 * hash * this._roomno.GetHashCode();
+            hash = 27 * hash * (this._roomno == null ? 0 : this._roomno.GetHashCode());
             return hash;
         }
 

@@ -11,7 +11,7 @@ namespace ModelMapping
 		#region Member Variables
 		
 		/// <summary>
-		/// Composite key; it must be non-null before Equals or GetHashCode is called.
+		/// Composite key.
 		/// </summary>
 		protected OperationId _id;
 		protected string _operationdesc;
@@ -143,7 +143,7 @@ namespace ModelMapping
 			
 			Operation castObj = (Operation)obj; 
 			return ( castObj != null ) &&
-				( this._id.Equals(castObj.Id) );
+				( object.Equals(this._id, castObj.Id) );
 		}
 
 		/// <summary>
@@ -152,7 +152,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 				
 			return hash;
 		}

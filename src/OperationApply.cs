@@ -260,19 +260,15 @@ namespace ModelMapping
 				return false;
 		     OperationApply castObj = (OperationApply)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
-        /// <summary>
-        /// Throws NullReferenceException when _id is null, such as after the parameterless
-        /// constructor.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // Int multiplication is unchecked, so the result wraps on overflow instead of
             // throwing.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -40,12 +40,12 @@ namespace ModelMapping
     }
 
     /// <summary>
-    /// PatientId must be non-null. Fields are folded in declaration order, each step multiplying
-    /// the running value by 27 and by that field's hash.
+    /// Fields are folded in declaration order, each step multiplying the running value by 27 and by
+    /// that field's hash.
     /// </summary>
     public override int GetHashCode() {
       var tmp = 57;
-      tmp = 27 * tmp * _patientid.GetHashCode();
+      tmp = 27 * tmp * (_patientid == null ? 0 : _patientid.GetHashCode());
       tmp = 27 * tmp * _scheduleid.GetHashCode();
       tmp = 27 * tmp * _visitid.GetHashCode();
       return tmp;

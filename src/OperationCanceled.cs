@@ -40,7 +40,7 @@ namespace ModelMapping{
 		#region Constructors
 
 		/// <summary>
-		/// Leaves Id null, so Id must be assigned before Equals or GetHashCode is used.
+		/// Leaves Id null.
 		/// </summary>
 		public OperationCanceled() { }
 
@@ -236,17 +236,15 @@ namespace ModelMapping{
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			OperationCanceled castObj = (OperationCanceled)obj; 
 			// Delegates to OperationCanceledId.Equals, so that class decides what counts as the
-			// same cancelled operation. A null Id throws here, except when an object is compared
-			// with itself, which the reference check above has already answered.
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			// same cancelled operation.
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{
             int hash = 57; 
-		 	// A null Id throws. Otherwise the result is 1539 times the key's hash, wrapping on
-		 	// overflow.
-		 	hash = 27 * hash * this._id.GetHashCode();
+		 	// The result is 1539 times the key's hash, wrapping on overflow.
+		 	hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;    
 		}
 		

@@ -55,9 +55,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Only AppName can be null and throw here. The result is 41553 times the product of
-            // the two hashes.
-            result = (27 * result) * this._appname.GetHashCode();
+            // Only AppName can be null. The result is 41553 times the product of the two hashes.
+            result = (27 * result) * (this._appname == null ? 0 : this._appname.GetHashCode());
             result = (27 * result) * this._role.GetHashCode();
             return result;
         }

@@ -26,8 +26,7 @@ namespace ModelMapping
 		#region Constructors
 
 		/// <summary>
-		/// Leaves the name null. Equals still works, since two null names match, but GetHashCode
-		/// throws until the name is set.
+		/// Leaves the name null. Two null names match in Equals.
 		/// </summary>
 		public OperationDict() { }
 
@@ -130,7 +129,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _operationname.GetHashCode();
+			hash = 27 * hash * (_operationname == null ? 0 : _operationname.GetHashCode());
 
 			return hash;
 		}

@@ -66,10 +66,9 @@ namespace ModelMapping
 		{			
 			int hash = 57;
 			
-			// Folds in the three hashes multiplicatively, starting from 1539 times the first. A
-			// null PatientId throws.
+			// Folds in the three hashes multiplicatively, starting from 1539 times the first.
 			hash = 27 * hash * _operationno.GetHashCode();
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _visitid.GetHashCode();
 			return hash;
 		}

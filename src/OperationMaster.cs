@@ -14,8 +14,7 @@ namespace ModelMapping
 		#region 构造函数
 		
 		/// <summary>
-		/// This leaves Id null. Equals and GetHashCode both call into Id, so Id must be set before
-		/// the record is compared or put in a hashed collection.
+		/// This leaves Id null.
 		/// </summary>
 		public OperationMaster() {}
 		
@@ -559,17 +558,16 @@ namespace ModelMapping
 				return false;
 			OperationMaster castObj = (OperationMaster)obj; 
 			return (castObj != null) &&
-				( this._id.Equals(castObj.Id) );
+				( object.Equals(this._id, castObj.Id) );
 		}
 		
 		/// <summary>
-		/// This gives 1539 times the Id's hash, wrapping on overflow. A null Id throws
-		/// NullReferenceException.
+		/// This gives 1539 times the Id's hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -40,13 +40,13 @@ namespace ModelMapping
     }
 
     /// <summary>
-    /// PatientId must be non-null. Each step multiplies the running value by 27 and by the next
-    /// field's hash: 57, then 1539·h(OperId), and so on, wrapping unchecked.
+    /// Each step multiplies the running value by 27 and by the next field's hash: 57, then
+    /// 1539·h(OperId), and so on, wrapping unchecked.
     /// </summary>
     public override int GetHashCode() {
       var tmp = 57;
       tmp = 27 * tmp * _operid.GetHashCode();
-      tmp = 27 * tmp * _patientid.GetHashCode();
+      tmp = 27 * tmp * (_patientid == null ? 0 : _patientid.GetHashCode());
       tmp = 27 * tmp * _visitid.GetHashCode();
       return tmp;
     }

@@ -99,16 +99,16 @@ namespace ModelMapping
 				return false;
 		     OperationName castObj = (OperationName)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
-        /// Hash depends on _id only, matching Equals; throws when _id is null.
+        /// Hash depends on _id only, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

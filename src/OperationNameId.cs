@@ -110,9 +110,8 @@ namespace ModelMapping {
 			// wrapping on overflow.
 			hashcode = 27 * hashcode * this._operationno.GetHashCode();
 			hashcode = 27 * hashcode * this._operid.GetHashCode();
-			// PatientId is the only part that can be null, and it must not be null here. The
-			// decimal parts never throw.
-			hashcode = 27 * hashcode * this._patientid.GetHashCode();
+			// PatientId is the only part that can be null. The decimal parts never throw.
+			hashcode = 27 * hashcode * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hashcode = 27 * hashcode * this._visitid.GetHashCode();
         
 			return  hashcode;        

@@ -57,10 +57,9 @@ namespace ModelMapping
 		{			
 			int hash = 57;
 			
-			// Each step multiplies the running hash by 27 and the field's hash. Both fields must
-			// be set: a null _operationno throws here even though Equals accepts null.
+			// Each step multiplies the running hash by 27 and the field's hash.
 			hash = 27 * hash * _itemno.GetHashCode();
-			hash = 27 * hash * _operationno.GetHashCode();
+			hash = 27 * hash * (_operationno == null ? 0 : _operationno.GetHashCode());
 			return hash;
 		}
 		

@@ -131,7 +131,7 @@ namespace ModelMapping
 		#region EqualsAndHashCode
 		/// <summary>
 		/// Defers to OperationReportId.Equals, so reports with equal ids are equal regardless of
-		/// media; a null _id throws NullReferenceException.
+		/// media.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -142,7 +142,7 @@ namespace ModelMapping
 
 			OperationReport castObj = (OperationReport)obj;
 
-			return (castObj != null) && this._id.Equals(castObj.Id);			
+			return (castObj != null) && object.Equals(this._id, castObj.Id);			
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace ModelMapping
 			int hash = 57;
 
 			// 1539 times the key's hash.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

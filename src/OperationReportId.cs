@@ -51,14 +51,13 @@ namespace ModelMapping {
         }
         
         /// <summary>
-        /// Throws NullReferenceException while _operationno is null. The multiplications may wrap
-        /// without error.
+        /// The multiplications may wrap without error.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             hash = 27 * hash * this._itemno.GetHashCode();
-            hash = 27 * hash * this._operationno.GetHashCode();
+            hash = 27 * hash * (this._operationno == null ? 0 : this._operationno.GetHashCode());
             return hash;
         }
         

@@ -77,7 +77,7 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            result = (27 * result) * this._operationresultstatuscode.GetHashCode();
+            result = (27 * result) * (this._operationresultstatuscode == null ? 0 : this._operationresultstatuscode.GetHashCode());
             return result;
         }
     }

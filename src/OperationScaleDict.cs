@@ -80,13 +80,10 @@ namespace ModelMapping
 			return _operationscalecode == personToCompareTo.OperationScaleCode;
 
 		}
-		/// <summary>
-		/// The code must be non-null here, even though Equals accepts null.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _operationscalecode.GetHashCode();
+			hashcode = (27 * hashcode) * (_operationscalecode == null ? 0 : _operationscalecode.GetHashCode());
 			return hashcode;
 		}
 

@@ -56,12 +56,11 @@ namespace ModelMapping
                    (this._visitid == castObj.VisitId);
         }
         /// <summary>
-        /// PatientId must be non-null before hashing. Decimal hashes agree for equal values, so
-        /// hashing stays consistent with Equals.
+        /// Decimal hashes agree for equal values, so hashing stays consistent with Equals.
         /// </summary>
         public override int GetHashCode() {
             int hash = 57;
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             hash = 27 * hash * this._scheduleid.GetHashCode();
             hash = 27 * hash * this._visitid.GetHashCode();
             return hash;

@@ -74,14 +74,13 @@ namespace ModelMapping
 		
 			OperatorCardRec castObj = (OperatorCardRec)obj; 
 			return (castObj != null) &&
-			       (this._id.Equals(castObj.Id));
+			       (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// A null key throws here.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

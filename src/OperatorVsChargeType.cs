@@ -35,14 +35,14 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.OperatorVsChargeType castObj = (ModelMapping.OperatorVsChargeType)obj; 
             return (castObj != null) && 
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
         }
         
         public override int GetHashCode()
         {
             int hash = 57; 
-            // Gives 1539 times the Id hash; _id must be non-null.
-            hash = 27 * hash * this._id.GetHashCode();
+            // Gives 1539 times the Id hash.
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

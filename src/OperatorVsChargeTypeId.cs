@@ -46,8 +46,7 @@ namespace ModelMapping
         }
 		#region EqualsAndHashCode
         /// <summary>
-        /// Both parts must match; two keys with both fields null compare equal, though hashing them
-        /// would throw.
+        /// Both parts must match; two keys with both fields null compare equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -59,14 +58,13 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// Either part being null throws NullReferenceException. The result is 41553 * h1 * h2 in
-        /// wrapping int arithmetic.
+        /// The result is 41553 * h1 * h2 in wrapping int arithmetic.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._chargetype.GetHashCode();
-            hash = 27 * hash * this._userid.GetHashCode();
+            hash = 27 * hash * (this._chargetype == null ? 0 : this._chargetype.GetHashCode());
+            hash = 27 * hash * (this._userid == null ? 0 : this._userid.GetHashCode());
             return hash;
         }
 

@@ -84,9 +84,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Throws while OrderStatusCode is null. Keep the code unchanged while the object is in
-			// a hash set or used as a dictionary key.
-			hash = 27 * hash * _orderstatuscode.GetHashCode();
+			// Keep the code unchanged while the object is in a hash set or used as a dictionary
+			// key.
+			hash = 27 * hash * (_orderstatuscode == null ? 0 : _orderstatuscode.GetHashCode());
 
 			return hash;
 		}

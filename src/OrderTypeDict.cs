@@ -97,9 +97,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the code's hash. A null OrderTypeCode throws, so the code must be
-			// set before hashing.
-			hash = 27 * hash * this._ordertypecode.GetHashCode();
+			// This is 1539 times the code's hash.
+			hash = 27 * hash * (this._ordertypecode == null ? 0 : this._ordertypecode.GetHashCode());
 			return hash;
 		}
 		#endregion

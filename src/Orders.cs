@@ -367,14 +367,14 @@ namespace ModelMapping
 			// Requires the exact same runtime type.
 			if ((obj == null) || (obj.GetType() != this.GetType())) {return false;}
 			Orders castObj = (Orders)obj; 
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
 			// Example: 27 × 57 = 1539, multiplied by the key hash; no other column affects it.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

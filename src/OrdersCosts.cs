@@ -131,16 +131,13 @@ namespace ModelMapping
 				return false;
 		     OrdersCosts castObj = (OrdersCosts)obj; // cast
              return (castObj != null) &&
-                   (this._id.Equals(castObj.Id));
+                   (object.Equals(this._id, castObj.Id));
         }
 
-        /// <summary>
-        /// Throws NullReferenceException when _id is null.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

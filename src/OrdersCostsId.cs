@@ -63,7 +63,7 @@ namespace ModelMapping
 			int hash = 57; 
 			hash = 27 * hash * this._itemno.GetHashCode();
 			hash = 27 * hash * this._orderno.GetHashCode();
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

@@ -62,15 +62,14 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// Every key part is multiplied in and overflow wraps. A null PatientId throws, so it must
-		/// be set before the id is hashed or put in a set.
+		/// Every key part is multiplied in and overflow wraps.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
 			hash = 27 * hash * this.OrderNo.GetHashCode();
 			hash = 27 * hash * this.OrderSubNo.GetHashCode();
-			hash = 27 * hash * this.PatientId.GetHashCode();
+			hash = 27 * hash * (this.PatientId == null ? 0 : this.PatientId.GetHashCode());
 			hash = 27 * hash * this.VisitId.GetHashCode();
 			return hash;
 		}

@@ -99,17 +99,15 @@ namespace ModelMapping
 			if (this == obj) return true; 
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;		
 			OrdersSheetImage castObj = (OrdersSheetImage)obj;
-			// Delegates to the key's Equals, so _id must not be null or this throws.
-			return (castObj != null) && 				this._id.Equals(castObj.Id);
+			return (castObj != null) && 				object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{			
 			int hash = 57;
 			
-			// 1539 times the key's hash, wrapping on overflow. The key must be set first, or this
-			// throws.
-			hash = 27 * hash * _id.GetHashCode();
+			// 1539 times the key's hash, wrapping on overflow.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		

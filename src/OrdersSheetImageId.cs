@@ -94,8 +94,7 @@ namespace ModelMapping
 			hash = 27 * hash * this._lineno.GetHashCode();
 			hash = 27 * hash * this._ordersheettype.GetHashCode();
 			hash = 27 * hash * this._pageno.GetHashCode();
-			// A null PatientId throws NullReferenceException here.
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

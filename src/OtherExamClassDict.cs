@@ -108,12 +108,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// OtherClassName must be non-null or this throws. Example: 1539 × the name's hash.
+		/// Example: 1539 × the name's hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._otherclassname.GetHashCode();
+			hash = 27 * hash * (this._otherclassname == null ? 0 : this._otherclassname.GetHashCode());
 
 			return hash;
 		}

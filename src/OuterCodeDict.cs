@@ -75,13 +75,13 @@ namespace ModelMapping {
 		
 		/// <summary>
 		/// Equal when the runtime types match and the composite Ids are equal. ItemCode and
-		/// OuterCode are ignored, and Id must be non-null.
+		/// OuterCode are ignored.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			OuterCodeDict castObj = (OuterCodeDict)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
@@ -90,7 +90,7 @@ namespace ModelMapping {
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

@@ -36,8 +36,7 @@ namespace ModelMapping {
         }
 
         /// <summary>
-        /// Leaves all three fields null. Equals still works, but GetHashCode throws until each
-        /// field is set.
+        /// Leaves all three fields null.
         /// </summary>
         public OuterCodeDictId() {
         }
@@ -75,9 +74,9 @@ namespace ModelMapping {
             // The three steps give 57·27³ = 1121931 times the product of the field hashes.
             // Swapping field values therefore yields the same hash, while Equals still tells the
             // instances apart.
-            result = (27 * result) * this._codingschm.GetHashCode();
-            result = (27 * result) * this._itemname.GetHashCode();
-            result = (27 * result) * this._topic.GetHashCode();
+            result = (27 * result) * (this._codingschm == null ? 0 : this._codingschm.GetHashCode());
+            result = (27 * result) * (this._itemname == null ? 0 : this._itemname.GetHashCode());
+            result = (27 * result) * (this._topic == null ? 0 : this._topic.GetHashCode());
             return result;
         }
     }

@@ -176,17 +176,17 @@ namespace ModelMapping {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			OuterCodingConfig castObj = (OuterCodingConfig)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
 		/// <summary>
 		/// The hash depends only on Id, so editing DataFilter or another column of an object held
-		/// in a hash set leaves it findable. Replacing Id does not. A null Id throws.
+		/// in a hash set leaves it findable. Replacing Id does not.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

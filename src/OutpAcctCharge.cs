@@ -47,22 +47,19 @@ namespace ModelMapping
 			set {_refundedamount = value;}
 		}
 			
-		/// <summary>
-		/// A null Id throws here, and the parameterless constructor leaves Id unset.
-		/// </summary>
 		public override bool Equals(object obj)
 		{
     		if (this == obj) return true;
     		if (obj == null || obj.GetType() != this.GetType()) return false;
     		OutpAcctCharge castObj = (OutpAcctCharge)obj;
 			return (castObj != null) &&
-				this.Id.Equals(castObj.Id);
+				object.Equals(this.Id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this.Id.GetHashCode();
+			hash = 27 * hash * (this.Id == null ? 0 : this.Id.GetHashCode());
 			return hash;
 		}
 	}

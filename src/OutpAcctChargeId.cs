@@ -59,8 +59,7 @@ namespace ModelMapping
 			if (this == obj) return true; 
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;		
 			OutpAcctChargeId castObj = (OutpAcctChargeId)obj;
-			// Ordinal, case-sensitive comparison of every part. Null parts compare equal to null,
-			// but the hash below throws on them.
+			// Ordinal, case-sensitive comparison of every part. Null parts compare equal to null.
 			return (castObj != null) && 				this._acctno == castObj.AcctNo && 				this._chargecatg == castObj.ChargeCatg && 				this._moneytype == castObj.MoneyType;
 		}
 		
@@ -70,9 +69,9 @@ namespace ModelMapping
 			
 			// 57 * 27 = 1539 times the account hash, then each further field multiplies in, with
 			// overflow wrapping.
-			hash = 27 * hash * _acctno.GetHashCode();
-			hash = 27 * hash * _chargecatg.GetHashCode();
-			hash = 27 * hash * _moneytype.GetHashCode();
+			hash = 27 * hash * (_acctno == null ? 0 : _acctno.GetHashCode());
+			hash = 27 * hash * (_chargecatg == null ? 0 : _chargecatg.GetHashCode());
+			hash = 27 * hash * (_moneytype == null ? 0 : _moneytype.GetHashCode());
 			return hash;
 		}
 		

@@ -173,10 +173,9 @@ namespace ModelMapping
 				return false;
 			}
 			OutpBillItems castObj = (OutpBillItems)obj;
-			// Delegates to the Id's Equals. A null _id on this instance throws
-			// NullReferenceException.
+			// Delegates to the Id's Equals.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
@@ -184,7 +183,7 @@ namespace ModelMapping
 			int hash = 57;
 			// Example: an Id hash of 2 gives 27 * 57 * 2 = 3078. Overflow wraps in the default
 			// unchecked context.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

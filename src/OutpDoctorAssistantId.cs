@@ -22,8 +22,7 @@ namespace ModelMapping
         public OutpDoctorAssistantId() { }
 
         /// <summary>
-        /// Assigns all three key parts with no validation. A null patient id is accepted here but
-        /// fails later in GetHashCode.
+        /// Assigns all three key parts with no validation.
         /// </summary>
         public OutpDoctorAssistantId(decimal itemno, decimal outpid, string patientid)
         {
@@ -79,8 +78,7 @@ namespace ModelMapping
             int hash = 57; 
             hash = 27 * hash * this._itemno.GetHashCode();
             hash = 27 * hash * this._outpid.GetHashCode();
-            // Throws NullReferenceException when PatientId is null.
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             return hash;
         }
         #endregion

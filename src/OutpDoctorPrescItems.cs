@@ -11,8 +11,7 @@ namespace ModelMapping
 		#region Member Variables
 		
 		/// <summary>
-		/// Composite key; it must be set before Equals or GetHashCode is called, since both
-		/// dereference it.
+		/// Composite key.
 		/// </summary>
 		protected OutpDoctorPrescItemsId _id;
         protected string _phamclass;
@@ -217,7 +216,7 @@ namespace ModelMapping
 			
 			OutpDoctorPrescItems castObj = (OutpDoctorPrescItems)obj; 
 			return ( castObj != null ) &&
-				( this._id.Equals(castObj.Id) );
+				( object.Equals(this._id, castObj.Id) );
 		}
 
 		/// <summary>
@@ -226,7 +225,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 				
 			return hash;
 		}

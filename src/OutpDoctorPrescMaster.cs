@@ -45,9 +45,7 @@ namespace ModelMapping {
 			_id = id;
 		}
 		/// <summary>
-		/// Id must be set before Equals or GetHashCode runs, since both call methods on it and a
-		/// null Id throws. Do not replace it while the object sits in a hashed collection, or
-		/// lookups miss it.
+		/// Do not replace it while the object sits in a hashed collection, or lookups miss it.
 		/// </summary>
 		public virtual OutpDoctorPrescMasterId Id {
 			get { return _id;}
@@ -109,14 +107,14 @@ namespace ModelMapping {
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != GetType()) return false;
 			OutpDoctorPrescMaster other = (OutpDoctorPrescMaster) obj;
-			return (this._id.Equals(other.Id));
+			return (object.Equals(this._id, other.Id));
 		}
 		/// <summary>
 		/// Hash comes from Id alone to stay consistent with Equals: 27 × 57 × Id's hash.
 		/// </summary>
 		public override int GetHashCode () {
 			int result = 57;
-			result = 27 * result * _id.GetHashCode();
+			result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 			return result;
 		}
 

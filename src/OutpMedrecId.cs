@@ -61,16 +61,13 @@ namespace ModelMapping
 
 		}
 
-		/// <summary>
-		/// _patientid must be non-null here, or GetHashCode throws NullReferenceException.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
 			// Each step multiplies by 27, so a component hashing to 0 makes the whole result 0.
 			hash = 27 * hash * this._outpid.GetHashCode();
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -91,15 +91,14 @@ namespace ModelMapping
 		
 			OutpOrderDescTemp castObj = (OutpOrderDescTemp)obj; 
 			return (castObj != null) &&
-			       (this._id.Equals(castObj.Id));
+			       (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// With the seed this is 1539 times the key's hash (27 * 57). A null key throws here
-			// and in Equals.
-			hash = 27 * hash * _id.GetHashCode();
+			// With the seed this is 1539 times the key's hash (27 * 57).
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -235,8 +235,7 @@ namespace ModelMapping
         #region Equals And HashCode
 
         /// <summary>
-        /// Equal only when the runtime types match exactly and the keys are equal. Throws
-        /// NullReferenceException on a null key.
+        /// Equal only when the runtime types match exactly and the keys are equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -244,7 +243,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             OutpOrdersCosts castObj = (OutpOrdersCosts)obj; 
             return (castObj != null) &&
-                   this._id.Equals(castObj.Id);
+                   object.Equals(this._id, castObj.Id);
         }
 
         /// <summary>
@@ -253,7 +252,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
         #endregion

@@ -77,10 +77,9 @@ namespace ModelMapping
             // to 32 bits. Any zero component hash, such as a decimal zero OrderNo, makes the whole
             // hash zero.
             hash = 27 * hash * _itemno.GetHashCode();
-            // OrderClass and SerialNo must both be non-null before hashing.
-            hash = 27 * hash * _orderclass.GetHashCode();
+            hash = 27 * hash * (_orderclass == null ? 0 : _orderclass.GetHashCode());
             hash = 27 * hash * _orderno.GetHashCode();
-            hash = 27 * hash * _serialno.GetHashCode();
+            hash = 27 * hash * (_serialno == null ? 0 : _serialno.GetHashCode());
 
             return hash;
         }

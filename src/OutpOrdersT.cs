@@ -120,9 +120,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            // Throws NullReferenceException when SerialNo is null, even though Equals treats two
-            // nulls as equal.
-            hash = 27 * hash * this._serialno.GetHashCode();
+            hash = 27 * hash * (this._serialno == null ? 0 : this._serialno.GetHashCode());
             return hash;
         }
     }

@@ -268,10 +268,9 @@ namespace ModelMapping {
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// RcptNo must be non-null or this throws. The result is 1539 times the string's hash,
-			// wrapping on overflow, so equal receipt numbers always give the same value, as Equals
-			// requires.
-			hash = 27 * hash * _rcptno.GetHashCode();
+			// The result is 1539 times the string's hash, wrapping on overflow, so equal receipt
+			// numbers always give the same value, as Equals requires.
+			hash = 27 * hash * (_rcptno == null ? 0 : _rcptno.GetHashCode());
 			return hash; 
 		}
 		#endregion

@@ -88,14 +88,14 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// PrescClass must be non-null, or hashing throws. Changing it while the object is stored
-        /// in a hash set or as a dictionary key strands the entry.
+        /// Changing it while the object is stored in a hash set or as a dictionary key strands the
+        /// entry.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // 27 × 57 = 1539, so the result is 1539 × the key's hash, wrapping on overflow.
-            hash = 27 * hash * this._prescclass.GetHashCode();
+            hash = 27 * hash * (this._prescclass == null ? 0 : this._prescclass.GetHashCode());
             return hash;
         }
 

@@ -56,9 +56,8 @@ namespace ModelMapping
         {
             int hash = 57;
             hash = 27 * hash * _itemno.GetHashCode();
-            // SerialNo must be non-null before hashing. A component hash of zero makes the whole
-            // hash zero.
-            hash = 27 * hash * _serialno.GetHashCode();
+            // A component hash of zero makes the whole hash zero.
+            hash = 27 * hash * (_serialno == null ? 0 : _serialno.GetHashCode());
 
             return hash;
         }

@@ -101,9 +101,9 @@ namespace ModelMapping {
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			OutpPriceInfo castObj = (OutpPriceInfo)obj;
 			// Identity is the key alone, so Price, PerformanceBy and ClassOnOutpRcpt may differ
-			// between equal records. A null key throws here.
+			// between equal records.
 			return (null != castObj) 
-					&&(_id.Equals(castObj.Id)); 
+					&&(object.Equals(_id, castObj.Id)); 
 		}
 		
 		/// <summary>
@@ -117,7 +117,7 @@ namespace ModelMapping {
 			int hash = 57; 
 			// The result is 1539 times the key's hash, wrapping on overflow. It must use only the
 			// key to stay in line with Equals.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash; 
 		}
 		#endregion

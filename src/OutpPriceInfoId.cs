@@ -94,19 +94,16 @@ namespace ModelMapping
 				( this.ItemClass == castObj.ItemClass );
 		}
 
-		/// <summary>
-		/// Every string component must be non-null, or this throws NullReferenceException.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
 			// The order of the factors matters only for overflow wrapping; the product itself is
 			// order-independent.
-			hash = 27 * hash * this._itemspec.GetHashCode();
+			hash = 27 * hash * (this._itemspec == null ? 0 : this._itemspec.GetHashCode());
 			hash = 27 * hash * this._startdate.GetHashCode();
-			hash = 27 * hash * this._units.GetHashCode();
-			hash = 27 * hash * this._itemcode.GetHashCode();
+			hash = 27 * hash * (this._units == null ? 0 : this._units.GetHashCode());
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
 			hash = 27 * hash * this._itemclass.GetHashCode();
 			return hash;
 		}

@@ -32,7 +32,7 @@ namespace ModelMapping
 		}
 
 		/// <summary>
-		/// Sets only the key, which must be non-null before GetHashCode is called.
+		/// Sets only the key.
 		/// </summary>
 		public OutpRcptFeeDict(string feeclasscode)
 		{
@@ -91,7 +91,7 @@ namespace ModelMapping
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _feeclasscode.GetHashCode();
+			hash = 27 * hash * (_feeclasscode == null ? 0 : _feeclasscode.GetHashCode());
 		
 			return hash;
 		}

@@ -37,7 +37,7 @@ namespace ModelMapping
 		#endregion
 
 		/// <summary>
-		/// RcptNo stays null here, so GetHashCode throws until it is set.
+		/// RcptNo stays null here.
 		/// </summary>
 		public OutpRcptMaster() { }
 
@@ -206,7 +206,7 @@ namespace ModelMapping
 		{
 			int hash = 57;
 			// 27 * 57 = 1539, so the result is 1539 times the receipt number's hash.
-			hash = 27 * hash * this._rcptno.GetHashCode();
+			hash = 27 * hash * (this._rcptno == null ? 0 : this._rcptno.GetHashCode());
 
 			return hash;
 		}

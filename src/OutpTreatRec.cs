@@ -165,11 +165,10 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			OutpTreatRec castObj = (OutpTreatRec)obj;
-			// Two records with the same Id compare equal even when amounts or charges differ. A
-			// null _id throws unless both sides are the same reference.
+			// Two records with the same Id compare equal even when amounts or charges differ.
 			return (castObj != null) &&
 				(
-				this._id.Equals(castObj.Id)
+				object.Equals(this._id, castObj.Id)
 				)
 				;
 		}
@@ -177,9 +176,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 (27 * 57) times the Id's hash. A null Id throws
-			// NullReferenceException.
-			hash = 27 * hash * this._id.GetHashCode();
+			// The result is 1539 (27 * 57) times the Id's hash.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

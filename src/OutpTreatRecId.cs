@@ -52,10 +52,10 @@ namespace ModelMapping {
 			public override int GetHashCode()  
 			{			
 				int hash = 57;			
-						// For hashes a and b, the result is 57*27*27*a*b = 41553*a*b, wrapped to
-						// 32 bits. A null SerialNo throws.
+						// For hashes a and b, the result is 57*27*27*a*b = 41553*a*b, wrapped to 32
+						// bits.
 						hash = 27 * hash * _itemno.GetHashCode(); 
-						hash = 27 * hash * _serialno.GetHashCode(); 
+						hash = 27 * hash * (_serialno == null ? 0 : _serialno.GetHashCode()); 
 						return hash;
 			}	}
 }

@@ -32,7 +32,7 @@ namespace ModelMapping{
 		#region Constructors
 
 		/// <summary>
-		/// Leaves Id null, so Equals and GetHashCode fail until Id is set.
+		/// Leaves Id null.
 		/// </summary>
 		public OutpWaitQueue() { }
 
@@ -169,7 +169,7 @@ namespace ModelMapping{
 			OutpWaitQueue castObj = (OutpWaitQueue)obj; 
 			// The result is decided by OutpWaitQueueId.Equals. Changing State or Doctor never
 			// changes whether two queue entries match.
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
@@ -178,7 +178,7 @@ namespace ModelMapping{
 		 	// The hash comes from Id alone, so it stays stable while the other fields change.
 		 	// Replacing Id on an object already in a hashed set leaves the object filed under its
 		 	// old hash.
-		 	hash = 27 * hash * this._id.GetHashCode();
+		 	hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;    
 		}
 		

@@ -106,12 +106,12 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// QueueName and RegisterDept must be non-null before hashing. Worked factor: 57 * 27^4
-			// = 30292137, times the four part hashes, wrapping on overflow.
-			hashcode = 27 * hashcode * this._queuename.GetHashCode();
+			// Worked factor: 57 * 27^4 = 30292137, times the four part hashes, wrapping on
+			// overflow.
+			hashcode = 27 * hashcode * (this._queuename == null ? 0 : this._queuename.GetHashCode());
 			hashcode = 27 * hashcode * this._queuesequence.GetHashCode();
 			hashcode = 27 * hashcode * this._registerdate.GetHashCode();
-			hashcode = 27 * hashcode * this._registerdept.GetHashCode();
+			hashcode = 27 * hashcode * (this._registerdept == null ? 0 : this._registerdept.GetHashCode());
         
 			return hashcode;
 		}

@@ -108,8 +108,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the code's hash, wrapping on overflow. A null code throws here.
-			hash = 27 * hash * this._patconditioncode.GetHashCode();
+			// This is 1539 times the code's hash, wrapping on overflow.
+			hash = 27 * hash * (this._patconditioncode == null ? 0 : this._patconditioncode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -10,8 +10,7 @@ namespace ModelMapping
     public class PatAllergicRec
     {
         /// <summary>
-        /// Composite key. Equals and GetHashCode call methods on it directly, so it must be
-        /// non-null before comparing or hashing.
+        /// Composite key.
         /// </summary>
         protected PatAllergicRecId _id;
 
@@ -246,8 +245,7 @@ namespace ModelMapping
                 return false;
             }
             PatAllergicRec castObj = (PatAllergicRec)obj;
-            // Throws NullReferenceException if this record's _id is null.
-            return (castObj != null) && (_id.Equals(castObj.Id));
+            return (castObj != null) && (object.Equals(_id, castObj.Id));
         }
 
         /// <summary>
@@ -258,7 +256,7 @@ namespace ModelMapping
         {
             int hash = 57;
             // Unchecked multiply by 1539, wrapping on overflow. Deterministic for a given id hash.
-            hash = 27 * hash * _id.GetHashCode();
+            hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
             return hash;
         }
     }

@@ -62,7 +62,7 @@ namespace ModelMapping
         {
             int hash = 57;
             // Gives 1539 times the hash of PatientId, with unchecked wraparound on overflow.
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             return hash;
         }
     }

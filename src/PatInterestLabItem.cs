@@ -49,15 +49,15 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			PatInterestLabItem castObj = (PatInterestLabItem)obj;
-			return (Object)castObj != null && this._id.Equals(castObj.Id);
+			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57;
 			// With an Id hash of h this yields 27 * 57 * h = 1539 * h, which wraps on overflow in
-			// the default unchecked build. Id must be set before calling.
-			hash = 27 * hash * this._id.GetHashCode();
+			// the default unchecked build.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

@@ -99,8 +99,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * _labresultitemname.GetHashCode();
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_labresultitemname == null ? 0 : _labresultitemname.GetHashCode());
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _visitid.GetHashCode();
 			return hash;
 		} 

@@ -11,8 +11,8 @@ namespace ModelMapping
     public class PatMasterIndex
     {
         /// <summary>
-        /// Identifying key for Equals and GetHashCode. It must be set before the instance is
-        /// hashed, and must not change while the instance sits in a hashed collection.
+        /// Identifying key for Equals and GetHashCode. It must not change while the instance sits
+        /// in a hashed collection.
         /// </summary>
         protected string _patientid;
 
@@ -626,16 +626,12 @@ namespace ModelMapping
             return (castObj != null) && (_patientid == castObj.PatientId);
         }
 
-        /// <summary>
-        /// Throws NullReferenceException when _patientid is null, so an instance without a patient
-        /// id cannot be hashed.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // The hash is 1539 times the string hash, in unchecked int arithmetic that wraps on
             // overflow. Equal ids still give equal hashes, which keeps the contract with Equals.
-            hash = 27 * hash * _patientid.GetHashCode();
+            hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
             return hash;
         }
     }

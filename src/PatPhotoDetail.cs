@@ -72,8 +72,7 @@ namespace ModelMapping {
 			// Typecasting the obj object to PatPhotoDetail
 			patphotodetail = (PatPhotoDetail)obj;
         
-			// Throws NullReferenceException when this instance's Id is null.
-			return (patphotodetail != null && this._id.Equals(patphotodetail.Id));
+			return (patphotodetail != null && object.Equals(this._id, patphotodetail.Id));
 		}
 
 
@@ -82,8 +81,8 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// Same precondition. The result is 1539 times Id's hash.
-			hashcode = 27 * hashcode * this._id.GetHashCode();
+			// The result is 1539 times Id's hash.
+			hashcode = 27 * hashcode * (this._id == null ? 0 : this._id.GetHashCode());
         
 			return hashcode;
 		}

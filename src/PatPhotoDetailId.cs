@@ -57,12 +57,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// This gives 41553 times the product of both hashes. A null PhotoNo throws.
+		/// This gives 41553 times the product of both hashes.
 		/// </summary>
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._photono.GetHashCode();
+			hash = 27 * hash * (this._photono == null ? 0 : this._photono.GetHashCode());
 			hash = 27 * hash * this._photosubno.GetHashCode();
 			return hash;
 		}

@@ -167,8 +167,7 @@ namespace ModelMapping {
 			// Hashcode returned
 			int hashcode = 57;
         
-			// PhotoNo must be non-null here.
-			hashcode = 27 * hashcode * this._photono.GetHashCode();
+			hashcode = 27 * hashcode * (this._photono == null ? 0 : this._photono.GetHashCode());
         
 			return  hashcode;        
 		}

@@ -64,8 +64,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			hash = 27 * hash * this._itemno.GetHashCode();
-			// _patientid must be non-null, because its hash is taken directly.
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

@@ -12,8 +12,7 @@ namespace ModelMapping
 		#region Private fields for all properties
 
 		/// <summary>
-		/// Key of the visit and the only field that Equals and GetHashCode read, so it must be set
-		/// before an instance is compared or stored in a hash-based collection.
+		/// Key of the visit and the only field that Equals and GetHashCode read.
 		/// </summary>
 		protected PatVisitId _id;
 		protected System.String _deptadmissionto;
@@ -160,8 +159,7 @@ namespace ModelMapping
 		#region Constructors
 
 		/// <summary>
-		/// Parameterless constructor leaves every field null, including the key, so Equals on such
-		/// an instance throws until Id is set.
+		/// Parameterless constructor leaves every field null, including the key.
 		/// </summary>
 		public PatVisit() { }
 
@@ -990,7 +988,7 @@ namespace ModelMapping
 			PatVisit castObj = (PatVisit)obj; //cast it to your class object
 			// Delegates to the key type's Equals; the result is only as correct as that
 			// implementation.
-			return (castObj != null && this._id.Equals( castObj.Id ));
+			return (castObj != null && object.Equals(this._id, castObj.Id));
 		}
 
 		/// <summary>
@@ -1010,7 +1008,7 @@ namespace ModelMapping
 			// Multiplies rather than adds: result is 1539 times the key hash, e.g. a key hash of 2
 			// gives 3078 and a key hash of 0 gives 0. The product wraps on overflow in the default
 			// unchecked context, so the sign may flip, but equal keys still give equal hashes.
-			result = 27 * result * _id.GetHashCode();
+			result = 27 * result * (_id == null ? 0 : _id.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -44,7 +44,7 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

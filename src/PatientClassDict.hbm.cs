@@ -86,9 +86,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when PatientClassCode is null. Otherwise the result is
-            // 1539 times the code's hash.
-            result = (27 * result) * this._patientclasscode.GetHashCode();
+            // The result is 1539 times the code's hash.
+            result = (27 * result) * (this._patientclasscode == null ? 0 : this._patientclasscode.GetHashCode());
             return result;
         }
     }

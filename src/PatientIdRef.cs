@@ -76,17 +76,16 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType () != this.GetType ())) return false; 
 
 			PatientIdRef castObj = (PatientIdRef) obj; 
-			// A null Id on this side throws. The other side's Id, even if null, is passed to this
-			// Id's Equals.
+			// The other side's Id, even if null, is passed to this Id's Equals.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// The hash is 1539 times the id's hash, so Id must be set first.
-			hash = 27 * hash * _id.GetHashCode();
+			// The hash is 1539 times the id's hash.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
 			return hash;
 		}

@@ -110,13 +110,12 @@ namespace ModelMapping
 		}
 		
 		/// <summary>
-		/// PatientId must be non-null before hashing or this throws. Example: 27 × 57 × h = 1539 ×
-		/// h.
+		/// Example: 27 × 57 × h = 1539 × h.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 
 			return hash;
 		}

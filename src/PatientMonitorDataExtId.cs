@@ -94,10 +94,9 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			// _itemcode and _patientid must be non-null, because their hashes are taken directly.
-			hash = 27 * hash * this._itemcode.GetHashCode();
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
 			hash = 27 * hash * this._operid.GetHashCode();
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._recordingdate.GetHashCode();
 			hash = 27 * hash * this._timepoint.GetHashCode();
 			// The result is a product of every part's hash, folded in after repeated

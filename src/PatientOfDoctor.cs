@@ -82,8 +82,7 @@ namespace ModelMapping
 
 		#region Methods
 		/// <summary>
-		/// Id must be set, because a null _id throws. Equality is whatever the id type's Equals
-		/// defines.
+		/// Equality is whatever the id type's Equals defines.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -96,7 +95,7 @@ namespace ModelMapping
 				return false;
 			}
 			PatientOfDoctor other = (PatientOfDoctor)obj;
-			return (other != null) && (_id.Equals(other.Id));
+			return (other != null) && (object.Equals(_id, other.Id));
 		}
 	
 		/// <summary>
@@ -106,7 +105,7 @@ namespace ModelMapping
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 		
 			return hash;
 		}

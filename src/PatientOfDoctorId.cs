@@ -63,16 +63,13 @@ namespace ModelMapping
                    (this._patientid == castObj.PatientId);
         }
 
-        /// <summary>
-        /// Both fields must be non-null before hashing; a null in either one throws.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._doctor.GetHashCode();
+            hash = 27 * hash * (this._doctor == null ? 0 : this._doctor.GetHashCode());
             // The result is 41553 × hash(Doctor) × hash(PatientId). Swapping the two values gives
             // the same hash even though Equals is false.
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             return hash;
         }
 

@@ -86,9 +86,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when PatientSourceCode is null. Otherwise the result
-            // is 1539 times the code's hash.
-            result = (27 * result) * this._patientsourcecode.GetHashCode();
+            // The result is 1539 times the code's hash.
+            result = (27 * result) * (this._patientsourcecode == null ? 0 : this._patientsourcecode.GetHashCode());
             return result;
         }
     }

@@ -108,9 +108,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the code's hash, wrapping on overflow. A null code throws, so set
-			// it before adding the object to a hashed set.
-			hash = 27 * hash * this._patientstatuschgcode.GetHashCode();
+			// This is 1539 times the code's hash, wrapping on overflow.
+			hash = 27 * hash * (this._patientstatuschgcode == null ? 0 : this._patientstatuschgcode.GetHashCode());
 			return hash;
 		}
 		#endregion

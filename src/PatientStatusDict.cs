@@ -94,11 +94,11 @@ namespace ModelMapping {
 		}
 
 		/// <summary>
-		/// PatientStatusCode must be set, or this throws. The result is 1539 times the string hash.
+		/// The result is 1539 times the string hash.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._patientstatuscode.GetHashCode();
+			hash = 27 * hash * (this._patientstatuscode == null ? 0 : this._patientstatuscode.GetHashCode());
 			
 			return hash;
 		}

@@ -144,7 +144,7 @@ namespace ModelMapping
 
 		#region Constructors
 		/// <summary>
-		/// Leaves PatientId null, so GetHashCode throws until it is set.
+		/// Leaves PatientId null.
 		/// </summary>
 		public PatsInHospital()
 		{
@@ -464,8 +464,8 @@ namespace ModelMapping
 		{
 			int hashCode = 57;
 
-            // Gives 1539 times the string hash of PatientId. Throws when it is null.
-            hashCode = 27 * hashCode * _patientid.GetHashCode();
+            // Gives 1539 times the string hash of PatientId.
+            hashCode = 27 * hashCode * (_patientid == null ? 0 : _patientid.GetHashCode());
 			return hashCode;
 		}
 		#endregion

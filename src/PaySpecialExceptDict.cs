@@ -91,7 +91,7 @@ namespace ModelMapping
 
             PaySpecialExceptDict castObj = (PaySpecialExceptDict)obj;
             return castObj != null && 
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

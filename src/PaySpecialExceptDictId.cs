@@ -83,17 +83,16 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// Every part must be non-null or this throws. Multiplication is commutative, so swapping
-		/// values between parts gives the same hash. With each part hashing to 1 the result is 57 *
-		/// 27^4 = 30292137.
+		/// Multiplication is commutative, so swapping values between parts gives the same hash.
+		/// With each part hashing to 1 the result is 57 * 27^4 = 30292137.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
-			hash = 27 * hash * _insurancetype.GetHashCode();
-			hash = 27 * hash * _itemclass.GetHashCode();
-			hash = 27 * hash * _itemcode.GetHashCode();
-			hash = 27 * hash * _itemspec.GetHashCode();
+			hash = 27 * hash * (_insurancetype == null ? 0 : _insurancetype.GetHashCode());
+			hash = 27 * hash * (_itemclass == null ? 0 : _itemclass.GetHashCode());
+			hash = 27 * hash * (_itemcode == null ? 0 : _itemcode.GetHashCode());
+			hash = 27 * hash * (_itemspec == null ? 0 : _itemspec.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -67,10 +67,10 @@ namespace    ModelMapping
     public override int GetHashCode()
     {
         int hash = 57; 
-        hash = 27 * hash * this._insurancetype.GetHashCode();
-        hash = 27 * hash * this._itemclass.GetHashCode();
-        hash = 27 * hash * this._itemcode.GetHashCode();
-        hash = 27 * hash * this._itemspec.GetHashCode();
+        hash = 27 * hash * (this._insurancetype == null ? 0 : this._insurancetype.GetHashCode());
+        hash = 27 * hash * (this._itemclass == null ? 0 : this._itemclass.GetHashCode());
+        hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
+        hash = 27 * hash * (this._itemspec == null ? 0 : this._itemspec.GetHashCode());
 
         return hash;
     }

@@ -134,15 +134,14 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// PayWayCode must be non-null before hashing, or this throws. It must not change while the
-        /// object is in a hash set or is a dictionary key.
+        /// It must not change while the object is in a hash set or is a dictionary key.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             // Starting from 57, this is 1539 times the code's hash. Overflow wraps unless checked
             // arithmetic is on.
-            hash = 27 * hash * this._paywaycode.GetHashCode();
+            hash = 27 * hash * (this._paywaycode == null ? 0 : this._paywaycode.GetHashCode());
             return hash;
         }
 

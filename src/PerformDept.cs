@@ -29,16 +29,13 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			PerformDept personToCompareTo = (PerformDept)obj;
-			return _id.Equals (personToCompareTo.Id);
+			return object.Equals(_id, personToCompareTo.Id);
 
 		}
-		/// <summary>
-		/// Id must be set before hashing.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _id.GetHashCode();
+			hashcode = (27 * hashcode) * (_id == null ? 0 : _id.GetHashCode());
 			return hashcode;
 		}
 

@@ -154,9 +154,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when FreqDesc is null. Otherwise the result is 1539
-            // times its hash.
-            result = (27 * result) * this._freqdesc.GetHashCode();
+            // The result is 1539 times its hash.
+            result = (27 * result) * (this._freqdesc == null ? 0 : this._freqdesc.GetHashCode());
             return result;
         }
     }

@@ -85,7 +85,7 @@ namespace ModelMapping
 		#region EqualsAndHashCode
         /// <summary>
         /// Defers to PhamAliaDictId.Equals, so aliases with equal keys are equal whatever their
-        /// indicator or codes; a null _id throws NullReferenceException.
+        /// indicator or codes.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -93,7 +93,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             PhamAliaDict castObj = (PhamAliaDict)obj;
             return (castObj != null) &&
-            this._id.Equals(castObj.Id);
+            object.Equals(this._id, castObj.Id);
         }
 		
         /// <summary>
@@ -104,7 +104,7 @@ namespace ModelMapping
         {
             int hash = 57;
             // 1539 times the key's hash.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

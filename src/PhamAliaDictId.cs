@@ -47,14 +47,14 @@ namespace ModelMapping
 				 && (_phamname == personToCompareTo.PhamName));
 		}
 		/// <summary>
-		/// Both parts must be non-null. The hashes are multiplied, giving 41553 * a * b, so
-		/// exchanging the values of the two parts keeps the code.
+		/// The hashes are multiplied, giving 41553 * a * b, so exchanging the values of the two
+		/// parts keeps the code.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _phamcode.GetHashCode();
-			hashcode = (27 * hashcode) * _phamname.GetHashCode();
+			hashcode = (27 * hashcode) * (_phamcode == null ? 0 : _phamcode.GetHashCode());
+			hashcode = (27 * hashcode) * (_phamname == null ? 0 : _phamname.GetHashCode());
 			return hashcode;
 		}
 

@@ -380,10 +380,9 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            // PhamStdCode must be non-null before hashing, or this line throws
-            // NullReferenceException. Worked: a code that hashes to -4 gives 27 * 57 * -4 = -6156;
-            // negative results are normal here.
-            hash = 27 * hash * (this._phamstdcode).GetHashCode();
+            // Worked: a code that hashes to -4 gives 27 * 57 * -4 = -6156; negative results are
+            // normal here.
+            hash = 27 * hash * (this._phamstdcode == null ? 0 : this._phamstdcode.GetHashCode());
 
             return hash;
         }

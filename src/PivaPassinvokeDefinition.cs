@@ -93,9 +93,8 @@ namespace ModelMapping {
         public override int GetHashCode() {
             unchecked {
                 int hash = 57;
-                // Codearray must be set before hashing, because a null value throws here. The
-                // result is 1539 times its hash, wrapping on overflow.
-                hash = 27 * hash * _codearray.GetHashCode();
+                // The result is 1539 times its hash, wrapping on overflow.
+                hash = 27 * hash * (_codearray == null ? 0 : _codearray.GetHashCode());
                 return hash;
             }
         }

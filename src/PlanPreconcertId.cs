@@ -94,7 +94,7 @@ namespace ModelMapping
 				// The running value is multiplied by 27 and by each member's hash in turn.
 				int result = 57;
 
-				result = 27 * result * _patientid.GetHashCode();
+				result = 27 * result * (_patientid == null ? 0 : _patientid.GetHashCode());
 				result = 27 * result * _serialno.GetHashCode();
 				result = 27 * result * _visitid.GetHashCode();
 

@@ -91,17 +91,16 @@ namespace ModelMapping {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			PoliclinicCodeTransition castObj = (PoliclinicCodeTransition)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
 		/// <summary>
-		/// Same scheme as the other records: 1539 times the Id hash, wrapping on overflow. Id must
-		/// be non-null.
+		/// Same scheme as the other records: 1539 times the Id hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

@@ -77,10 +77,10 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._designatedhospital.GetHashCode();
+			hash = 27 * hash * (this._designatedhospital == null ? 0 : this._designatedhospital.GetHashCode());
 			// The result is 41553 × h1 × h2, wrapping on overflow. Swapping the two strings' order
-			// doesn't change it, and either string being null throws.
-			hash = 27 * hash * this._oldpolicliniccode.GetHashCode();
+			// doesn't change it.
+			hash = 27 * hash * (this._oldpolicliniccode == null ? 0 : this._oldpolicliniccode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -175,9 +175,7 @@ namespace ModelMapping
         {
             int hash = 57;
 
-            // PoliclinicCode must be set before hashing; a null code throws NullReferenceException
-            // here.
-            hash = 27 * hash * (this._policliniccode).GetHashCode();
+            hash = 27 * hash * (this._policliniccode == null ? 0 : this._policliniccode.GetHashCode());
 
             return hash;
         }

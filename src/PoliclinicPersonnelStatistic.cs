@@ -60,8 +60,8 @@ namespace ModelMapping
 
 		#region Methods
 		/// <summary>
-		/// Id must be set, because a null _id throws here. The runtime types must match exactly, so
-		/// a derived-type instance never equals a base instance.
+		/// The runtime types must match exactly, so a derived-type instance never equals a base
+		/// instance.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -74,7 +74,7 @@ namespace ModelMapping
 				return false;
 			}
 			PoliclinicPersonnelStatistic other = (PoliclinicPersonnelStatistic)obj;
-			return (other != null) && (_id.Equals(other.Id));
+			return (other != null) && (object.Equals(_id, other.Id));
 		}
 	
 		public override int GetHashCode()
@@ -82,7 +82,7 @@ namespace ModelMapping
 			int hash = 57;
 		
 			// 57 * 27 = 1539, so the result is 1539 times the id's hash, wrapping on int overflow.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 		
 			return hash;
 		}

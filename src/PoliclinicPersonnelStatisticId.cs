@@ -60,11 +60,11 @@ namespace ModelMapping
         {
             // Each step multiplies, giving h = 1121931 * a * b * c, where 27*27*27*57 = 1121931.
             // The product ignores field order, so swapped values hash alike while Equals still
-            // tells them apart. All three fields must be non-null.
+            // tells them apart.
             int hash = 57;
-            hash = 27 * hash * this._designatedhospital.GetHashCode();
-            hash = 27 * hash * this._designatedpoliclinic.GetHashCode();
-            hash = 27 * hash * this._identityclass.GetHashCode();
+            hash = 27 * hash * (this._designatedhospital == null ? 0 : this._designatedhospital.GetHashCode());
+            hash = 27 * hash * (this._designatedpoliclinic == null ? 0 : this._designatedpoliclinic.GetHashCode());
+            hash = 27 * hash * (this._identityclass == null ? 0 : this._identityclass.GetHashCode());
             return hash;
         }
     }

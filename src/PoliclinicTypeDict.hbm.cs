@@ -72,9 +72,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when Type is null. Otherwise the result is 1539 times
-            // its hash.
-            result = (27 * result) * this._type.GetHashCode();
+            // The result is 1539 times its hash.
+            result = (27 * result) * (this._type == null ? 0 : this._type.GetHashCode());
             return result;
         }
     }

@@ -77,14 +77,14 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// Throws if PatientId is null. Changing PatientId while the object sits in a hashed
-		/// collection leaves it filed under the old hash.
+		/// Changing PatientId while the object sits in a hashed collection leaves it filed under
+		/// the old hash.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 		
 			return hash;
 		}

@@ -108,9 +108,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the code's hash. Hash only after TransactTypeCode is set, since a
-			// null code throws.
-			hash = 27 * hash * this._transacttypecode.GetHashCode();
+			// This is 1539 times the code's hash.
+			hash = 27 * hash * (this._transacttypecode == null ? 0 : this._transacttypecode.GetHashCode());
 			return hash;
 		}
 		#endregion

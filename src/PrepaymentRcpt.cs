@@ -175,8 +175,7 @@ namespace ModelMapping
 		{
 			int hash = 57;
 			// The result is 1539 times the hash of the receipt number, wrapping on overflow.
-			// RcptNo must be non-null here or this call throws.
-			hash = 27 * hash * _rcptno.GetHashCode();
+			hash = 27 * hash * (_rcptno == null ? 0 : _rcptno.GetHashCode());
 			
 			return hash;
 		}

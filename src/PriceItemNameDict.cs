@@ -107,13 +107,13 @@ namespace ModelMapping {
 		
 		/// <summary>
 		/// Records match on the composite Id only, and only when both have exactly the same runtime
-		/// type. A derived-type instance never equals a base one. A null Id throws.
+		/// type. A derived-type instance never equals a base one.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			PriceItemNameDict castObj = (PriceItemNameDict)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
@@ -122,7 +122,7 @@ namespace ModelMapping {
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

@@ -58,14 +58,13 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// Either part being null throws NullReferenceException. The result is 41553 * h1 * h2,
-        /// wrapping on overflow.
+        /// The result is 41553 * h1 * h2, wrapping on overflow.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._itemclass.GetHashCode();
-            hash = 27 * hash * this._itemname.GetHashCode();
+            hash = 27 * hash * (this._itemclass == null ? 0 : this._itemclass.GetHashCode());
+            hash = 27 * hash * (this._itemname == null ? 0 : this._itemname.GetHashCode());
             return hash;
         }
 

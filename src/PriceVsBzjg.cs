@@ -86,7 +86,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// Delegates to the key's Equals. _id must be set on this side.
+        /// Delegates to the key's Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -94,7 +94,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             PriceVsBzjg castObj = (PriceVsBzjg)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
@@ -102,7 +102,7 @@ namespace ModelMapping
             // The hash is 1539 times the key's hash. Keep Id fixed while the record sits in a
             // hashed collection.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

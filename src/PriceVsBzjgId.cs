@@ -26,7 +26,7 @@ namespace ModelMapping
 
 		#region Constructors
 		/// <summary>
-		/// Leaves all five strings null, so GetHashCode throws until each is set.
+		/// Leaves all five strings null.
 		/// </summary>
 		public PriceVsBzjgId()
 		{
@@ -110,13 +110,12 @@ namespace ModelMapping
 		{
 			int hashCode = 57;
 
-			// Each step multiplies by 27 and by the next field's hash, wrapping on overflow. A
-			// null string field throws.
-			hashCode = 27 * hashCode * _itemclass.GetHashCode();
-			hashCode = 27 * hashCode * _itemcode.GetHashCode();
-			hashCode = 27 * hashCode * _itemname.GetHashCode();
-			hashCode = 27 * hashCode * _itemspec.GetHashCode();
-			hashCode = 27 * hashCode * _units.GetHashCode();
+			// Each step multiplies by 27 and by the next field's hash, wrapping on overflow.
+			hashCode = 27 * hashCode * (_itemclass == null ? 0 : _itemclass.GetHashCode());
+			hashCode = 27 * hashCode * (_itemcode == null ? 0 : _itemcode.GetHashCode());
+			hashCode = 27 * hashCode * (_itemname == null ? 0 : _itemname.GetHashCode());
+			hashCode = 27 * hashCode * (_itemspec == null ? 0 : _itemspec.GetHashCode());
+			hashCode = 27 * hashCode * (_units == null ? 0 : _units.GetHashCode());
 			hashCode = 27 * hashCode * _xh.GetHashCode();
 
 			return hashCode;

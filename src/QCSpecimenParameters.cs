@@ -82,17 +82,16 @@ namespace ModelMapping
 				return false;
 			}
 			QcSpecimenParameters castObj = (QcSpecimenParameters)obj;
-			// Delegates to the Id's Equals. A null _id on this instance throws
-			// NullReferenceException.
+			// Delegates to the Id's Equals.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
 			// Hash is 27 * 57 times the Id's hash, wrapping on overflow.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

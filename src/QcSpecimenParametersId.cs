@@ -63,16 +63,12 @@ namespace ModelMapping
 				( this.QcSpecimenId == castObj.QcSpecimenId );
 		}
 
-		/// <summary>
-		/// Either string being null throws NullReferenceException here, even though Equals allows
-		/// nulls.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
-			hash = 27 * hash * this._itemcode.GetHashCode();
-			hash = 27 * hash * this._qcspecimenid.GetHashCode();
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
+			hash = 27 * hash * (this._qcspecimenid == null ? 0 : this._qcspecimenid.GetHashCode());
 			return hash;
 		}
 		#endregion

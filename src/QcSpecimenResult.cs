@@ -9,8 +9,7 @@ namespace ModelMapping
     public class QcSpecimenResult
 	{
 	    /// <summary>
-	    /// Identity is the composite key object alone. It must be set before Equals or GetHashCode,
-	    /// since both dereference it.
+	    /// Identity is the composite key object alone.
 	    /// </summary>
 	    protected QcSpecimenResultId _id;
         /// <summary>
@@ -91,7 +90,7 @@ namespace ModelMapping
 			QcSpecimenResult castObj = (QcSpecimenResult)obj;
 
 			return castObj != null &&
-					this._id.Equals(castObj.Id);
+					object.Equals(this._id, castObj.Id);
 		}
 
 		// override object.GetHashCode
@@ -99,7 +98,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// The hash is 1539 times the key's hash; equal keys give equal hashes.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 

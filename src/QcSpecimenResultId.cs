@@ -91,19 +91,16 @@ namespace ModelMapping
 				( this.QcSpecimenId == castObj.QcSpecimenId );
 		}
 
-		/// <summary>
-		/// The three string components must be non-null before hashing.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
                         
 			// Decimal hashing ignores trailing zeros, which keeps ItemNo consistent with ==.
 			hash = 27 * hash * this._executedatetime.GetHashCode();
-			hash = 27 * hash * this._instrumentid.GetHashCode();
-			hash = 27 * hash * this._itemcode.GetHashCode();
+			hash = 27 * hash * (this._instrumentid == null ? 0 : this._instrumentid.GetHashCode());
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
 			hash = 27 * hash * this._itemno.GetHashCode();
-			hash = 27 * hash * this._qcspecimenid.GetHashCode();
+			hash = 27 * hash * (this._qcspecimenid == null ? 0 : this._qcspecimenid.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -76,10 +76,9 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // 27 * 57 = 1539, so the hash is 1539 times the id's hash. QcSpecimenId must be
-            // non-null before hashing.
+            // 27 * 57 = 1539, so the hash is 1539 times the id's hash.
             int hash = 57;
-            hash = 27 * hash * this._qcspecimenid.GetHashCode();
+            hash = 27 * hash * (this._qcspecimenid == null ? 0 : this._qcspecimenid.GetHashCode());
             return hash;
         }
     }

@@ -80,10 +80,9 @@ namespace ModelMapping
 
             var castObject = (QuDeptDrug) obj;
 
-            // Id must be set before comparing. Records with the same Id but different cost values
-            // count as equal.
+            // Records with the same Id but different cost values count as equal.
             return (null != castObject) &&
-                   (_id.Equals(castObject.Id));
+                   (object.Equals(_id, castObject.Id));
         }
 
         public override int GetHashCode()
@@ -91,7 +90,7 @@ namespace ModelMapping
             int hash = 57;
             // The hash follows Id only, so update the cost fields freely, but keep the Id fixed
             // while the record is in a hash-based collection.
-            hash = 27 * hash * _id.GetHashCode();
+            hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
             return hash;
         }

@@ -116,8 +116,7 @@ namespace ModelMapping {
 			// Typecasting the obj object to QuMzDrug
 			qumzdrug = (QuMzDrug) obj;
         
-			// Throws NullReferenceException when this instance's Id is null.
-			return (qumzdrug != null && this._id.Equals(qumzdrug.Id));
+			return (qumzdrug != null && object.Equals(this._id, qumzdrug.Id));
 		}
 
 		public override int GetHashCode() 
@@ -126,7 +125,7 @@ namespace ModelMapping {
 			int hashcode = 57;
         
 			// The result is 1539 times Id's hash, wrapping on overflow.
-			hashcode = 27 * hashcode * this._id.GetHashCode();
+			hashcode = 27 * hashcode * (this._id == null ? 0 : this._id.GetHashCode());
         
 			return  hashcode;
 		}

@@ -54,7 +54,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			hash = 27 * hash * this._controlno.GetHashCode();
-			hash = 27 * hash * this._itemcode.GetHashCode();
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
 			hash = 27 * hash * this._qcdate.GetHashCode();
 			return hash;
 		}

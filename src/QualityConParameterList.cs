@@ -177,17 +177,16 @@ namespace ModelMapping
 				return false;
 			}
 			QualityConParameterList castObj = (QualityConParameterList)obj;
-			// Requires a non-null _id on this instance. The other side's Id, even if null, is
-			// passed to that Equals.
+			// The other side's Id, even if null, is passed to that Equals.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = 57;
 			// Hash is 1539 times the Id's hash, wrapping on overflow.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

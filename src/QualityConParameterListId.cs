@@ -41,9 +41,7 @@ namespace ModelMapping {
 		}
 		public override int GetHashCode () {
 			int result = 57;
-			// ItemCode must be non-null before hashing, because its GetHashCode is called
-			// directly.
-			result = 27 * result * _itemcode.GetHashCode();
+			result = 27 * result * (_itemcode == null ? 0 : _itemcode.GetHashCode());
 			result = 27 * result * _qcmonth.GetHashCode();
 			result = 27 * result * _qcyear.GetHashCode();
 			return result;

@@ -12,8 +12,7 @@ namespace ModelMapping {
     public class QueryCondSelection {
         #region Private Members
         /// <summary>
-        /// The composite Id is the whole record. Equality and hashing both go through it and need
-        /// it non-null.
+        /// The composite Id is the whole record. Equality and hashing both go through it.
         /// </summary>
         protected QueryCondSelectionId _id;
         #endregion // Private Members
@@ -50,16 +49,15 @@ namespace ModelMapping {
             if ((obj == null) || (obj.GetType() != this.GetType()))
                 return false;
             QueryCondSelection castObj = (QueryCondSelection)obj;
-            // Delegates to the Id's own Equals, so this instance's Id must be set first.
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode() {
             unchecked {
                 int hash = 57;
                 // The result is 1539 times the Id's hash, wrapping on overflow.
-                hash = 27 * hash * _id.GetHashCode();
+                hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
                 return hash;
             }
         }

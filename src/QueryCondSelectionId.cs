@@ -44,13 +44,10 @@ namespace ModelMapping
                    (this._condtitle == castObj.CondTitle) &&
                    (this._username == castObj.UserName);
         }
-        /// <summary>
-        /// Both fields must be non-null before hashing, or the GetHashCode call on them throws.
-        /// </summary>
         public override int GetHashCode() {
             int hash = 57;
-            hash = 27 * hash * this._condtitle.GetHashCode();
-            hash = 27 * hash * this._username.GetHashCode();
+            hash = 27 * hash * (this._condtitle == null ? 0 : this._condtitle.GetHashCode());
+            hash = 27 * hash * (this._username == null ? 0 : this._username.GetHashCode());
             return hash;
         }
     }

@@ -65,10 +65,10 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// Chained product: 1539 * doctor hash, then 27 * that * department hash, then 27 *
-			// that * month hash. A null doctor or department throws.
-			hash = 27 * hash * this._doctor.GetHashCode();
-			hash = 27 * hash * this._orderdept.GetHashCode();
+			// Chained product: 1539 * doctor hash, then 27 * that * department hash, then 27 * that
+			// * month hash.
+			hash = 27 * hash * (this._doctor == null ? 0 : this._doctor.GetHashCode());
+			hash = 27 * hash * (this._orderdept == null ? 0 : this._orderdept.GetHashCode());
 			hash = 27 * hash * this._yearmonth.GetHashCode();
 
 			return hash;

@@ -95,13 +95,12 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// A null _rankname throws NullReferenceException. The result is 1539 times the name's
-        /// hash.
+        /// The result is 1539 times the name's hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._rankname.GetHashCode();
+            hash = 27 * hash * (this._rankname == null ? 0 : this._rankname.GetHashCode());
             return hash;
         }
 

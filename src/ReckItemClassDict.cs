@@ -94,13 +94,10 @@ namespace ModelMapping
 			return _classcode == personToCompareTo.ClassCode;
 
 		}
-		/// <summary>
-		/// ClassCode must be non-null here, even though Equals accepts two null codes as a match.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _classcode.GetHashCode();
+			hashcode = (27 * hashcode) * (_classcode == null ? 0 : _classcode.GetHashCode());
 			return hashcode;
 		}
 

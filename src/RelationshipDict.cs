@@ -94,14 +94,14 @@ namespace ModelMapping
         }
 		
         /// <summary>
-        /// A null _relationshipcode throws NullReferenceException here. Changing RelationshipCode
-        /// while the object is in a HashSet or Dictionary leaves it under its old hash.
+        /// Changing RelationshipCode while the object is in a HashSet or Dictionary leaves it under
+        /// its old hash.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // 1539 times the code's hash, e.g. a code hashing to 3 gives 4617.
-            hash = 27 * hash * this._relationshipcode.GetHashCode();
+            hash = 27 * hash * (this._relationshipcode == null ? 0 : this._relationshipcode.GetHashCode());
             return hash;
         }
 

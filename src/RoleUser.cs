@@ -130,16 +130,15 @@ namespace ModelMapping
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.RoleUser castObj = (ModelMapping.RoleUser)obj; 
-            // Requires a non-null _id, because the comparison calls its Equals.
             return (castObj != null) && 
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
         }
         
         public override int GetHashCode()
         {
             int hash = 57; 
-			// Yields 1539 (27 * 57) times the Id hash, wrapping on overflow; _id must be non-null.
-			hash = 27 * hash * this._id.GetHashCode();
+			// Yields 1539 (27 * 57) times the Id hash, wrapping on overflow.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -70,9 +70,8 @@ namespace ModelMapping
             int hash = 57;
 
             hash = 27 * hash * (this._classid).GetHashCode();
-            // UserId must be non-null before hashing, or this line throws NullReferenceException.
             // Worked: field hashes of 1 and 3 give 27 * (27 * 57 * 1) * 3 = 124659.
-            hash = 27 * hash * (this._userid).GetHashCode();
+            hash = 27 * hash * (this._userid == null ? 0 : this._userid.GetHashCode());
 
             return hash;
         }

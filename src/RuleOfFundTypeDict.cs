@@ -51,13 +51,13 @@ namespace ModelMapping
 			// equals one of this type.
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			RuleOfFundTypeDict personToCompareTo = (RuleOfFundTypeDict)obj;
-			return _id.Equals (personToCompareTo.Id);
+			return object.Equals(_id, personToCompareTo.Id);
 
 		}
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _id.GetHashCode();
+			hashcode = (27 * hashcode) * (_id == null ? 0 : _id.GetHashCode());
 			return hashcode;
 		}
 

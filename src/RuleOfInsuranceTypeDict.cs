@@ -57,16 +57,15 @@ namespace ModelMapping
 			if (this == obj) return true; 
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;		
 			RuleOfInsuranceTypeDict castObj = (RuleOfInsuranceTypeDict)obj;
-			// Uses the key's Equals, so _id must be set.
-			return (castObj != null) && 				this._id.Equals(castObj.Id);
+			return (castObj != null) && 				object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
 		{			
 			int hash = 57;
 			
-			// Gives 1539 times the key's hash, wrapping on overflow. It throws when _id is null.
-			hash = 27 * hash * _id.GetHashCode();
+			// Gives 1539 times the key's hash, wrapping on overflow.
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		

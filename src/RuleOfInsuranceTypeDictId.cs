@@ -30,8 +30,7 @@ namespace ModelMapping
 		protected decimal _workingstatus;
 		
         /// <summary>
-        /// Leaves ServiceClass null, and GetHashCode then throws; Equals still works with a null
-        /// class.
+        /// Leaves ServiceClass null.
         /// </summary>
         public RuleOfInsuranceTypeDictId() {}
 
@@ -70,12 +69,12 @@ namespace ModelMapping
 
         /// <summary>
         /// Each step multiplies in the next part's hash, so a part hashing to 0 forces the whole
-        /// result to 0. A null ServiceClass throws here.
+        /// result to 0.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._serviceclass.GetHashCode();
+            hash = 27 * hash * (this._serviceclass == null ? 0 : this._serviceclass.GetHashCode());
             hash = 27 * hash * this._workingstatus.GetHashCode();
             return hash;
         }

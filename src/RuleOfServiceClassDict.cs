@@ -9,8 +9,7 @@ namespace ModelMapping
     public class RuleOfServiceClassDict
 	{
 	    /// <summary>
-	    /// Identity is the composite key object alone. It must be set before Equals or GetHashCode,
-	    /// since both dereference it.
+	    /// Identity is the composite key object alone.
 	    /// </summary>
 	    protected RuleOfServiceClassDictId _id;
         protected string _serviceclass; 
@@ -68,7 +67,7 @@ namespace ModelMapping
 			RuleOfServiceClassDict castObj = (RuleOfServiceClassDict)obj;
 
 			return castObj != null &&
-					this._id.Equals(castObj.Id);
+					object.Equals(this._id, castObj.Id);
 		}
 
 		// override object.GetHashCode
@@ -76,7 +75,7 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// The hash is 1539 times the key's hash; equal keys give equal hashes.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 

@@ -74,11 +74,11 @@ namespace    ModelMapping
     public override int GetHashCode()
     {
         int hash = 57; 
-        hash = 27 * hash * this._gradeofduty.GetHashCode();
-        hash = 27 * hash * this._gradeoftechnic.GetHashCode();
-        hash = 27 * hash * this._gradeoftitle.GetHashCode();
-        hash = 27 * hash * this._rank.GetHashCode();
-        hash = 27 * hash * this._registidentity.GetHashCode();
+        hash = 27 * hash * (this._gradeofduty == null ? 0 : this._gradeofduty.GetHashCode());
+        hash = 27 * hash * (this._gradeoftechnic == null ? 0 : this._gradeoftechnic.GetHashCode());
+        hash = 27 * hash * (this._gradeoftitle == null ? 0 : this._gradeoftitle.GetHashCode());
+        hash = 27 * hash * (this._rank == null ? 0 : this._rank.GetHashCode());
+        hash = 27 * hash * (this._registidentity == null ? 0 : this._registidentity.GetHashCode());
 
         return hash;
     }

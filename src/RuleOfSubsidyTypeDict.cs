@@ -57,7 +57,7 @@ namespace ModelMapping
 		}
 		
         /// <summary>
-        /// Equality and hashing both rest on Id alone, which must be non-null when they are called.
+        /// Equality and hashing both rest on Id alone.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -66,13 +66,13 @@ namespace ModelMapping
 
             RuleOfSubsidyTypeDict castObj = (RuleOfSubsidyTypeDict)obj;
             	return (castObj != null) &&
-            	    (this._id.Equals(castObj.Id));
+            	    (object.Equals(this._id, castObj.Id));
             }
 
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -74,10 +74,10 @@ namespace    ModelMapping
     public override int GetHashCode()
     {
         int hash = 57; 
-        hash = 27 * hash * this._serviceclass.GetHashCode();
-        hash = 27 * hash * this._specialarea.GetHashCode();
-        hash = 27 * hash * this._specialduty.GetHashCode();
-        hash = 27 * hash * this._specialman.GetHashCode();
+        hash = 27 * hash * (this._serviceclass == null ? 0 : this._serviceclass.GetHashCode());
+        hash = 27 * hash * (this._specialarea == null ? 0 : this._specialarea.GetHashCode());
+        hash = 27 * hash * (this._specialduty == null ? 0 : this._specialduty.GetHashCode());
+        hash = 27 * hash * (this._specialman == null ? 0 : this._specialman.GetHashCode());
         hash = 27 * hash * this._workingstatus.GetHashCode();
 
         return hash;

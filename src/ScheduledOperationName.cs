@@ -87,8 +87,7 @@ namespace ModelMapping {
         #region Equals and GetHashCode Methods
 
         /// <summary>
-        /// Delegates to the Id's own Equals, so Id must be non-null on this instance. The default
-        /// constructor leaves it null.
+        /// The default constructor leaves it null.
         /// </summary>
         public override bool Equals(object obj) {
             if (this == obj)
@@ -97,7 +96,7 @@ namespace ModelMapping {
                 return false;
             ScheduledOperationName castObj = (ScheduledOperationName)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode() {
@@ -106,7 +105,7 @@ namespace ModelMapping {
                 // The result is 1539 times the Id's hash. Replacing Id through its public setter
                 // changes the hash, so an instance held in a hash-based collection must be removed
                 // before the change.
-                hash = 27 * hash * _id.GetHashCode();
+                hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
                 return hash;
             }
         }

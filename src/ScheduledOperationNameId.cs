@@ -99,7 +99,7 @@ namespace ModelMapping
             // The first step gives 1539 times the hash of OperationNo, and later steps keep
             // multiplying, wrapping on overflow in the default unchecked context.
             hash = 27 * hash * this._operationno.GetHashCode();
-            hash = 27 * hash * this._patientid.GetHashCode();
+            hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
             hash = 27 * hash * this._scheduleid.GetHashCode();
             hash = 27 * hash * this._visitid.GetHashCode();
             return hash;

@@ -93,14 +93,13 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// Sdc must be non-null. Equal strings always hash alike, which keeps this consistent with
-		/// Equals.
+		/// Equal strings always hash alike, which keeps this consistent with Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _sdc.GetHashCode();
+			hash = 27 * hash * (_sdc == null ? 0 : _sdc.GetHashCode());
 		
 			return hash;
 		}

@@ -98,8 +98,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the FirmCode hash, wrapping on overflow. A null FirmCode throws.
-			hash = 27 * hash * this._firmcode.GetHashCode();
+			// This is 1539 times the FirmCode hash, wrapping on overflow.
+			hash = 27 * hash * (this._firmcode == null ? 0 : this._firmcode.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -53,10 +53,9 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // The hash is 1539 times the service class's hash. ServiceClass must be set before
-            // hashing.
+            // The hash is 1539 times the service class's hash.
             int hash = 57;
-            hash = 27 * hash * this._serviceclass.GetHashCode();
+            hash = 27 * hash * (this._serviceclass == null ? 0 : this._serviceclass.GetHashCode());
             return hash;
         }
     }

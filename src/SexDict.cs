@@ -83,9 +83,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// SexName must be non-null before hashing. A record built with the parameterless
-			// constructor throws here.
-			hash = 27 * hash * _sexname.GetHashCode();
+			hash = 27 * hash * (_sexname == null ? 0 : _sexname.GetHashCode());
 
 			return hash;
 		}

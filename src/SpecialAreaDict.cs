@@ -72,9 +72,9 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // The hash is 1539 times the name's hash. AreaName must be non-null.
+            // The hash is 1539 times the name's hash.
             int hash = 57;
-            hash = 27 * hash * this._areaname.GetHashCode();
+            hash = 27 * hash * (this._areaname == null ? 0 : this._areaname.GetHashCode());
             return hash;
         }
     }

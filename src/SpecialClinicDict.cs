@@ -117,9 +117,8 @@ namespace ModelMapping
 		{
 			int hashCode = 57;
 
-            // Gives 1539 times the name's hash. Throws when the name is null, which is the state
-            // the parameterless constructor leaves.
-            hashCode = 27 * hashCode * _specialclinicname.GetHashCode();
+            // Gives 1539 times the name's hash.
+            hashCode = 27 * hashCode * (_specialclinicname == null ? 0 : _specialclinicname.GetHashCode());
 			return hashCode;
 		}
 		#endregion

@@ -79,8 +79,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// ManName must be non-null before hashing.
-			hash = 27 * hash * _manname.GetHashCode();
+			hash = 27 * hash * (_manname == null ? 0 : _manname.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -63,8 +63,7 @@ namespace ModelMapping
         #region Equals And HashCode
 
         /// <summary>
-        /// Equal only for the same runtime type and equal keys. Throws NullReferenceException if
-        /// this key is null.
+        /// Equal only for the same runtime type and equal keys.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -72,7 +71,7 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             SpecialRegistPrice castObj = (SpecialRegistPrice)obj; 
             return (castObj != null) &&
-                   this._id.Equals(castObj.Id);
+                   object.Equals(this._id, castObj.Id);
         }
 
         /// <summary>
@@ -81,7 +80,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
         #endregion

@@ -88,8 +88,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the GroupClass hash. A null GroupClass throws.
-			hash = 27 * hash * this._groupclass.GetHashCode();
+			// This is 1539 times the GroupClass hash.
+			hash = 27 * hash * (this._groupclass == null ? 0 : this._groupclass.GetHashCode());
 			return hash;
 		}
 		#endregion

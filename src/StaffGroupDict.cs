@@ -86,16 +86,16 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			StaffGroupDict castObj = (StaffGroupDict) obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		/// <summary>
-		/// Uses Id alone, consistent with Equals. It needs a non-null Id to produce a value.
+		/// Uses Id alone, consistent with Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}		
 		#endregion

@@ -45,8 +45,8 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._groupclass.GetHashCode();
-			hash = 27 * hash * this._groupcode.GetHashCode();
+			hash = 27 * hash * (this._groupclass == null ? 0 : this._groupclass.GetHashCode());
+			hash = 27 * hash * (this._groupcode == null ? 0 : this._groupcode.GetHashCode());
 			return hash;
 		}
 	}

@@ -57,9 +57,8 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType () != this.GetType ())) return false; 
 
 			StaffInContract castObj = (StaffInContract) obj; 
-			// A null Id on this side throws NullReferenceException.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
@@ -67,7 +66,7 @@ namespace ModelMapping
 			int hash = 57; 
 			// Replacing Id while the object is in a hash-based collection leaves it under its old
 			// hash.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
 			return hash;
 		}

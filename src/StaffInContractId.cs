@@ -48,14 +48,14 @@ namespace ModelMapping
 				 && (_unitcode == personToCompareTo.UnitCode));
 		}
 		/// <summary>
-		/// Both parts must be non-null. Their hashes are multiplied, giving 41553 * a * b, so
-		/// swapping the two values gives the same code.
+		/// Their hashes are multiplied, giving 41553 * a * b, so swapping the two values gives the
+		/// same code.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hashcode = 57;
-			hashcode = (27 * hashcode) * _identity.GetHashCode();
-			hashcode = (27 * hashcode) * _unitcode.GetHashCode();
+			hashcode = (27 * hashcode) * (_identity == null ? 0 : _identity.GetHashCode());
+			hashcode = (27 * hashcode) * (_unitcode == null ? 0 : _unitcode.GetHashCode());
 			return hashcode;
 		}
 

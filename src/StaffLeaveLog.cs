@@ -62,16 +62,15 @@ namespace ModelMapping
             if (obj == null || GetType() != obj.GetType()) return false;
 
             StaffLeaveLog castObj = (StaffLeaveLog)obj;
-            // Calls Equals on this instance's own Id, so that Id must be set first.
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
         {
             int hash = 57;
             // Gives 1539 times the Id's hash, with unchecked wraparound on overflow.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

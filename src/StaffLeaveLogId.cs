@@ -50,14 +50,13 @@ namespace ModelMapping {
         }
         
         /// <summary>
-        /// Throws NullReferenceException while _staffid is null. The multiplications may overflow
-        /// and wrap without error.
+        /// The multiplications may overflow and wrap without error.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
             hash = 27 * hash * this._leavedate.GetHashCode();
-            hash = 27 * hash * this._staffid.GetHashCode();
+            hash = 27 * hash * (this._staffid == null ? 0 : this._staffid.GetHashCode());
             return hash;
         }
         

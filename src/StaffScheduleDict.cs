@@ -86,9 +86,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            // Throws NullReferenceException when ScheduleName is null, even though Equals accepts
-            // two null names as equal.
-            hash = 27 * hash * this._schedulename.GetHashCode();
+            hash = 27 * hash * (this._schedulename == null ? 0 : this._schedulename.GetHashCode());
             return hash;
         }
     }

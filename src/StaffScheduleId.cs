@@ -33,7 +33,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// None of the three parts is validated; a null deptcode makes GetHashCode throw.
+        /// None of the three parts is validated.
         /// </summary>
         public StaffScheduleId( DateTime dateofwork,string deptcode,decimal serialno )
         {
@@ -104,7 +104,7 @@ namespace ModelMapping
         {
                 int hash = 57; 
                 hash = 27 * hash * this._dateofwork.GetHashCode();
-                hash = 27 * hash * this._deptcode.GetHashCode();
+                hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
                 hash = 27 * hash * this._serialno.GetHashCode();
       
                 return hash;

@@ -45,8 +45,7 @@ namespace ModelMapping {
 		}
 
         /// <summary>
-        /// Two remarks with the same key are equal even if their Content differs. Throws while _id
-        /// is null.
+        /// Two remarks with the same key are equal even if their Content differs.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -54,17 +53,16 @@ namespace ModelMapping {
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             StaffScheduleRemark castObj = (StaffScheduleRemark)obj; 
             return (castObj != null) &&
-            (this._id.Equals(castObj.Id));
+            (object.Equals(this._id, castObj.Id));
         }
         
         /// <summary>
-        /// Delegates to the key's hash, so it stays consistent with Equals. Throws while _id is
-        /// null.
+        /// Delegates to the key's hash, so it stays consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
         

@@ -9,7 +9,7 @@ namespace ModelMapping
 	public class StaffScheduleRemarkDetail 
 	{
         /// <summary>
-        /// The composite key; it must be non-null before the entity is compared or hashed.
+        /// The composite key.
         /// </summary>
         protected StaffScheduleRemarkDetailId _id;
         protected string _content;
@@ -55,14 +55,14 @@ namespace ModelMapping
 			if (this == obj) {return true;}
 			if ((obj == null) || (obj.GetType() != this.GetType())) {return false;}
 			StaffScheduleRemarkDetail castObj = (StaffScheduleRemarkDetail)obj; 
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 		}
 
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
 			// Example: 27 × 57 = 1539, multiplied by the key hash.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 	}

@@ -17,8 +17,7 @@ namespace ModelMapping
 		#endregion
 
 		/// <summary>
-		/// Leaves the strings null, so GetHashCode throws until DeptCode, StaffId and StaffName are
-		/// set.
+		/// Leaves the strings null.
 		/// </summary>
 		public StaffScheduleRemarkDetailId() { }
 
@@ -80,9 +79,9 @@ namespace ModelMapping
 			// Each step multiplies the running value: first 1539 * date hash, then 27 * that *
 			// dept hash, and so on.
 			hash = 27 * hash * this._dateofmonday.GetHashCode();
-			hash = 27 * hash * this._deptcode.GetHashCode();
-			hash = 27 * hash * this._staffid.GetHashCode();
-			hash = 27 * hash * this._staffname.GetHashCode();
+			hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
+			hash = 27 * hash * (this._staffid == null ? 0 : this._staffid.GetHashCode());
+			hash = 27 * hash * (this._staffname == null ? 0 : this._staffname.GetHashCode());
 
 			return hash;
 		}

@@ -81,14 +81,13 @@ namespace ModelMapping
         }
         
         /// <summary>
-        /// DeptCode must be non-null or this throws. Example: 1539 × h1 for the date, then 27 ×
-        /// that × h2 for the department.
+        /// Example: 1539 × h1 for the date, then 27 × that × h2 for the department.
         /// </summary>
         public override int GetHashCode()
         {
                 int hash = 57; 
                 hash = 27 * hash * this._dateofmonday.GetHashCode();
-                hash = 27 * hash * this._deptcode.GetHashCode();
+                hash = 27 * hash * (this._deptcode == null ? 0 : this._deptcode.GetHashCode());
       
                 return hash;
         }

@@ -80,7 +80,7 @@ namespace ModelMapping
 			// class, even with the same key.
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;		
 			StaffTransfer castObj = (StaffTransfer)obj;
-			return (castObj != null) && 				this._id.Equals(castObj.Id);
+			return (castObj != null) && 				object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
@@ -88,8 +88,7 @@ namespace ModelMapping
 			int hash = 57;
 			
 			// 27 * 57 = 1539, so the result is 1539 times the key's hash, wrapping on overflow.
-			// _id must be set first or this throws.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		

@@ -51,13 +51,12 @@ namespace ModelMapping {
         }
         
         /// <summary>
-        /// Throws NullReferenceException while _staffid is null. Products wrap silently under the
-        /// default unchecked context.
+        /// Products wrap silently under the default unchecked context.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._staffid.GetHashCode();
+            hash = 27 * hash * (this._staffid == null ? 0 : this._staffid.GetHashCode());
             hash = 27 * hash * this._transferdate.GetHashCode();
             return hash;
         }

@@ -38,8 +38,7 @@ namespace ModelMapping
 		#endregion Model
 		#region EqualsAndHashCode
         /// <summary>
-        /// Uses StaffVsGroupId.Equals, which compares employee, group class and group code; a null
-        /// _id throws NullReferenceException.
+        /// Uses StaffVsGroupId.Equals, which compares employee, group class and group code.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -47,14 +46,14 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             StaffVsGroup castObj = (StaffVsGroup)obj;
             return (castObj != null) &&
-            this._id.Equals(castObj.Id);
+            object.Equals(this._id, castObj.Id);
         }
 		
         public override int GetHashCode()
         {
             int hash = 57;
             // 1539 times the composite key's hash.
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

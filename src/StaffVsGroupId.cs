@@ -61,8 +61,7 @@ namespace ModelMapping
 
 		#region EqualsAndHashCode
         /// <summary>
-        /// All three parts must match; two keys whose fields are both null compare equal here even
-        /// though hashing them would throw.
+        /// All three parts must match; two keys whose fields are both null compare equal here.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -73,17 +72,14 @@ namespace ModelMapping
             (this._empno == castObj.EmpNo) && (this._groupclass == castObj.GroupClass) && (this._groupcode == castObj.GroupCode);
         }
 		
-        /// <summary>
-        /// Every part is multiplied in, so any null field throws NullReferenceException.
-        /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
             // After three steps the hash is 1121931 * h1 * h2 * h3 (57 times 27 cubed), computed
             // in wrapping int arithmetic.
-            hash = 27 * hash * this._empno.GetHashCode();
-            hash = 27 * hash * this._groupclass.GetHashCode();
-            hash = 27 * hash * this._groupcode.GetHashCode();
+            hash = 27 * hash * (this._empno == null ? 0 : this._empno.GetHashCode());
+            hash = 27 * hash * (this._groupclass == null ? 0 : this._groupclass.GetHashCode());
+            hash = 27 * hash * (this._groupcode == null ? 0 : this._groupcode.GetHashCode());
             return hash;
         }
 

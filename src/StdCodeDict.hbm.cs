@@ -101,9 +101,8 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Throws NullReferenceException when StdDrugCode is null. Otherwise the result is 1539
-            // times the code's hash.
-            result = (27 * result) * this._stddrugcode.GetHashCode();
+            // The result is 1539 times the code's hash.
+            result = (27 * result) * (this._stddrugcode == null ? 0 : this._stddrugcode.GetHashCode());
             return result;
         }
     }

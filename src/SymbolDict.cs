@@ -119,9 +119,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// This is 1539 times the ItemCode hash. A null ItemCode throws, so hash only after the
-			// code is set.
-			hash = 27 * hash * this._itemcode.GetHashCode();
+			// This is 1539 times the ItemCode hash.
+			hash = 27 * hash * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
 			return hash;
 		}
 		#endregion

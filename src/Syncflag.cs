@@ -52,9 +52,8 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // Appname must be set before hashing.
             int hash = 57;
-            hash = 27 * hash * this._appname.GetHashCode();
+            hash = 27 * hash * (this._appname == null ? 0 : this._appname.GetHashCode());
             return hash;
         }
     }

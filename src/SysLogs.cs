@@ -59,7 +59,7 @@ namespace ModelMapping
 
 		#region Constructors
 		/// <summary>
-		/// Leaves Id null. Equals and GetHashCode on this record then throw NullReferenceException.
+		/// Leaves Id null.
 		/// </summary>
 		public SysLogs()
 		{
@@ -189,8 +189,8 @@ namespace ModelMapping
 			if (tobj == null) return false;
 
 			// Equality is delegated to SysLogsId.Equals, and none of the other log fields take
-			// part. Throws when this record's Id is null.
-			return (tobj != null) && (this._id.Equals(tobj.Id));
+			// part.
+			return (tobj != null) && (object.Equals(this._id, tobj.Id));
 		}
 		public override int GetHashCode()
 		{
@@ -198,7 +198,7 @@ namespace ModelMapping
 
             // Gives 1539 times the Id's own hash, so the result follows whatever
             // SysLogsId.GetHashCode computes.
-            hashCode = 27 * hashCode * _id.GetHashCode();
+            hashCode = 27 * hashCode * (_id == null ? 0 : _id.GetHashCode());
 			return hashCode;
 		}
 		#endregion

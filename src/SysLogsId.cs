@@ -94,9 +94,9 @@ namespace ModelMapping
 			{
 				int result = 57;
 
-				result = 27 * result * _logtype.GetHashCode();
+				result = 27 * result * (_logtype == null ? 0 : _logtype.GetHashCode());
 				result = 27 * result * _operdatetime.GetHashCode();
-				result = 27 * result * _operno.GetHashCode();
+				result = 27 * result * (_operno == null ? 0 : _operno.GetHashCode());
 
 				return result;
 			}

@@ -57,13 +57,12 @@ namespace ModelMapping {
 		
 		/// <summary>
 		/// Equality rests on the composite Id alone, so ItemName may differ between equal records.
-		/// Id must be set, or this call throws.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (this == obj) return true;
 			if ((obj == null) ||(obj.GetType() != this.GetType())) return false;
 			TabMenuRightsDetails castObj = (TabMenuRightsDetails)obj;
-			return (castObj != null) && (this._id.Equals(castObj.Id));
+			return (castObj != null) && (object.Equals(this._id, castObj.Id));
 
 		}
 
@@ -72,7 +71,7 @@ namespace ModelMapping {
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			
 			return hash;
 		}

@@ -81,14 +81,13 @@ namespace ModelMapping
         }
         
         /// <summary>
-        /// Both fields must be non-null or this throws. Example: 27 × 57 × h1 = 1539 × h1, then 27
-        /// × that × h2.
+        /// Example: 27 × 57 × h1 = 1539 × h1, then 27 × that × h2.
         /// </summary>
         public override int GetHashCode()
         {
                 int hash = 57; 
-                hash = 27 * hash * this._menuid.GetHashCode();
-                hash = 27 * hash * this._username.GetHashCode();
+                hash = 27 * hash * (this._menuid == null ? 0 : this._menuid.GetHashCode());
+                hash = 27 * hash * (this._username == null ? 0 : this._username.GetHashCode());
       
                 return hash;
         }

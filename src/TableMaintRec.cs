@@ -77,16 +77,13 @@ namespace ModelMapping
             set { _memo = value; }
         }
 
-        /// <summary>
-        /// Delegates to the key's Equals, so _id must be non-null on this side.
-        /// </summary>
         public override bool Equals(object obj)
         {
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             TableMaintRec castObj = (TableMaintRec)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
@@ -94,7 +91,7 @@ namespace ModelMapping
             // The hash is 1539 times the key's hash. Changing Id after adding the record to a
             // hashed set or dictionary leaves it filed under the old hash.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

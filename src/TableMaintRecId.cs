@@ -87,16 +87,16 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// Each string part must be non-null. The order of the parts does not change the product,
-		/// so swapping FieldName and TableName hashes the same but still compares unequal.
+		/// The order of the parts does not change the product, so swapping FieldName and TableName
+		/// hashes the same but still compares unequal.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
-			hash = 27 * hash * _fieldname.GetHashCode();
+			hash = 27 * hash * (_fieldname == null ? 0 : _fieldname.GetHashCode());
 			hash = 27 * hash * _maintdate.GetHashCode();
-			hash = 27 * hash * _mainttype.GetHashCode();
-			hash = 27 * hash * _tablename.GetHashCode();
+			hash = 27 * hash * (_mainttype == null ? 0 : _mainttype.GetHashCode());
+			hash = 27 * hash * (_tablename == null ? 0 : _tablename.GetHashCode());
 			return hash;
 		}
 		#endregion

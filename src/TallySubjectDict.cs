@@ -107,9 +107,8 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            // A null _subjcode throws NullReferenceException, so set the code before the object
-            // goes into a hash-based collection. The result is 1539 times the code's hash.
-            hash = 27 * hash * this._subjcode.GetHashCode();
+            // The result is 1539 times the code's hash.
+            hash = 27 * hash * (this._subjcode == null ? 0 : this._subjcode.GetHashCode());
             return hash;
         }
 

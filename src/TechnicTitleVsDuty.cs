@@ -58,14 +58,13 @@ namespace ModelMapping
 
 			TechnicTitleVsDuty castObj = (TechnicTitleVsDuty) obj; 
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Id must be set before hashing.
-			hash = 27 * hash * _id.GetHashCode();
+			hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
 			return hash;
 		}

@@ -62,9 +62,8 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			hash = 27 * hash * _itemno.GetHashCode();
-			// With two parts the hash is 41553 * h(ItemNo) * h(TemplateBillId). A null
-			// TemplateBillId throws.
-			hash = 27 * hash * _templatebillid.GetHashCode();
+			// With two parts the hash is 41553 * h(ItemNo) * h(TemplateBillId).
+			hash = 27 * hash * (_templatebillid == null ? 0 : _templatebillid.GetHashCode());
 
 			return hash;
 		}

@@ -29,8 +29,7 @@ namespace ModelMapping
 
 		#region Constructors
 		/// <summary>
-		/// The parameterless constructor leaves TemplateBillId null, so GetHashCode throws until
-		/// the key is set.
+		/// The parameterless constructor leaves TemplateBillId null.
 		/// </summary>
 		public TemplateBillMaster()
 		{
@@ -105,8 +104,8 @@ namespace ModelMapping
 			int hashCode = 57;
 
             // 27 * 57 = 1539, so the result is 1539 times the key's hash, wrapping on overflow in
-            // an unchecked context. Throws when the key is null.
-            hashCode = 27 * hashCode * _templatebillid.GetHashCode();
+            // an unchecked context.
+            hashCode = 27 * hashCode * (_templatebillid == null ? 0 : _templatebillid.GetHashCode());
 			return hashCode;
 		}
 		#endregion

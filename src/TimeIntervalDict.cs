@@ -82,13 +82,12 @@ namespace ModelMapping
 		}
 
 		/// <summary>
-		/// TimeIntervalName must be non-null before hashing. The result is 1539 times the name's
-		/// string hash, wrapping on overflow.
+		/// The result is 1539 times the name's string hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-            hash = 27 * hash * _timeintervalname.GetHashCode();
+            hash = 27 * hash * (_timeintervalname == null ? 0 : _timeintervalname.GetHashCode());
 			return hash;
 		}
 

@@ -84,14 +84,14 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// TitleCode must be non-null. Changing the code while the object is stored in a hashed set
-		/// or dictionary leaves the entry under its old hash.
+		/// Changing the code while the object is stored in a hashed set or dictionary leaves the
+		/// entry under its old hash.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _titlecode.GetHashCode();
+			hash = 27 * hash * (_titlecode == null ? 0 : _titlecode.GetHashCode());
 		
 			return hash;
 		}

@@ -76,8 +76,7 @@ namespace ModelMapping
 		#region Public Properties
 		
 		/// <summary>
-		/// Drives Equals and GetHashCode, so it must be assigned before the object is compared or
-		/// hashed.
+		/// Drives Equals and GetHashCode.
 		/// </summary>
 		public virtual TitleDrugCatalogId Id
 		{
@@ -159,7 +158,7 @@ namespace ModelMapping
 			if (obj == null || obj.GetType() != GetType()) return false;
 			TitleDrugCatalog castObj = (TitleDrugCatalog) obj;
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		/// <summary>
@@ -168,7 +167,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}		
 		#endregion

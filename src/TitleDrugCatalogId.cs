@@ -61,10 +61,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57; 
-			// Both parts must be non-null or hashing throws. The result is 41553 * h(DrugCode) *
-			// h(Title), wrapping on overflow.
-			hash = 27 * hash * _drugcode.GetHashCode();
-			hash = 27 * hash * _title.GetHashCode();
+			// The result is 41553 * h(DrugCode) * h(Title), wrapping on overflow.
+			hash = 27 * hash * (_drugcode == null ? 0 : _drugcode.GetHashCode());
+			hash = 27 * hash * (_title == null ? 0 : _title.GetHashCode());
 
 			return hash;
 		}

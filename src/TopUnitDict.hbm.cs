@@ -73,9 +73,7 @@ namespace ModelMapping {
 
         public override int GetHashCode() {
             var result = 57;
-            // Unlike Equals, this throws NullReferenceException when TopUnitCode is null. Set the
-            // code before using the object as a hash key.
-            result = (27 * result) * this._topunitcode.GetHashCode();
+            result = (27 * result) * (this._topunitcode == null ? 0 : this._topunitcode.GetHashCode());
             return result;
         }
     }

@@ -120,7 +120,7 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			Transfer castObj = (Transfer)obj;
 			return (castObj != null) &&
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
 		}
 		/// <summary>
 		/// Local HashCode implementation
@@ -129,8 +129,8 @@ namespace ModelMapping
 		{
 			int hash = 57; 
 			// This is 1539 times the Id hash, wrapping on overflow in the default unchecked
-			// context. _id must be set first, since a null _id throws here and in Equals.
-			hash = 27 * hash * this._id.GetHashCode();
+			// context.
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -72,8 +72,7 @@ namespace ModelMapping
 		{
 			int hash = 57;
 			hash = 27 * hash * this._admissiondatetime.GetHashCode();
-			// A null PatientId throws NullReferenceException here.
-			hash = 27 * hash * this._patientid.GetHashCode();
+			hash = 27 * hash * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			hash = 27 * hash * this._visitid.GetHashCode();
 			return hash;
 		}

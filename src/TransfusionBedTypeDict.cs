@@ -73,8 +73,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// The result is 1539 times the code's hash. A null code throws NullReferenceException.
-			hash = 27 * hash * this._bedtypecode.GetHashCode();
+			// The result is 1539 times the code's hash.
+			hash = 27 * hash * (this._bedtypecode == null ? 0 : this._bedtypecode.GetHashCode());
 
 			return hash;
 		}

@@ -270,9 +270,8 @@ namespace ModelMapping
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             TransfusionItemPerform castObj = (TransfusionItemPerform)obj; 
-            // Throws NullReferenceException when this record's key is null.
             return (castObj != null) &&
-                   this._id.Equals(castObj.Id);
+                   object.Equals(this._id, castObj.Id);
         }
 
         /// <summary>
@@ -282,7 +281,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
         #endregion

@@ -80,8 +80,7 @@ namespace ModelMapping {
 		{
 			int hash = 57; 
 			// The result is 41553 times the product of the two part hashes, wrapping on overflow.
-			// PatientId must be non-null.
-			hash = 27 * hash * _patientid.GetHashCode();
+			hash = 27 * hash * (_patientid == null ? 0 : _patientid.GetHashCode());
 			hash = 27 * hash * _transfusionno.GetHashCode();
 			return hash; 
 		}

@@ -80,9 +80,8 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57;
-            // RoomTypeCode must be non-null before hashing. Changing it after insertion into a
-            // hash-based collection loses the entry.
-            hash = 27 * hash * _roomtypecode.GetHashCode();
+            // Changing it after insertion into a hash-based collection loses the entry.
+            hash = 27 * hash * (_roomtypecode == null ? 0 : _roomtypecode.GetHashCode());
 
             return hash;
         }

@@ -85,14 +85,13 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// Throws if the name is null. The result is 1539 times the name's hash, wrapping on
-		/// overflow.
+		/// The result is 1539 times the name's hash, wrapping on overflow.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _treatingresultname.GetHashCode();
+			hash = 27 * hash * (_treatingresultname == null ? 0 : _treatingresultname.GetHashCode());
 		
 			return hash;
 		}

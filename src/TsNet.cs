@@ -58,14 +58,14 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             TsNet castObj = (TsNet)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
         {
-            // The hash is 1539 times the key's hash. _id must be set first.
+            // The hash is 1539 times the key's hash.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -76,10 +76,9 @@ namespace ModelMapping {
 			unchecked
 			{
 				int hash = 57;
-				// Both strings must be non-null or this throws. The result is 41553 times both
-				// hashes, wrapped.
-				hash = 27 * hash * this._loginid.GetHashCode();
-				hash = 27 * hash * this._servername.GetHashCode();
+				// The result is 41553 times both hashes, wrapped.
+				hash = 27 * hash * (this._loginid == null ? 0 : this._loginid.GetHashCode());
+				hash = 27 * hash * (this._servername == null ? 0 : this._servername.GetHashCode());
 				return hash;
 			}
 		}

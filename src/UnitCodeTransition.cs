@@ -59,7 +59,7 @@ namespace ModelMapping
         }
 
         /// <summary>
-        /// Delegates to the key's own Equals. _id must be set on this instance first.
+        /// Delegates to the key's own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -67,14 +67,14 @@ namespace ModelMapping
             if ((obj == null) || (obj.GetType() != GetType())) return false;
             UnitCodeTransition castObj = (UnitCodeTransition)obj;
             return (castObj != null) &&
-                (this._id.Equals(castObj.Id));
+                (object.Equals(this._id, castObj.Id));
         }
 
         public override int GetHashCode()
         {
-            // The hash is 1539 times the key's hash, so _id must be non-null here too.
+            // The hash is 1539 times the key's hash.
             int hash = 57;
-            hash = 27 * hash * this._id.GetHashCode();
+            hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

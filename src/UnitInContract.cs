@@ -149,14 +149,11 @@ namespace ModelMapping
 			return (other != null) && (_unitcode == other.UnitCode);
 		}
 	
-		/// <summary>
-		/// Requires UnitCode to be non-null, or this throws.
-		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _unitcode.GetHashCode();
+			hash = 27 * hash * (_unitcode == null ? 0 : _unitcode.GetHashCode());
 		
 			return hash;
 		}

@@ -74,8 +74,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			// A null GroupOrderId throws here, so the key must be set before hashing.
-			hash = 27 * hash * this._grouporderid.GetHashCode();
+			hash = 27 * hash * (this._grouporderid == null ? 0 : this._grouporderid.GetHashCode());
 			return hash;
 		}
 		#endregion

@@ -48,9 +48,8 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // UserId must be non-null before hashing.
             int hash = 57;
-            hash = 27 * hash * this._userid.GetHashCode();
+            hash = 27 * hash * (this._userid == null ? 0 : this._userid.GetHashCode());
             return hash;
         }
     }

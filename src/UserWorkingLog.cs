@@ -87,18 +87,15 @@ public class UserWorkingLog
 
         UserWorkingLog castObj = (UserWorkingLog)obj;
 
-        // Calls through _id, so an instance whose id was never assigned throws here instead of
-        // returning false.
         return (castObj != null) &&
-            (this._id.Equals(castObj.Id));
+            (object.Equals(this._id, castObj.Id));
     }
 
     public override int GetHashCode()
     {
         int hash = 57;
 
-        // Also needs a non-null _id; an unassigned id throws.
-        hash = 27 * hash * this._id.GetHashCode();
+        hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
  
         return hash;   
     }

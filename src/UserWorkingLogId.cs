@@ -52,10 +52,10 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // h = 41553 * hash(time) * hash(user). UserId must be non-null.
+            // h = 41553 * hash(time) * hash(user).
             int hash = 57;
             hash = 27 * hash * this._operdatetime.GetHashCode();
-            hash = 27 * hash * this._userid.GetHashCode();
+            hash = 27 * hash * (this._userid == null ? 0 : this._userid.GetHashCode());
             return hash;
         }
     }

@@ -113,12 +113,12 @@ namespace ModelMapping {
 		}
 
 		/// <summary>
-		/// The result is 27 * 57 * hash(DbUser) = 1539 * hash(DbUser). DbUser must be non-null
-		/// here, or a NullReferenceException is thrown. The product wraps silently on overflow.
+		/// The result is 27 * 57 * hash(DbUser) = 1539 * hash(DbUser). The product wraps silently
+		/// on overflow.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = 57; 
-			hash = 27 * hash * this._dbuser.GetHashCode();
+			hash = 27 * hash * (this._dbuser == null ? 0 : this._dbuser.GetHashCode());
 			
 			return hash;
 		}

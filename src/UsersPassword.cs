@@ -47,9 +47,9 @@ namespace ModelMapping
 
         public override int GetHashCode()
         {
-            // The hash is 1539 times the user name's hash. DbUser must be set first.
+            // The hash is 1539 times the user name's hash.
             int hash = 57;
-            hash = 27 * hash * this._dbuser.GetHashCode();
+            hash = 27 * hash * (this._dbuser == null ? 0 : this._dbuser.GetHashCode());
             return hash;
         }
     }

@@ -78,9 +78,8 @@ public class VitalSignsNameDict
     {
         int hash = 57;
 
-        // Throws when the name is null, so a non-null name must be set before hashing. A name
-        // whose hash is 2 gives 27 * 57 * 2 = 3078.
-        hash = 27 * hash * this._vitalsignsname.GetHashCode();
+        // A name whose hash is 2 gives 27 * 57 * 2 = 3078.
+        hash = 27 * hash * (this._vitalsignsname == null ? 0 : this._vitalsignsname.GetHashCode());
  
         return hash;   
     }

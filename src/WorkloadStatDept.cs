@@ -53,9 +53,8 @@ namespace ModelMapping
 
             var castObject = (WorkloadStatDept) obj;
 
-            // Id must be non-null before comparing.
             return (null != castObject) &&
-                   (_id.Equals(castObject.Id));
+                   (object.Equals(_id, castObject.Id));
         }
 
         public override int GetHashCode()
@@ -63,7 +62,7 @@ namespace ModelMapping
             int hash = 57;
             // Mutating Id changes this hash, so the Id must not change while the record sits in a
             // hash-based collection.
-            hash = 27 * hash * _id.GetHashCode();
+            hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
             return hash;
         }

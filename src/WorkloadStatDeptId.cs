@@ -25,8 +25,7 @@ namespace ModelMapping
 		#endregion
 		#region Constructors
 		/// <summary>
-		/// DateTime fields default to DateTime.MinValue and strings to null. Hashing throws until
-		/// Administration and WardCode are set.
+		/// DateTime fields default to DateTime.MinValue and strings to null.
 		/// </summary>
 		public WorkloadStatDeptId() { }
 
@@ -91,12 +90,12 @@ namespace ModelMapping
 			int hash = 57;
 			
 			// Multiplies in each field's hash in turn, starting from 1539 times the hash of
-			// Administration. Null strings throw.
-			hash = 27 * hash * _administration.GetHashCode();
+			// Administration.
+			hash = 27 * hash * (_administration == null ? 0 : _administration.GetHashCode());
 			hash = 27 * hash * _enddate.GetHashCode();
 			hash = 27 * hash * _startdate.GetHashCode();
 			hash = 27 * hash * _statdate.GetHashCode();
-			hash = 27 * hash * _wardcode.GetHashCode();
+			hash = 27 * hash * (_wardcode == null ? 0 : _wardcode.GetHashCode());
 			return hash;
 		}
 		

@@ -105,14 +105,12 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            // Throws NullReferenceException if Administration, Nurse or WardCode is null, so all
-            // three must be set before the key is hashed.
-            hash = 27 * hash * this._administration.GetHashCode();
+            hash = 27 * hash * (this._administration == null ? 0 : this._administration.GetHashCode());
             hash = 27 * hash * this._enddate.GetHashCode();
-            hash = 27 * hash * this._nurse.GetHashCode();
+            hash = 27 * hash * (this._nurse == null ? 0 : this._nurse.GetHashCode());
             hash = 27 * hash * this._startdate.GetHashCode();
             hash = 27 * hash * this._statdate.GetHashCode();
-            hash = 27 * hash * this._wardcode.GetHashCode();
+            hash = 27 * hash * (this._wardcode == null ? 0 : this._wardcode.GetHashCode());
             return hash;
         }
         #endregion

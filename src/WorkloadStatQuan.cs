@@ -65,7 +65,7 @@ namespace ModelMapping
             var castObject = (WorkloadStatQuan) obj;
 
             return (null != castObject) &&
-                   (_id.Equals(castObject.Id));
+                   (object.Equals(_id, castObject.Id));
         }
 
         public override int GetHashCode()
@@ -73,7 +73,7 @@ namespace ModelMapping
             int hash = 57;
             // Hash depends only on Id, so changing Id while the record is held in a hash set or as
             // a dictionary key loses it.
-            hash = 27 * hash * _id.GetHashCode();
+            hash = 27 * hash * (_id == null ? 0 : _id.GetHashCode());
 
             return hash;
         }

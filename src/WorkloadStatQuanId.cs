@@ -80,9 +80,9 @@ namespace ModelMapping{
 		 	hash = 27 * hash * this._enddate.GetHashCode();
 			hash = 27 * hash * this._startdate.GetHashCode();
 			hash = 27 * hash * this._statdate.GetHashCode();
-			// A null WardCode throws. The four hashes are multiplied, so swapping StartDate and
-			// EndDate gives the same hash.
-			hash = 27 * hash * this._wardcode.GetHashCode();
+			// The four hashes are multiplied, so swapping StartDate and EndDate gives the same
+			// hash.
+			hash = 27 * hash * (this._wardcode == null ? 0 : this._wardcode.GetHashCode());
 			return hash;    
 		}
 		

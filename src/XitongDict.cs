@@ -94,9 +94,7 @@ namespace ModelMapping {
 			unchecked
 			{
 				int hash = 57;
-				// Throws while XitongCode is null, as after the default constructor, even though
-				// two null codes pass Equals.
-				hash = 27 * hash * this._xitongcode.GetHashCode();
+				hash = 27 * hash * (this._xitongcode == null ? 0 : this._xitongcode.GetHashCode());
 				return hash;
 			}
 		}

@@ -46,8 +46,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{			
 			int hash = 57; 
-			// A null member throws here.
-			hash = 27 * hash * _ybfpxmmember.GetHashCode();
+			hash = 27 * hash * (_ybfpxmmember == null ? 0 : _ybfpxmmember.GetHashCode());
 			return hash;
 		}
 		#endregion Equals and GetHashCode Methods

@@ -551,22 +551,19 @@ namespace ModelMapping
             // plain YbxmDict, even with the same Id.
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ModelMapping.YbxmDict castObj = (ModelMapping.YbxmDict)obj; 
-            // Delegates to YbxmDictId.Equals, so _id must be non-null here or the call throws
-            // NullReferenceException.
             return (castObj != null) && 
-				this._id.Equals(castObj.Id);
+				object.Equals(this._id, castObj.Id);
         }
         
         /// <summary>
-        /// Stays consistent with Equals because it hashes only _id; _id must be set before the
-        /// record is hashed.
+        /// Stays consistent with Equals because it hashes only _id.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57; 
 			// In the default unchecked context the product wraps instead of throwing. The result
 			// is 27 * 57 = 1539 times the Id hash, e.g. an Id hash of 2 gives 3078.
-			hash = 27 * hash * this._id.GetHashCode();
+			hash = 27 * hash * (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
     }

@@ -60,10 +60,10 @@ namespace ModelMapping
 		public override int GetHashCode() 
 		{
 			int hash = 57; 
-			hash = 27 * hash * this._ybdw.GetHashCode();
-			hash = 27 * hash * this._ybjx.GetHashCode();
-			hash = 27 * hash * this._ybmc.GetHashCode();
-			hash = 27 * hash * this._zmbz.GetHashCode();
+			hash = 27 * hash * (this._ybdw == null ? 0 : this._ybdw.GetHashCode());
+			hash = 27 * hash * (this._ybjx == null ? 0 : this._ybjx.GetHashCode());
+			hash = 27 * hash * (this._ybmc == null ? 0 : this._ybmc.GetHashCode());
+			hash = 27 * hash * (this._zmbz == null ? 0 : this._zmbz.GetHashCode());
 			return hash;
 		}
 	}

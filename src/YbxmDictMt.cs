@@ -137,14 +137,14 @@ namespace ModelMapping
 		}
 	
 		/// <summary>
-		/// Ybdm must be non-null here. After the parameterless constructor, assign the key before
-		/// the object enters a hashed collection.
+		/// After the parameterless constructor, assign the key before the object enters a hashed
+		/// collection.
 		/// </summary>
 		public override int GetHashCode()
 		{ 
 			int hash = 57;
 		
-			hash = 27 * hash * _ybdm.GetHashCode();
+			hash = 27 * hash * (_ybdm == null ? 0 : _ybdm.GetHashCode());
 		
 			return hash;
 		}

@@ -104,8 +104,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null DiagExamCode throws here. The hash is 1539 times the code's hash.
-			result = 27 * result * _diagexamcode.GetHashCode();
+			// The hash is 1539 times the code's hash.
+			result = 27 * result * (_diagexamcode == null ? 0 : _diagexamcode.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -164,9 +164,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null BloodType throws here. The hash is 1539 times the BloodType hash; changing
-			// BloodType while the object is a hash key leaves it under the old hash.
-			result = 27 * result * _bloodtype.GetHashCode();
+			// The hash is 1539 times the BloodType hash; changing BloodType while the object is a
+			// hash key leaves it under the old hash.
+			result = 27 * result * (_bloodtype == null ? 0 : _bloodtype.GetHashCode());
 			return result;
 		}
 		#endregion

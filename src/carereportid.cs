@@ -81,9 +81,8 @@ namespace ModelMapping
 		{
 			int result = 57;
 			result = 27 * result * _itemno.GetHashCode();
-			// A null PatientId throws here. The final hash is 27^3 * 57 = 1121931 times the
-			// product of the three field hashes.
-			result = 27 * result * _patientid.GetHashCode();
+			// The final hash is 27^3 * 57 = 1121931 times the product of the three field hashes.
+			result = 27 * result * (_patientid == null ? 0 : _patientid.GetHashCode());
 			result = 27 * result * _visitid.GetHashCode();
 			return result;
 		}

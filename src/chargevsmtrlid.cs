@@ -129,14 +129,14 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// Each of the five string fields must be non-null, or this throws. After six steps the
-			// hash is 27^6 * 57 times the product of the field hashes, reduced to 32 bits.
-			result = 27 * result * _itemclass.GetHashCode();
-			result = 27 * result * _itemcode.GetHashCode();
+			// After six steps the hash is 27^6 * 57 times the product of the field hashes, reduced
+			// to 32 bits.
+			result = 27 * result * (_itemclass == null ? 0 : _itemclass.GetHashCode());
+			result = 27 * result * (_itemcode == null ? 0 : _itemcode.GetHashCode());
 			result = 27 * result * _itemno.GetHashCode();
-			result = 27 * result * _itemspec.GetHashCode();
-			result = 27 * result * _outporinp.GetHashCode();
-			result = 27 * result * _units.GetHashCode();
+			result = 27 * result * (_itemspec == null ? 0 : _itemspec.GetHashCode());
+			result = 27 * result * (_outporinp == null ? 0 : _outporinp.GetHashCode());
+			result = 27 * result * (_units == null ? 0 : _units.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -104,8 +104,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null DiagCorrCode throws here.
-			result = 27 * result * _diagcorrcode.GetHashCode();
+			result = 27 * result * (_diagcorrcode == null ? 0 : _diagcorrcode.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -104,8 +104,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null DischargeDispositionCode throws here. The hash is 1539 times the code's hash.
-			result = 27 * result * _dischargedispositioncode.GetHashCode();
+			// The hash is 1539 times the code's hash.
+			result = 27 * result * (_dischargedispositioncode == null ? 0 : _dischargedispositioncode.GetHashCode());
 			return result;
 		}
 		#endregion

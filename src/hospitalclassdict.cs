@@ -87,9 +87,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null Class throws here. The hash is 1539 times the code's hash; keep Class fixed
-			// while the object is a set member or dictionary key.
-			result = 27 * result * _class.GetHashCode();
+			// The hash is 1539 times the code's hash; keep Class fixed while the object is a set
+			// member or dictionary key.
+			result = 27 * result * (_class == null ? 0 : _class.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -106,9 +106,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null FeeClassCode throws here. Changing the code while the object is a hash key
-			// leaves it under the old hash.
-			result = 27 * result * _feeclasscode.GetHashCode();
+			// Changing the code while the object is a hash key leaves it under the old hash.
+			result = 27 * result * (_feeclasscode == null ? 0 : _feeclasscode.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -67,10 +67,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null part throws here. The result is 27 * 27 * 57 = 41553 times the product of the
-			// two string hashes.
-			result = 27 * result * _diagcode.GetHashCode();
-			result = 27 * result * _insurclass.GetHashCode();
+			// The result is 27 * 27 * 57 = 41553 times the product of the two string hashes.
+			result = 27 * result * (_diagcode == null ? 0 : _diagcode.GetHashCode());
+			result = 27 * result * (_insurclass == null ? 0 : _insurclass.GetHashCode());
 			return result;
 		}
 		#endregion

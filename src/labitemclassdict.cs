@@ -87,9 +87,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null ClassCode throws here. 27 * 57 = 1539, so the hash is 1539 times the code's
-			// hash, wrapping in the default unchecked context.
-			result = 27 * result * _classcode.GetHashCode();
+			// 27 * 57 = 1539, so the hash is 1539 times the code's hash, wrapping in the default
+			// unchecked context.
+			result = 27 * result * (_classcode == null ? 0 : _classcode.GetHashCode());
 			return result;
 		}
 		#endregion

@@ -89,11 +89,10 @@ namespace ModelMapping
 			int result = 57;
 			// The hash is a running product, not a sum. Before any field it is 27 * 57 = 1539, and
 			// each key's hash multiplies the result again. Under C#'s default unchecked arithmetic
-			// the product wraps around instead of throwing. Doctor and PatientId must be non-null
-			// before this object is hashed, because GetHashCode is called on them directly.
-			result = 27 * result * this._doctor.GetHashCode();
+			// the product wraps around instead of throwing.
+			result = 27 * result * (this._doctor == null ? 0 : this._doctor.GetHashCode());
 			result = 27 * result * this._itemno.GetHashCode();
-			result = 27 * result * this._patientid.GetHashCode();
+			result = 27 * result * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			result = 27 * result * this._visitid.GetHashCode();
 			return result;
 		}
@@ -116,7 +115,7 @@ namespace ModelMapping
 		protected string _mainitemname;
 
 		/// <summary>
-		/// Leaves Id null. Equals and GetHashCode both need it set.
+		/// Leaves Id null.
 		/// </summary>
 		public PatLabMainvalues()
 		{}
@@ -161,17 +160,16 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			PatLabMainvalues castObj = (PatLabMainvalues)obj;
 			// Only Id decides equality, so two objects with the same Id but different item code or
-			// name are equal. Id must be set first, because _id.Equals is called on it directly.
+			// name are equal.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// Same product scheme with a single factor, for example 1539 * Id.GetHashCode(). A
-			// null Id throws here as well.
-			result = 27 * result * this._id.GetHashCode();
+			// Same product scheme with a single factor, for example 1539 * Id.GetHashCode().
+			result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
 			return result;
 		}
 
@@ -184,8 +182,7 @@ namespace ModelMapping
 	public class UnitCodeTransitionId 
 	{
 		/// <summary>
-		/// Composite key of hospital and that hospital's old code. Both strings are hashed
-		/// directly, so both must be non-null before hashing.
+		/// Composite key of hospital and that hospital's old code.
 		/// </summary>
 		protected string _designatedhospital;
 		protected string _oldunitcode;
@@ -231,8 +228,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._designatedhospital.GetHashCode();
-			result = 27 * result * this._oldunitcode.GetHashCode();
+			result = 27 * result * (this._designatedhospital == null ? 0 : this._designatedhospital.GetHashCode());
+			result = 27 * result * (this._oldunitcode == null ? 0 : this._oldunitcode.GetHashCode());
 			return result;
 		}
 
@@ -252,7 +249,7 @@ namespace ModelMapping
 		protected string _inputcode;
 
 		/// <summary>
-		/// Leaves ServiceClassName null. Assign it before hashing.
+		/// Leaves ServiceClassName null.
 		/// </summary>
 		public ServiceClassDict()
 		{}
@@ -330,9 +327,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null ServiceClassName throws here. The name must be set on every instance that
-			// goes into a hashed collection.
-			result = 27 * result * this._serviceclassname.GetHashCode();
+			result = 27 * result * (this._serviceclassname == null ? 0 : this._serviceclassname.GetHashCode());
 			return result;
 		}
 
@@ -355,7 +350,7 @@ namespace ModelMapping
 		protected Nullable<decimal> _reimburselimit;
 
 		/// <summary>
-		/// Leaves Id null. Equals and GetHashCode both need it set.
+		/// Leaves Id null.
 		/// </summary>
 		public PaySpecialItemDict()
 		{}
@@ -409,16 +404,15 @@ namespace ModelMapping
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			PaySpecialItemDict castObj = (PaySpecialItemDict)obj;
 			// Equality is handed to PaySpecialItemDictId.Equals. Numerator, denominator and
-			// reimbursement limit do not take part, and Id must be set before comparing or
-			// hashing.
+			// reimbursement limit do not take part.
 			return (castObj != null) &&
-				(this._id.Equals(castObj.Id));
+				(object.Equals(this._id, castObj.Id));
 		}
 		
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._id.GetHashCode();
+			result = 27 * result * (this._id == null ? 0 : this._id.GetHashCode());
 			return result;
 		}
 
@@ -437,7 +431,7 @@ namespace ModelMapping
 		protected Nullable<DateTime> _transferdatetime;
 
 		/// <summary>
-		/// Leaves PatientId null. Assign it before hashing.
+		/// Leaves PatientId null.
 		/// </summary>
 		public PatsInTransferring()
 		{}
@@ -504,9 +498,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// PatientId must be non-null before hashing. The from/to departments and the transfer
-			// time do not affect the hash.
-			result = 27 * result * this._patientid.GetHashCode();
+			// The from/to departments and the transfer time do not affect the hash.
+			result = 27 * result * (this._patientid == null ? 0 : this._patientid.GetHashCode());
 			return result;
 		}
 
@@ -525,7 +518,7 @@ namespace ModelMapping
 		protected string _inputcode;
 
 		/// <summary>
-		/// Leaves every field null. WoundGradeCode must be assigned before the object is hashed.
+		/// Leaves every field null.
 		/// </summary>
 		public WoundGradeDict()
 		{}
@@ -590,8 +583,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// A null WoundGradeCode throws here, so set it before hashing.
-			result = 27 * result * this._woundgradecode.GetHashCode();
+			result = 27 * result * (this._woundgradecode == null ? 0 : this._woundgradecode.GetHashCode());
 			return result;
 		}
 
@@ -609,7 +601,7 @@ namespace ModelMapping
 		protected string _inputcode;
 
 		/// <summary>
-		/// Leaves UnitTypeCode null. Assign it before hashing.
+		/// Leaves UnitTypeCode null.
 		/// </summary>
 		public UnitTypeDict()
 		{}
@@ -669,7 +661,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._unittypecode.GetHashCode();
+			result = 27 * result * (this._unittypecode == null ? 0 : this._unittypecode.GetHashCode());
 			return result;
 		}
 
@@ -694,7 +686,7 @@ namespace ModelMapping
 		protected string _wbcode; 
 
 		/// <summary>
-		/// Leaves EmpNo null. Assign it before hashing.
+		/// Leaves EmpNo null.
 		/// </summary>
 		public StaffDict()
 		{}
@@ -761,7 +753,6 @@ namespace ModelMapping
 		/// <summary>
 		/// 类型
 
-		/// </summary>
 		public virtual string Title
 		{
 			get { return _title; }
@@ -815,9 +806,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// EmpNo must be non-null here. The one-argument constructor sets it, while the
-			// parameterless one does not.
-			result = 27 * result * this._empno.GetHashCode();
+			// The one-argument constructor sets it, while the parameterless one does not.
+			result = 27 * result * (this._empno == null ? 0 : this._empno.GetHashCode());
 			return result;
 		}
 
@@ -911,8 +901,7 @@ namespace ModelMapping
 		protected string _units;
 
 		/// <summary>
-		/// Leaves StartDate at DateTime.MinValue and all four strings null. Those strings must be
-		/// set before hashing.
+		/// Leaves StartDate at DateTime.MinValue and all four strings null.
 		/// </summary>
 		public PriceListId()
 		{}
@@ -987,14 +976,14 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._itemclass.GetHashCode();
-			result = 27 * result * this._itemcode.GetHashCode();
-			result = 27 * result * this._itemspec.GetHashCode();
+			result = 27 * result * (this._itemclass == null ? 0 : this._itemclass.GetHashCode());
+			result = 27 * result * (this._itemcode == null ? 0 : this._itemcode.GetHashCode());
+			result = 27 * result * (this._itemspec == null ? 0 : this._itemspec.GetHashCode());
 			// DateTime equality and hashing use ticks, so the time of day counts. The same item
 			// starting at 00:00 and at 08:00 on one day are two different keys. DateTimeKind is
 			// not compared.
 			result = 27 * result * this._startdate.GetHashCode();
-			result = 27 * result * this._units.GetHashCode();
+			result = 27 * result * (this._units == null ? 0 : this._units.GetHashCode());
 			return result;
 		}
 
@@ -1019,7 +1008,7 @@ namespace ModelMapping
 		protected string _conditionofstorage;
 
 		/// <summary>
-		/// Leaves PhamStdCode null. Assign it before hashing.
+		/// Leaves PhamStdCode null.
 		/// </summary>
 		public PhamDict()
 		{}
@@ -1138,8 +1127,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// PhamStdCode must be set before hashing, as the single-argument constructor does.
-			result = 27 * result * this._phamstdcode.GetHashCode();
+			result = 27 * result * (this._phamstdcode == null ? 0 : this._phamstdcode.GetHashCode());
 			return result;
 		}
 
@@ -1181,8 +1169,7 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
 			OuterCodingConfigId castObj = (OuterCodingConfigId)obj;
-			// Both CodingSchm and Topic must match for equality, and both must be non-null before
-			// hashing.
+			// Both CodingSchm and Topic must match for equality.
 			return (castObj != null) &&
 				(this._codingschm == castObj.CodingSchm) &&
 				(this._topic == castObj.Topic);
@@ -1191,8 +1178,8 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._codingschm.GetHashCode();
-			result = 27 * result * this._topic.GetHashCode();
+			result = 27 * result * (this._codingschm == null ? 0 : this._codingschm.GetHashCode());
+			result = 27 * result * (this._topic == null ? 0 : this._topic.GetHashCode());
 			return result;
 		}
 
@@ -1211,7 +1198,7 @@ namespace ModelMapping
 		protected string _inputcode;
 
 		/// <summary>
-		/// Leaves the code null. Assign OrderClassCode before hashing.
+		/// Leaves the code null.
 		/// </summary>
 		public OrderClassDict()
 		{}
@@ -1240,7 +1227,6 @@ namespace ModelMapping
 		/// <summary>
 		/// 医嘱类型代码
 
-		/// </summary>
 		public virtual string OrderClassCode
 		{
 			get { return _orderclasscode; }
@@ -1277,7 +1263,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._orderclasscode.GetHashCode();
+			result = 27 * result * (this._orderclasscode == null ? 0 : this._orderclasscode.GetHashCode());
 			return result;
 		}
 
@@ -1336,7 +1322,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._operatorno.GetHashCode();
+			result = 27 * result * (this._operatorno == null ? 0 : this._operatorno.GetHashCode());
 			// OperDate contributes its tick-based hash, so a change in the time of day also
 			// changes the hash.
 			result = 27 * result * this._operdate.GetHashCode();
@@ -1414,9 +1400,9 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._diagcode.GetHashCode();
-			result = 27 * result * this._examclass.GetHashCode();
-			result = 27 * result * this._examsubclass.GetHashCode();
+			result = 27 * result * (this._diagcode == null ? 0 : this._diagcode.GetHashCode());
+			result = 27 * result * (this._examclass == null ? 0 : this._examclass.GetHashCode());
+			result = 27 * result * (this._examsubclass == null ? 0 : this._examsubclass.GetHashCode());
 			return result;
 		}
 
@@ -1443,7 +1429,7 @@ namespace ModelMapping
 		protected string _firm;
 
 		/// <summary>
-		/// Leaves DrugCode null. Assign it before hashing.
+		/// Leaves DrugCode null.
 		/// </summary>
 		public DrugInfo()
 		{}
@@ -1579,8 +1565,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			// DrugCode must be non-null before this object is hashed.
-			result = 27 * result * this._drugcode.GetHashCode();
+			result = 27 * result * (this._drugcode == null ? 0 : this._drugcode.GetHashCode());
 			return result;
 		}
 
@@ -1599,7 +1584,7 @@ namespace ModelMapping
 		protected string _inputcode;
 
 		/// <summary>
-		/// Leaves the code null. Assign DiagCompGroupCode before hashing.
+		/// Leaves the code null.
 		/// </summary>
 		public DiagCompGroupDict()
 		{}
@@ -1663,7 +1648,7 @@ namespace ModelMapping
 		public override int GetHashCode()
 		{
 			int result = 57;
-			result = 27 * result * this._diagcompgroupcode.GetHashCode();
+			result = 27 * result * (this._diagcompgroupcode == null ? 0 : this._diagcompgroupcode.GetHashCode());
 			return result;
 		}
 
@@ -1725,7 +1710,7 @@ namespace ModelMapping
 		{
 			int result = 57;
 			result = 27 * result * this._codelevel.GetHashCode();
-			result = 27 * result * this._item.GetHashCode();
+			result = 27 * result * (this._item == null ? 0 : this._item.GetHashCode());
 			return result;
 		}
 

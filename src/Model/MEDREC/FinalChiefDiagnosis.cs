@@ -80,14 +80,10 @@ namespace ModelMapping.Model.MEDREC {
 				(this._patientid == other.PatientId) && 
 				(this._visitid == other.VisitId);
 		}
-		/// <summary>
-		/// PatientId must be non-null here. Its GetHashCode is called directly and throws on null,
-		/// even though Equals accepts a null.
-		/// </summary>
 		public override int GetHashCode () {
 			int result = 57;
 			result = 27 * result * _diagnosisno.GetHashCode();
-			result = 27 * result * _patientid.GetHashCode();
+			result = 27 * result * (_patientid == null ? 0 : _patientid.GetHashCode());
 			result = 27 * result * _visitid.GetHashCode();
 			return result;
 		}
