@@ -15,11 +15,6 @@ namespace ModelMapping.Tests
 	{
 		private const BindingFlags InstanceFields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-		/// <summary>
-		/// Generated for keyless tables: every instance equals every other.
-		/// </summary>
-		private static readonly string[] Keyless = { "CurrentPriceList", "FollowupVisit", "NursingOrderDict" };
-
 		private class DerivedOrdersId : OrdersId
 		{
 			public DerivedOrdersId(decimal orderno, decimal ordersubno, string patientid, decimal visitid) : base(orderno, ordersubno, patientid, visitid) { }
@@ -66,7 +61,13 @@ namespace ModelMapping.Tests
 			{
 				object filled = Fill(type, 1), alike = Fill(type, 1), different = Fill(type, 2);
 				if (!filled.Equals(alike) || filled.GetHashCode() != alike.GetHashCode()) faults.Add(type.Name + ": alike instances differ");
-				if (filled.Equals(different) && !Keyless.Contains(type.Name)) faults.Add(type.Name + ": instances that differ in every field are equal");
+				if (filled.Equals(different)) faults.Add(type.Name + ": instances that differ in every field are equal");
+				object unset = Activator.CreateInstance(type), otherUnset = Activator.CreateInstance(type);
+				try
+				{
+					if (!unset.Equals(otherUnset) || unset.GetHashCode() != otherUnset.GetHashCode() || unset.Equals(filled) || filled.Equals(unset)) faults.Add(type.Name + ": unset instances do not compare by value");
+				}
+				catch (NullReferenceException) { faults.Add(type.Name + ": an unset key throws"); }
 				if (!filled.Equals(RoundTrip(filled))) faults.Add(type.Name + ": not equal after CommSerialize");
 				// Equal instances must hash alike, whichever single field differs.
 				int index = 0;
@@ -101,10 +102,12 @@ namespace ModelMapping.Tests
 		}
 
 		[Fact]
-		public void HashingAKeyWhoseReferencePartIsNullThrows()
+		public void AKeyWithANullPartHashesAndComparesLikeAnyOther()
 		{
-			Assert.Throws<NullReferenceException>(() => new OrdersId(1, 1, null, 1).GetHashCode());
-			Assert.Throws<NullReferenceException>(() => new Orders().GetHashCode());
+			OrdersId id = new OrdersId(1, 1, null, 1);
+			Assert.Equal(new OrdersId(1, 1, null, 1), id);
+			Assert.Equal(new OrdersId(1, 1, null, 1).GetHashCode(), id.GetHashCode());
+			Assert.NotEqual(new OrdersId(1, 1, "P0001", 1), id);
 		}
 	}
 }

@@ -21,7 +21,11 @@ namespace ModelMapping.Tests
 			HashSet<Orders> orders = new HashSet<Orders> { first, sameKey };
 			Assert.Single(orders);
 			orders.Add(otherSubNo);
-			Assert.Equal(2, orders.Count);
+			orders.Add(new Orders());
+			Assert.Equal(3, orders.Count);
+
+			HashSet<NursingOrderDict> rows = new HashSet<NursingOrderDict> { new NursingOrderDict(1), new NursingOrderDict(2) };
+			Assert.Equal(2, rows.Count);
 		}
 
 		[Fact]
