@@ -147,9 +147,9 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			ExamMasterItemData personToCompareTo = (ExamMasterItemData)obj;
+			ExamMasterItemData castObj = (ExamMasterItemData)obj;
 			// Decimal equality ignores trailing zeros, so serial numbers 7 and 7.0 match.
-			return _serialno == personToCompareTo.SerialNo;
+			return _serialno == castObj.SerialNo;
 
 		}
 		public override int GetHashCode()

@@ -295,10 +295,10 @@ namespace ModelMapping
 			// The exact type check keeps instances of a derived type from comparing equal to this
 			// type.
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			InpBillDetail personToCompareTo = (InpBillDetail)obj;
+			InpBillDetail castObj = (InpBillDetail)obj;
 			// The other side is read through its virtual Id property, so an override there is
 			// honoured.
-			return object.Equals(_id, personToCompareTo.Id);
+			return object.Equals(_id, castObj.Id);
 
 		}
 		/// <summary>

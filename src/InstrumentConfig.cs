@@ -62,8 +62,8 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			InstrumentConfig personToCompareTo = (InstrumentConfig)obj;
-			return object.Equals(_id, personToCompareTo.Id);
+			InstrumentConfig castObj = (InstrumentConfig)obj;
+			return object.Equals(_id, castObj.Id);
 
 		}
 		/// <summary>

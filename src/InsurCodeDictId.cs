@@ -41,10 +41,10 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			InsurCodeDictId personToCompareTo = (InsurCodeDictId)obj;
+			InsurCodeDictId castObj = (InsurCodeDictId)obj;
 
-			return ((_chargetype == personToCompareTo.ChargeType)
-				 && (_ybdm == personToCompareTo.Ybdm));
+			return ((_chargetype == castObj.ChargeType)
+				 && (_ybdm == castObj.Ybdm));
 		}
 		/// <summary>
 		/// The code is 41553 * a * b, so exchanging the two values hashes alike.

@@ -225,10 +225,10 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			InsurCodeDictUpdate personToCompareTo = (InsurCodeDictUpdate)obj;
+			InsurCodeDictUpdate castObj = (InsurCodeDictUpdate)obj;
 			// Comparison goes to the key's own Equals. The other side is read through its virtual
 			// Id property.
-			return object.Equals(_id, personToCompareTo.Id);
+			return object.Equals(_id, castObj.Id);
 
 		}
 		/// <summary>

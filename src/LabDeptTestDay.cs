@@ -75,8 +75,8 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			LabDeptTestDay personToCompareTo = (LabDeptTestDay)obj;
-			return object.Equals(_id, personToCompareTo.Id);
+			LabDeptTestDay castObj = (LabDeptTestDay)obj;
+			return object.Equals(_id, castObj.Id);
 
 		}
 		/// <summary>

@@ -75,9 +75,9 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			LabResultStatusDict personToCompareTo = (LabResultStatusDict)obj;
+			LabResultStatusDict castObj = (LabResultStatusDict)obj;
 			// String comparison is ordinal and case-sensitive. Two null codes compare equal.
-			return _labresultstatuscode == personToCompareTo.LabResultStatusCode;
+			return _labresultstatuscode == castObj.LabResultStatusCode;
 
 		}
 		public override int GetHashCode()

@@ -41,10 +41,10 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			LabSheetItemsId personToCompareTo = (LabSheetItemsId)obj;
+			LabSheetItemsId castObj = (LabSheetItemsId)obj;
 
-			return ((_labitemcode == personToCompareTo.LabItemCode)
-				 && (_labsheetid == personToCompareTo.LabSheetId));
+			return ((_labitemcode == castObj.LabItemCode)
+				 && (_labsheetid == castObj.LabSheetId));
 		}
 		/// <summary>
 		/// The code is 41553 * a * b, so values swapped between the parts hash alike.

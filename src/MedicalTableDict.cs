@@ -45,8 +45,8 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			MedicalTableDict personToCompareTo = (MedicalTableDict)obj;
-			return object.Equals(_id, personToCompareTo.Id);
+			MedicalTableDict castObj = (MedicalTableDict)obj;
+			return object.Equals(_id, castObj.Id);
 
 		}
 		/// <summary>

@@ -75,9 +75,9 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			OperationScaleDict personToCompareTo = (OperationScaleDict)obj;
+			OperationScaleDict castObj = (OperationScaleDict)obj;
 			// String comparison is ordinal and case-sensitive. Two null codes compare equal.
-			return _operationscalecode == personToCompareTo.OperationScaleCode;
+			return _operationscalecode == castObj.OperationScaleCode;
 
 		}
 		public override int GetHashCode()

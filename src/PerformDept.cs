@@ -28,8 +28,8 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			PerformDept personToCompareTo = (PerformDept)obj;
-			return object.Equals(_id, personToCompareTo.Id);
+			PerformDept castObj = (PerformDept)obj;
+			return object.Equals(_id, castObj.Id);
 
 		}
 		public override int GetHashCode()

@@ -41,10 +41,10 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			PhamAliaDictId personToCompareTo = (PhamAliaDictId)obj;
+			PhamAliaDictId castObj = (PhamAliaDictId)obj;
 
-			return ((_phamcode == personToCompareTo.PhamCode)
-				 && (_phamname == personToCompareTo.PhamName));
+			return ((_phamcode == castObj.PhamCode)
+				 && (_phamname == castObj.PhamName));
 		}
 		/// <summary>
 		/// The hashes are multiplied, giving 41553 * a * b, so exchanging the values of the two

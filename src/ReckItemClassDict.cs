@@ -88,10 +88,10 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			ReckItemClassDict personToCompareTo = (ReckItemClassDict)obj;
+			ReckItemClassDict castObj = (ReckItemClassDict)obj;
 			// String == is ordinal and case-sensitive, so "ab" and "AB" differ. Two null codes
 			// compare equal.
-			return _classcode == personToCompareTo.ClassCode;
+			return _classcode == castObj.ClassCode;
 
 		}
 		public override int GetHashCode()

@@ -107,9 +107,9 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			RoleGrade personToCompareTo = (RoleGrade)obj;
+			RoleGrade castObj = (RoleGrade)obj;
 			// Decimal equality ignores scale, so RoleId 3 equals 3.0.
-			return _roleid == personToCompareTo.RoleId;
+			return _roleid == castObj.RoleId;
 
 		}
 		public override int GetHashCode()

@@ -121,9 +121,9 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			RoleRightLog personToCompareTo = (RoleRightLog)obj;
+			RoleRightLog castObj = (RoleRightLog)obj;
 			// Decimal comparison ignores scale, so LogId 12 and 12.00 are the same entry.
-			return _logid == personToCompareTo.LogId;
+			return _logid == castObj.LogId;
 
 		}
 		public override int GetHashCode()

@@ -50,8 +50,8 @@ namespace ModelMapping
 			// Because the exact runtime type is required, an instance of a derived type never
 			// equals one of this type.
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			RuleOfFundTypeDict personToCompareTo = (RuleOfFundTypeDict)obj;
-			return object.Equals(_id, personToCompareTo.Id);
+			RuleOfFundTypeDict castObj = (RuleOfFundTypeDict)obj;
+			return object.Equals(_id, castObj.Id);
 
 		}
 		public override int GetHashCode()

@@ -42,10 +42,10 @@ namespace ModelMapping
 		{
 			if (this == obj) return true;
 			if ((obj == null) || (obj.GetType() != this.GetType())) return false;
-			StaffInContractId personToCompareTo = (StaffInContractId)obj;
+			StaffInContractId castObj = (StaffInContractId)obj;
 
-			return ((_identity == personToCompareTo.Identity)
-				 && (_unitcode == personToCompareTo.UnitCode));
+			return ((_identity == castObj.Identity)
+				 && (_unitcode == castObj.UnitCode));
 		}
 		/// <summary>
 		/// Their hashes are multiplied, giving 41553 * a * b, so swapping the two values gives the
