@@ -179,7 +179,7 @@ namespace ModelMapping
         /// </summary>
         public override bool Equals(object obj)
         {
-            MrRec Tc;
+            MrRec castObj;
 
             // This is reference equality, because the class defines no == operator.
             if (this == obj)
@@ -190,9 +190,9 @@ namespace ModelMapping
             if (obj == null || obj.GetType() != this.GetType())
                 return false;
 
-            Tc = (MrRec)obj;
+            castObj = (MrRec)obj;
 
-            if (Tc == null || !object.Equals(_id, Tc.Id))
+            if (castObj == null || !object.Equals(_id, castObj.Id))
                 return false;
 
             return true;
