@@ -50,7 +50,7 @@ namespace ModelMapping
 			// Exact type check, so a derived instance never equals a base one.
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			InpSettleDetail castObj = (InpSettleDetail)obj;
-			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
+			return castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()

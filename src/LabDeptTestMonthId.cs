@@ -54,7 +54,7 @@ namespace ModelMapping
 			LabDeptTestMonthId castObj = (LabDeptTestMonthId)obj;
 			// String == compares text, so distinct string instances with the same text match. A
 			// null field matches only null.
-			return (Object)castObj != null
+			return castObj != null
 				&& this._assaydeptcode == castObj.AssayDeptCode
 				&& this._itemcode == castObj.ItemCode
 				&& this._orderingdeptcode == castObj.OrderingDeptCode

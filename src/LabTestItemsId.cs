@@ -34,7 +34,7 @@ namespace ModelMapping
 			LabTestItemsId castObj = (LabTestItemsId)obj;
 			// Strings compare by value and decimals by numeric value, so item number 1.0 equals
 			// 1.00.
-			return (Object)castObj != null
+			return castObj != null
 				&& this._itemno == castObj.ItemNo
 				&& this._testno == castObj.TestNo;
 		}

@@ -67,7 +67,7 @@ namespace ModelMapping
 			// the same key.
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			LabTestTemplateItems castObj = (LabTestTemplateItems)obj;
-			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
+			return castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()

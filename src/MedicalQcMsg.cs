@@ -92,7 +92,7 @@ namespace ModelMapping
 			// the same Id.
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			MedicalQcMsg castObj = (MedicalQcMsg)obj;
-			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
+			return castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()

@@ -48,7 +48,7 @@ namespace ModelMapping
 			if (this == obj) return true;
 			if (obj == null || obj.GetType() != this.GetType()) return false;
 			NursingRemind castObj = (NursingRemind)obj;
-			return (Object)castObj != null && object.Equals(this._id, castObj.Id);
+			return castObj != null && object.Equals(this._id, castObj.Id);
 		}
 		
 		public override int GetHashCode()
