@@ -79,11 +79,11 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._action == null ? 0.GetHashCode() : _action.GetHashCode());
+            hash = 27 * hash * (this._action == null ? 0 : _action.GetHashCode());
             hash = 27 * hash * _logdatetime.GetHashCode();
-            hash = 27 * hash * (this._patientid == null ? 0.GetHashCode() : _patientid.GetHashCode());
+            hash = 27 * hash * (this._patientid == null ? 0 : _patientid.GetHashCode());
             hash = 27 * hash * _visitid.GetHashCode();
-            hash = 27 * hash * (this._wardcode == null ? 0.GetHashCode() : _wardcode.GetHashCode());
+            hash = 27 * hash * (this._wardcode == null ? 0 : _wardcode.GetHashCode());
             return hash;
         }
         #endregion 

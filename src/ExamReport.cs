@@ -106,7 +106,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._examno == null ? 0.GetHashCode() : _examno.GetHashCode());
+            hash = 27 * hash * (this._examno == null ? 0 : _examno.GetHashCode());
             return hash;
         }
         #endregion 

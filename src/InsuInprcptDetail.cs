@@ -68,7 +68,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._djlsh == null ? 0.GetHashCode() : _djlsh.GetHashCode());
+            hash = 27 * hash * (this._djlsh == null ? 0 : _djlsh.GetHashCode());
             return hash;
         }
         #endregion 

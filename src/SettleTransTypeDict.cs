@@ -74,7 +74,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._transacttypecode == null ? 0.GetHashCode() : _transacttypecode.GetHashCode());
+            hash = 27 * hash * (this._transacttypecode == null ? 0 : _transacttypecode.GetHashCode());
             return hash;
         }
         #endregion 

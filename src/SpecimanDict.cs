@@ -83,7 +83,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._specimancode == null ? 0.GetHashCode() : _specimancode.GetHashCode());
+            hash = 27 * hash * (this._specimancode == null ? 0 : _specimancode.GetHashCode());
             return hash;
         }
         #endregion 

@@ -167,7 +167,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._menuid == null ? 0.GetHashCode() : _menuid.GetHashCode());
+            hash = 27 * hash * (this._menuid == null ? 0 : _menuid.GetHashCode());
             return hash;
         }
         #endregion 

@@ -54,8 +54,8 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._gradeoftechnic == null ? 0.GetHashCode() : _gradeoftechnic.GetHashCode());
-            hash = 27 * hash * (this._gradeoftitle == null ? 0.GetHashCode() : _gradeoftitle.GetHashCode());
+            hash = 27 * hash * (this._gradeoftechnic == null ? 0 : _gradeoftechnic.GetHashCode());
+            hash = 27 * hash * (this._gradeoftitle == null ? 0 : _gradeoftitle.GetHashCode());
             return hash;
         }
         #endregion 

@@ -70,7 +70,7 @@ namespace ModelMapping
         public override int GetHashCode()
         {
             int hash = 57; 
-            hash = 27 * hash * (this._timeunitsname == null ? 0.GetHashCode() : _timeunitsname.GetHashCode());
+            hash = 27 * hash * (this._timeunitsname == null ? 0 : _timeunitsname.GetHashCode());
             return hash;
         }
         #endregion 
