@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization;
 using System.IO;
@@ -39,9 +42,31 @@ namespace ModelMapping.Comm
         {
             MemoryStream mStream = new MemoryStream(serializeData);
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new EntityBinder();
 
             return (T)formatter.Deserialize(mStream);
         }
         #endregion 
+
+        /// <summary>
+        /// Binds only the entity classes and the plain values they hold; any other type in the data is refused.
+        /// </summary>
+        private class EntityBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, name => Assembly.Load(name.Name), null, false);
+                if (type == null || !Allowed(type))
+                    throw new SerializationException("Type not allowed: " + typeName);
+                return type;
+            }
+
+            private static bool Allowed(Type type)
+            {
+                if (type.IsArray) return Allowed(type.GetElementType());
+                if (type.IsGenericType) return type.GetGenericTypeDefinition() == typeof(Nullable<>) && type.GetGenericArguments().All(Allowed);
+                return type.Assembly == typeof(CommSerialize<T>).Assembly || type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime);
+            }
+        }
     }
 }

@@ -42,6 +42,10 @@ namespace ModelMapping.Tests
 			Assert.Equal(2.5m, copy.Dosage);
 			Assert.Equal(order.StartDateTime, copy.StartDateTime);
 			Assert.Empty(serializer.Serialize(null));
+
+			// Data that holds a type other than the entities and their values is refused, not built.
+			byte[] foreign = new CommSerialize<List<string>>().Serialize(new List<string> { "saline" });
+			Assert.Throws<System.Runtime.Serialization.SerializationException>(() => serializer.Deserialize(foreign));
 		}
 
 		[Fact]
